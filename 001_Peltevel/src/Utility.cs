@@ -1,0 +1,329 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Peltevel
+{
+    /// <summary>
+    /// Static helpers for coordinates, week ranges, daylight-saving checks and switching-time
+    /// calculations.
+    /// </summary>
+    class Utility
+    {
+        [DllImport("User32.dll")]
+        public static extern int SetForegroundWindow(int hWnd); 
+        #region Coordinate Calculations
+
+        public static double ConvertDegToDouble(double degrees, double minutes, double seconds)
+        {
+            // Example: 41, 30, 36 gives 41 + 0.5 + 0.01 = 41.51.
+            return degrees + (minutes / 60) + (seconds / 3600);
+        }
+        public static void ConvertDoubleToDeg(double coord, out double deg, out double min, out double sec)
+        {
+            // Floor-based, so this inverts the method above for positive values: 41.51 gives 41,
+            // 30 and about 36, and floating-point error can show in sec. A negative coord floors
+            // away from zero, e.g. -41.5 gives deg -42 and min 30.
+            deg = Math.Floor(coord);
+            min = Math.Floor(60 * (coord - deg));
+            sec = 3600 * (coord - deg - (min / 60));
+        }
+        #endregion
+        /// <summary>
+        /// Weeks run Monday to Sunday, and Sunday (0) becomes 7 so that it closes the week.
+        /// Example: a Sunday gives a firstDay six days earlier. The time of day is kept.
+        /// </summary>
+        public static void FindWeekStartEndDate(DateTime date,out DateTime firstDay,out DateTime lastDay)
+        {
+            int sayi_cfh_sal=(int)date.DayOfWeek;
+            if(sayi_cfh_sal == 0)
+                            sayi_cfh_sal=7;   
+             firstDay = date.AddDays(-1 * (sayi_cfh_sal - 1));  
+             lastDay=firstDay.AddDays(6);
+        }
+        
+        /// <summary>
+        /// The plot level encodes role and state. Role 0 uses 3 for on and 2 for off, and any other
+        /// role uses 1 and 0. Any onOff other than 1 counts as off.
+        /// </summary>
+        public static AstroPoint AddPoint(int role,DateTime date,TimeSpan time,int onOff)
+        {            
+            if(role == 0)
+            {
+                if(onOff == 1)
+                {
+                    return new AstroPoint { Date = date.Add(time), y = 3 }; 
+                }
+                else return new AstroPoint { Date = date.Add(time), y = 2 };
+            }
+            else
+            {
+                if(onOff == 1)
+                {
+                    return new AstroPoint { Date = date.Add(time), y = 1 };
+                }
+                else return new AstroPoint { Date = date.Add(time), y = 0 };
+            }
+        }
+        
+        /// <summary>
+        /// True only when every bit of gunDegeri is set in gunler. A zero mask is always true.
+        /// </summary>
+        public static bool IsDaySelected(int gunler,byte gunDegeri)
+        {
+                if((gunler & gunDegeri) == gunDegeri)
+                    return true;
+               else return false;
+        }
+        /// <summary>
+        /// Returns whether dt falls inside this year's daylight-saving window. Each rule time
+        /// string must have the form "H:M:S", and fewer parts throw. A DSTMethod below 1 turns the
+        /// rule off.
+        /// </summary>
+        public static bool DST_Durum(DateTime dt, int DSTMethod, int DSTMonthStart, int DSTWeekStart, int DSTDayStart, string DSTTimeStart, int DSTMonthEnd, int DSTWeekEnd, int DSTDayEnd, string DSTTimeEnd)
+        {
+            if (DSTMethod < 1)
+                return false;
+            int prix3H = dt.Month;                                   
+            int prix3HKacinciHafta = dt.GetWeekOfMonth();
+            int prix3HKacinciGun = (int)dt.DayOfWeek;
+            prix3HKacinciGun = prix3HKacinciGun == 0 ? 7 : prix3HKacinciGun;
+            int prix3HSaat = dt.Hour;
+            int prix3HDakika = dt.Minute;
+            int prix3HSaniye = dt.Second;
+            DateTime haziranBaslaGunu = new DateTime(dt.Year, prix3H, 1).StartOfWeek(DayOfWeek.Monday);
+            haziranBaslaGunu = haziranBaslaGunu.AddDays(-1 + prix3HKacinciGun);
+            // When the Monday-based start lands in the previous month, the date moves forward a
+            // week. The % 12 maps December to 0, so a January target still sees December as
+            // earlier.
+            if ((haziranBaslaGunu.Month % 12) < (prix3H))
+                haziranBaslaGunu = haziranBaslaGunu.AddDays(7);
+            DateTime onInci = haziranBaslaGunu.AddDays((prix3HKacinciHafta-1) * 7);
+            // A week index past the end of the month falls back to the last matching weekday.
+            if (onInci.Month > prix3H)
+                onInci = onInci.AddDays(-7);
+            int prix3Gun = onInci.Day;
+            DateTime dtt = new DateTime(dt.Year, prix3H, prix3Gun, prix3HSaat, prix3HDakika, prix3HSaniye);           
+
+            // The rule's month is a 0-based index, hence the +1. Its day and week are 0-based as
+            // well: day 0 is Monday and week 0 is the first week. The values taken from dt above
+            // are 1-based.
+            int prix12H = DSTMonthStart+1;
+            int prix12HKacinciHafta = DSTWeekStart;
+            int prix12HkacinciGun = DSTDayStart;
+            string prix12HSaat = DSTTimeStart;
+            string[] hhss = prix12HSaat.Split(':');
+            int prix12HSaatH = Convert.ToInt32(hhss[0]);
+            int prix12HSaatK = Convert.ToInt32(hhss[1]);
+            int prix12HSaatS = Convert.ToInt32(hhss[2]);
+            DateTime haziranBaslaGunu12 = new DateTime(dt.Year, prix12H, 1).StartOfWeek(DayOfWeek.Monday);
+            haziranBaslaGunu12 = haziranBaslaGunu12.AddDays(prix12HkacinciGun);
+            if ((haziranBaslaGunu12.Month % 12) < (prix12H))
+                haziranBaslaGunu12 = haziranBaslaGunu12.AddDays(7);
+            // Example: month 2, day 6, week 4 gives the first Sunday of March plus four weeks. If
+            // that runs past March, the check below steps back to the last Sunday.
+            DateTime onInci12 = haziranBaslaGunu12.AddDays(prix12HKacinciHafta * 7);
+            if (onInci12.Month > prix12H)
+                onInci12 = onInci12.AddDays(-7);
+            int prix12Gun = onInci12.Day;
+            DateTime dtt12 = new DateTime(dt.Year, prix12H, prix12Gun, prix12HSaatH, prix12HSaatK, prix12HSaatS);
+
+            int bitisAy = DSTMonthEnd+1;
+            int bitisKacinciHafta = DSTWeekEnd;
+            int bitisKacinciGun = DSTDayEnd;
+            string bitisSaat = DSTTimeEnd;
+            string[] hhssBitis = bitisSaat.Split(':');
+            int bitisSaatH = Convert.ToInt32(hhssBitis[0]);
+            int bitisSaatK = Convert.ToInt32(hhssBitis[1]);
+            int bitisSaatS = Convert.ToInt32(hhssBitis[2]);
+            DateTime bitisBaslaGunu = new DateTime(dt.Year, bitisAy, 1).StartOfWeek(DayOfWeek.Monday);
+            bitisBaslaGunu = bitisBaslaGunu.AddDays(bitisKacinciGun);
+            if ((bitisBaslaGunu.Month % 12) < (bitisAy))
+                bitisBaslaGunu = bitisBaslaGunu.AddDays(7);
+            DateTime onInciBitis = bitisBaslaGunu.AddDays(bitisKacinciHafta * 7);
+            if (onInciBitis.Month > bitisAy)
+                onInciBitis = onInciBitis.AddDays(-7);
+            int bitisGun = onInciBitis.Day;
+            DateTime dttBitis = new DateTime(dt.Year, bitisAy, bitisGun, bitisSaatH, bitisSaatK, bitisSaatS);
+
+            // Both ends are inclusive and fall in the same calendar year. When the end date comes
+            // before the start date, no date matches.
+            if (dtt >= dtt12 && dtt <= dttBitis)
+                return true;
+            else return false;
+        }
+
+        /// <summary>
+        /// Shifts t2 by fark minutes, with a negative fark moving it earlier, and keeps the result
+        /// within one day. Example: 23:30 + 60 gives 00:30. A result at or below zero, such as
+        /// 00:20 - 30, becomes 1.00:00:00, so zero is never returned.
+        /// </summary>
+        public static TimeSpan CalculateTimeDifference(TimeSpan t2, int fark)
+        {
+            TimeSpan t3;
+            TimeSpan tim=TimeSpan.FromMinutes(fark);          
+
+            if (fark > 0)
+                t3 = t2 + tim.Duration();
+            else t3 = t2 - tim.Duration();
+
+            // Strips whole days only after a forward overflow. A negative sum still ends negative
+            // and is caught by the clamp below.
+            t3 = t3 + TimeSpan.FromDays(-1 * t3.Days);
+            if (t3 < TimeSpan.Zero)
+      		    t3 = TimeSpan.Zero;
+            if (t3 == TimeSpan.Zero)
+      		    t3 = new TimeSpan(1,0,0,0);
+                  
+            return t3;
+        }
+
+        /// <summary>
+        /// Fills seven daily slots starting at date1. DetailType 0 shifts the fixed Zaman by
+        /// Difference, 1 uses sunrise or sunset, and 2 uses one prayer time. Difference must have a
+        /// value whenever a slot gets filled.
+        /// </summary>
+        public static void ProgramSetTimes(ProgramProfile prg,DateTime date1,string Latitude,string Longitude,float TimeZoneValue,int CalculationMethod,int ShadowAngle,string FajrAngle,string IshaAngle,string FajrPoiseTime,string DhuhrPoiseTime,string AsrPoiseTime,string MaghribPoiseTime,string IshaPoiseTime,int DSTMethod,int DSTMonthStart,int DSTWeekStart,int DSTDayStart,string DSTTimeStart,int DSTMonthEnd,int DSTWeekEnd,int DSTDayEnd,string DSTTimeEnd)
+        {
+            PrayTime pt = new PrayTime();          
+            int year = 0, month = 0, day = 0;
+            double latitude = 0, longitude = 0;
+            float timeZone = 0;
+
+            // Coordinates are parsed with the current culture. For type 0 they stay at 0, and the
+            // times computed from them go unused.
+            if(prg.DetailType > 0)
+                {
+                    latitude = Convert.ToDouble(Latitude);
+                    longitude = Convert.ToDouble(Longitude);
+                }
+                timeZone = TimeZoneValue;
+
+                if (prg.DetailType == 2)
+                {
+                    pt.setCalcMethod(CalculationMethod);
+                    pt.setShadowFactor(ShadowAngle);
+                    pt.setCustomParams(new double[] { Convert.ToDouble(FajrAngle), Convert.ToDouble(IshaAngle) });
+                    pt.setTemkinParams(new int[] { Convert.ToInt32(FajrPoiseTime), Convert.ToInt32(DhuhrPoiseTime), Convert.ToInt32(AsrPoiseTime), Convert.ToInt32(MaghribPoiseTime), Convert.ToInt32(IshaPoiseTime) });
+                }
+
+                if (prg.DetailType == 0)
+                {
+                    // Zaman is overwritten in place, so every call shifts it again.
+                    prg.Zaman = CalculateTimeDifference(prg.Zaman.Value, prg.Difference.Value);
+                }
+
+               
+                // Each target array needs at least seven elements. Only the array chosen by the
+                // selected case is written.
+                for (int j = 0; j < 7; j++)
+                {
+                    DateTime tarih = date1.AddDays(j);
+                    year = tarih.Year;
+                    month = tarih.Month;
+                    day = tarih.Day;
+
+                    // Daylight saving is set per day because the week may cross a changeover.
+                    pt.setDaylight(Utility.DST_Durum(tarih, DSTMethod, DSTMonthStart, DSTWeekStart, DSTDayStart, DSTTimeStart, DSTMonthEnd, DSTWeekEnd, DSTDayEnd, DSTTimeEnd));
+                    // Only indices 0 to 6 are read: 1 and 4 feed DetailType 1, and the rest feed
+                    // DetailType 2.
+                    string[] times = pt.getDatePrayerTimes(year, month, day, latitude, longitude, timeZone);
+                   
+                    if (prg.DetailType == 1)
+                    {
+                        switch (prg.DetailType1)
+                        {
+                            case 0:
+                                // "----" marks a day with no such time. The slot stays null and no
+                                // offset is applied.
+                                if (times[1] == "----")
+                                    prg.gundogumuDeger[j] = null;
+                                else prg.gundogumuDeger[j] = TimeSpan.Parse(times[1]);
+                                if (prg.gundogumuDeger[j] != null) prg.gundogumuDeger[j] = CalculateTimeDifference(prg.gundogumuDeger[j].Value, prg.Difference.Value);
+                                break;
+
+                            case 1:
+                                if (times[4] == "----")
+                                    prg.gunbatimiDeger[j] = null;
+                                else prg.gunbatimiDeger[j] = TimeSpan.Parse(times[4]);
+                                if (prg.gunbatimiDeger[j] != null) prg.gunbatimiDeger[j] = CalculateTimeDifference(prg.gunbatimiDeger[j].Value, prg.Difference.Value);
+                                break;                                            
+                        }
+                    }
+                    else if (prg.DetailType == 2)
+                    {
+                        switch (prg.DetailType2)
+                        {
+                            case 0:
+                                if (times[0] == "----")
+                                    prg.sabahDeger[j] = null;
+                                else prg.sabahDeger[j] = TimeSpan.Parse(times[0]);
+                                if (prg.sabahDeger[j] != null) prg.sabahDeger[j] = CalculateTimeDifference(prg.sabahDeger[j].Value, prg.Difference.Value);
+                                break;
+                            case 1:                                
+                                if (times[2] == "----")
+                                    prg.ogleDeger[j] = null;
+                                else prg.ogleDeger[j] = TimeSpan.Parse(times[2]);
+                                if (prg.ogleDeger[j] != null) prg.ogleDeger[j] = CalculateTimeDifference(prg.ogleDeger[j].Value, prg.Difference.Value);
+                                break;
+                            case 2:
+                                if (times[3] == "----")
+                                    prg.ikindiDeger[j] = null;
+                                else prg.ikindiDeger[j] = TimeSpan.Parse(times[3]);
+                                if (prg.ikindiDeger[j] != null) prg.ikindiDeger[j] = CalculateTimeDifference(prg.ikindiDeger[j].Value, prg.Difference.Value);
+                                break;
+                            case 3:
+                                if (times[5] == "----")
+                                    prg.aksamDeger[j] = null;
+                                else prg.aksamDeger[j] = TimeSpan.Parse(times[5]);
+                                if (prg.aksamDeger[j] != null) prg.aksamDeger[j] = CalculateTimeDifference(prg.aksamDeger[j].Value, prg.Difference.Value);
+                                break;
+                            case 4:
+                                if (times[6] == "----")
+                                    prg.yatsiDeger[j] = null;
+                                else prg.yatsiDeger[j] = TimeSpan.Parse(times[6]);
+                                if (prg.yatsiDeger[j] != null) prg.yatsiDeger[j] = CalculateTimeDifference(prg.yatsiDeger[j].Value, prg.Difference.Value);
+                                break;
+                        }                        
+                    }
+                }         
+        }
+
+        /// <summary>
+        /// Ids "0" to "7" select 1200 up to 115200 baud. Any other id, including null, falls back
+        /// to 38400, which matches "5", the Connection_BaudRate default.
+        /// </summary>
+        public static int GetBaudRate(string BaudRateId)
+        {
+            int BaudRate = 38400;
+            switch (BaudRateId)
+            {
+                case "0":
+                    BaudRate = 1200;
+                    break;
+                case "1":
+                    BaudRate = 2400;
+                    break;
+                case "2":
+                    BaudRate = 4800;
+                    break;
+                case "3":
+                    BaudRate = 9600;
+                    break;
+                case "4":
+                    BaudRate = 19200;
+                    break;
+                case "5":
+                    BaudRate = 38400;
+                    break;
+                case "6":
+                    BaudRate = 57600;
+                    break;
+                case "7":
+                    BaudRate = 115200;
+                    break;
+            }
+            return BaudRate;
+        }
+        
+    }
+}
