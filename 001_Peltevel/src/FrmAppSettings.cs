@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using Peltevel.Communication;
 using System.Data.SqlClient;
-using Peltevel.Communication.Serial;
 
 
 namespace Peltevel

@@ -5,17 +5,12 @@ using System.Xml;
 using System.IO.Ports;
 using Peltevel.Communication;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.Layout;
 using System.Threading;
 using DevExpress.XtraCharts;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Calendar;
 
 
 

@@ -9,40 +9,22 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Frames;
-using DevExpress.Utils.Menu;
-using DevExpress.Utils.Win;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.ViewInfo;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
-using DevExpress.XtraBars.Ribbon.Internal;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Popup;
-using DevExpress.XtraEditors.ViewInfo;
 
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraCharts;
 
 using Peltevel.Communication;
 
 using System.Threading;
 using DevExpress.XtraScheduler;
-using DevExpress.Data;
 using System.Management;
 
 #endregion

@@ -12,9 +12,6 @@ using System.Xml;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
 using Peltevel.Communication;
 
 namespace Peltevel
@@ -500,8 +497,8 @@ namespace Peltevel
             if (FileHelper.CreateFile(fullPath) == false)
             {
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_Warning_EnterValidFileName"));
-                txt_Location_ProfileName.Focus();
-                txt_Location_ProfileName.SelectAll();
+                txt_Program_ProfileName.Focus();
+                txt_Program_ProfileName.SelectAll();
                 return false;
             }
 
@@ -757,7 +754,7 @@ namespace Peltevel
             // veya yeni program eklenmesi isteniyor ise 
             if (tempReading == true || programMode == "new")
             {
-                lue_Prayer_ProfileComboBox.EditValue = null;
+                lue_Program_ProfileComboBox.EditValue = null;
                 ProgramProfileList.Clear();
                 dgv_Program_ProfileDetail.DataSource = null;
                 dgv_Program_ProfileDetail.Refresh();

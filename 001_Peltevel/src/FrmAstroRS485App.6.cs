@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
 using Peltevel.Communication;
@@ -22,49 +21,6 @@ namespace Peltevel
 {
 	public partial class FrmAstroRS485App : RibbonForm
 	{
-		#region Variables
-		private GroupBox gb_Location_ProfileDetail;
-		private GroupBox gb_Location_RegionSubregionTimezone;
-		private TextEdit txt_Location_SubRegion;
-		private TextEdit txt_Location_Region;
-		private LookUpEdit lue_Location_TimeZone;
-		private GroupBox gb_Location_Longitude;
-		private TextEdit txt_Location_Longitude;
-		private NumericUpDown nud_Location_LongitudeSecond;
-		private NumericUpDown nud_Location_LongitudeMinute;
-		private NumericUpDown nud_Location_LongitudeDegree;
-		private GroupBox gb_Location_Latitude;
-		private TextEdit txt_Location_Latitude;
-		private NumericUpDown nud_Location_LatitudeSecond;
-		private NumericUpDown nud_Location_LatitudeMinute;
-		private NumericUpDown nud_Location_LatitudeDegree;
-		private GroupBox gb_Location_SelectFromList;
-		private LookUpEdit lue_Location_SubRegion;
-		private LookUpEdit lue_Location_Region;
-		private TimeSpanEdit ts_Location_DSTTimeEnd;
-		private TimeSpanEdit ts_Location_DSTTimeStart;
-		private LookUpEdit lue_Location_DSTDayEnd;
-		private LookUpEdit lue_Location_DSTDayStart;
-		private LookUpEdit lue_Location_DSTWeekEnd;
-		private LookUpEdit lue_Location_DSTWeekStart;
-		private LookUpEdit lue_Location_DSTMonthEnd;
-		private LookUpEdit lue_Location_DSTMonthStart;
-		private LookUpEdit lue_Location_DSTMethod;
-		private SimpleButton btn_Location_SaveProfile;
-		private SimpleButton btn_Location_Cancel;
-		private SimpleButton btn_Location_DeleteProfile;
-		private SimpleButton btn_Location_EditProfile;
-		private SimpleButton btn_Location_NewProfile;
-		private LookUpEdit lue_Location_ProfileComboBox;
-		private LookUpEdit lue_WC_LocationProfileComboBox;
-		private TextEdit txt_Location_ProfileName;
-		public int DeviceModelProgramTimeType = 0;
-		private bool tempReading = false;
-		private string locationMode;
-		#endregion
-
-
-
 		#region #1 - Location Settings
 
 		/// <summary>
@@ -233,12 +189,6 @@ namespace Peltevel
 			}
 			return true;
 		}
-
-		/// <summary>
-		/// This holds the profile name when editing began and is empty for a new profile. Save uses
-		/// it to detect a rename and to skip the duplicate check for the profile's own name.
-		/// </summary>
-		private string editFileName;
 		private void btn_Location_NewProfile_Click(object sender, EventArgs e)
 		{
 			lue_Location_ProfileComboBox.Visible = false;

@@ -10,14 +10,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Xml;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Management;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Drawing;
 using Peltevel.Properties;
 using Peltevel.Communication;
 

@@ -10,10 +10,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Tile;
 using DomainLib;
 using System.Management;
 
@@ -512,8 +508,8 @@ namespace Peltevel
                             if (dataBuffer[i + 26] != 0)
                                 area += (char)dataBuffer[i + 26];
 
-                            if (dataBuffer[i + 34] != 0)
-                                subArea += (char)dataBuffer[i + 34];
+                            if (dataBuffer[i + 42] != 0)
+                                subArea += (char)dataBuffer[i + 42];
                         }
                         textWriter.WriteElementString("BOLGE", area);
                         textWriter.WriteElementString("ALT_BOLGE", subArea);

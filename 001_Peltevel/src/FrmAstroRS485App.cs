@@ -4,8 +4,6 @@ using System.Xml;
 using DevExpress.XtraEditors;
 using Peltevel.Communication;
 
-using DevExpress.XtraGrid;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 using DevExpress.Utils;
 using DevExpress.XtraSplashScreen;
@@ -26,7 +24,7 @@ namespace Peltevel
 	{
 		#region Form Variables (Private)
 		// Connection type the user have selected between serial and ip modes
-		private EnumConnectionTypes _connectionType = EnumConnectionTypes.NotSelected;
+		private EnumConnectionTypes _connectionType = EnumConnectionTypes.None;
 
 		/// <summary>
 		/// Access layer from Peltevel.Communication that the operation tabs use to talk to the

@@ -10,14 +10,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraTab;
-using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraCharts;
 using DevExpress.XtraScheduler;
 
@@ -532,7 +526,7 @@ namespace Peltevel
         {
             try
             {
-                if (_connectionType == Peltevel.Communication.EnumConnectionTypes.TcpIpClientMode)
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
                     _astroConnection.Connect();
                 }
@@ -610,7 +604,7 @@ namespace Peltevel
 
                 // TCP client mode opens a connection per operation. Because an exception skips
                 // this line, the connection stays open on failure.
-                if (_connectionType == Peltevel.Communication.EnumConnectionTypes.TcpIpClientMode)
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
                     _astroConnection.Disconnect();
                 }
@@ -628,7 +622,7 @@ namespace Peltevel
         {
             try
             {
-                if (_connectionType == Peltevel.Communication.EnumConnectionTypes.TcpIpClientMode)
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
                     _astroConnection.Connect();
                 }
@@ -655,7 +649,7 @@ namespace Peltevel
                 if (retValData[5] != (toBeWritten.Length / 2) && retValData[11] != (toBeWritten.Length / 2))
                     throw new Exception("MSG_ERR_ReadRequestResponseDataException");
 
-                if (_connectionType == Peltevel.Communication.EnumConnectionTypes.TcpIpClientMode)
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
                     _astroConnection.Disconnect();
                 }
@@ -676,7 +670,7 @@ namespace Peltevel
         {
             try
             {
-                if (_connectionType == Peltevel.Communication.EnumConnectionTypes.TcpIpClientMode)
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
                     _astroConnection.Connect();
                 }
@@ -700,7 +694,7 @@ namespace Peltevel
                 if (retValData[5] != (toBeWritten.Length / 2) && retValData[11] != (toBeWritten.Length / 2))
                     throw new Exception("MSG_ERR_ReadRequestResponseDataException");
 
-                if (_connectionType == Peltevel.Communication.EnumConnectionTypes.TcpIpClientMode)
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
                     _astroConnection.Disconnect();
                 }

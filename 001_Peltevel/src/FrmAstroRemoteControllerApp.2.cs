@@ -7,14 +7,11 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Jalvinia.ComLibrary.Models;
 using Peltevel.Communication;
 
 #endregion
@@ -138,15 +135,14 @@ namespace Peltevel
 
                     // Each signed coordinate is stored in three registers: a sign flag (0 means
                     // positive), the integer part and the fraction digits. They are joined as
-                    // text, so fraction 5 gives "41.5". Leading zeros are lost, so 41.05 written
-                    // as "41.05" is stored as 5 and reads back as 41.5.
+                    // text, the fraction padded to two digits, so fraction 5 gives "41.05".
                     var latStr = (GetUShortValueFromByteArray(readBytes, 0) == 0) ? "" : "-";
                     latStr += GetUShortValueFromByteArray(readBytes, 2).ToString() + "."
-                              + GetUShortValueFromByteArray(readBytes, 4).ToString();
+                              + GetUShortValueFromByteArray(readBytes, 4).ToString("00");
 
                     var longStr = (GetUShortValueFromByteArray(readBytes, 6) == 0) ? "" : "-";
                     longStr += GetUShortValueFromByteArray(readBytes, 8).ToString() + "."
-                               + GetUShortValueFromByteArray(readBytes, 10).ToString();
+                               + GetUShortValueFromByteArray(readBytes, 10).ToString("00");
 
                     double deg = 0, dk = 0, sn = 0;
                     double doubleBuffer;
@@ -277,9 +273,9 @@ namespace Peltevel
                     if (calculationMethod == 7)
                     {
                         textWriter.WriteElementString("ANG_IMSAK", ((GetUShortValueFromByteArray(readBytes, 0) == 0) ? "" : "-") + GetUShortValueFromByteArray(readBytes, 2) + "."
-                                                                                                                    + GetUShortValueFromByteArray(readBytes, 4));
+                                                                                                                    + GetUShortValueFromByteArray(readBytes, 4).ToString("00"));
                         textWriter.WriteElementString("ANG_YATSI", ((GetUShortValueFromByteArray(readBytes, 6) == 0) ? "" : "-") + GetUShortValueFromByteArray(readBytes, 8) + "."
-                                                                                                                      + GetUShortValueFromByteArray(readBytes, 10));
+                                                                                                                      + GetUShortValueFromByteArray(readBytes, 10).ToString("00"));
                     }
                     else
                     {

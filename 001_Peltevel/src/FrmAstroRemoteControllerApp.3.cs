@@ -7,16 +7,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraTab;
 using Peltevel.Communication;
-using Peltevel.Communication.Master35A;
-using Peltevel.Communication.Master35N;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management;
 using System.Timers;
 using System.Windows.Forms;
-using Peltevel.DialogForms;
-using Peltevel.Misc;
 
 namespace Peltevel
 {

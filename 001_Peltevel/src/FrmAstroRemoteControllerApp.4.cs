@@ -17,7 +17,6 @@ namespace Peltevel
     using DevExpress.XtraEditors.Controls;
 
     using Peltevel.Communication;
-    using Peltevel.Communication.Helpers;
 
     public partial class FrmAstroRemoteControllerApp : RibbonForm
     {

@@ -9,13 +9,10 @@ using System.IO.Ports;
 using System.Net.Sockets;
 using System.IO;
 using System.Text;
-using DevExpress.XtraPrinting;
 using Microsoft.Win32;
 using DevExpress.Utils;
 using System.Management;
 using System.Text.RegularExpressions;
-using DevExpress.LookAndFeel.Design;
-using DevExpress.LookAndFeel.Helpers;
 using System.Xml;
 
 

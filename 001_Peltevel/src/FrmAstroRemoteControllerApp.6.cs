@@ -212,7 +212,7 @@ namespace Peltevel
                         while (day >= 0)
                         {                          
                             // gundogumu
-                            var list1 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType1 == 0 );
+                            var list1 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 1);
                             foreach (ProgramProfile pp in list1)
                             {
                                 if(pp.DetailType1 == 0)
@@ -221,7 +221,7 @@ namespace Peltevel
                                     pp.Zaman = pp.gunbatimiDeger[day];
                             }
 
-                            var list2 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType2 != 5);
+                            var list2 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 2);
                             foreach (ProgramProfile pp in list2)
                             {
                                 if (pp.DetailType2 == 0)
@@ -256,12 +256,12 @@ namespace Peltevel
                         while (i < 7)
                         {
                             // gundogumu                 
-                            var list1 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType1 == 0); 
+                            var list1 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 1); 
                             foreach (ProgramProfile pp in list1)
                                 if (pp.DetailType1 == 0) pp.Zaman = pp.gundogumuDeger[day]; else pp.Zaman = pp.gunbatimiDeger[day];
 
 
-                            var list2 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType2 != 5);
+                            var list2 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 2);
                             foreach (ProgramProfile pp in list2)
                             {
                                 if (pp.DetailType2 == 0)

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Timers;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.UI;
 using DevExpress.XtraEditors;
 using Peltevel.Communication;
 using DevExpress.XtraBars.Ribbon;

@@ -4,7 +4,6 @@ using System.IO.Ports;
 using System.Management;
 using System.Windows.Forms;
 using System.Xml;
-using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -16,7 +15,6 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
 using Microsoft.Win32;
 using Peltevel.Communication;
-using Peltevel.DataAccessLayer;
 using Peltevel.Properties;
 namespace Peltevel
 {
@@ -341,7 +339,7 @@ namespace Peltevel
                     // if it is null, ToString throws and the catch below reports the error and
                     // disconnects.
                     _astroConnection = new PeltevelAccessLayer(lue_Connection_ComPort.EditValue.ToString(), Program.AppUserSettings.QueryRetryCount);
-                    _astroConnection.AccessLayer = PeltevelAccessLayer.EnumAccessLayer.Serial;
+                    _astroConnection.AccessLayer = (byte)EnumAccessLayer.Serial;
                     // Line settings are fixed at 115200 baud, no parity, 8 data bits and one stop
                     // bit. The device side must use the same framing or no frame will be
                     // understood.
@@ -403,7 +401,7 @@ namespace Peltevel
                     // acts on the serial channel even if AccessLayer was changed since connecting.
                     if (_connectionType == EnumConnectionTypes.Serial)
                     {
-                        _astroConnection.AccessLayer = PeltevelAccessLayer.EnumAccessLayer.Serial;
+                        _astroConnection.AccessLayer = (byte)EnumAccessLayer.Serial;
                     }
                     // This throws when no connection was ever created. The error is ignored so the
                     // GUI reset below always runs.

@@ -483,7 +483,7 @@ namespace Peltevel
             // profile to fall back to, so the grid is emptied and Edit and Delete are turned off.
             if (tempReading || programMode == "new")
             {
-                lue_Prayer_ProfileComboBox.EditValue = null;
+                lue_Program_ProfileComboBox.EditValue = null;
                 ProgramProfileList.Clear();
                 dgv_Program_ProfileDetail.DataSource = null;
                 dgv_Program_ProfileDetail.Refresh();

@@ -183,7 +183,7 @@ namespace Peltevel
         {
             // The Asr hour angle is converted from degrees to hours at 15° per hour. It turns to
             // NaN when the darccos argument leaves [-1, 1].
-            return darccos((dsin(darccot(schoolAngle + dtan(lat - declinationOfSun))) - dsin(lat) * dsin(declinationOfSun)) / (dcos(lat) * dcos(declinationOfSun))) / 15;
+            return darccos((dsin(darccot(schoolAngle + dtan(Math.Abs(lat - declinationOfSun)))) - dsin(lat) * dsin(declinationOfSun)) / (dcos(lat) * dcos(declinationOfSun))) / 15;
         }
 
         double Astronomical_GetTimeDifference(double angle, double declinationOfSun)
@@ -206,8 +206,9 @@ namespace Peltevel
             double RA = FixHour((darctan2(dcos(e) * dsin(L), dcos(L))) / 15f);
 
             pDeclinationOfSun = darcsin(dsin(e) * dsin(L));
-            // Equation of time in hours: mean longitude in hours minus right ascension in hours.
-            pEquaitionOfTime = q / 15 - RA;
+            // Equation of time in hours: mean longitude in hours minus right ascension in hours,
+            // brought into -12..12 hours.
+            pEquaitionOfTime = FixHour(q / 15 - RA + 12) - 12;
         }
 
         private double[] computeTimes(double[] times)

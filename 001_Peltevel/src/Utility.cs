@@ -154,8 +154,8 @@ namespace Peltevel
 
         /// <summary>
         /// Shifts t2 by fark minutes, with a negative fark moving it earlier, and keeps the result
-        /// within one day. Example: 23:30 + 60 gives 00:30. A result at or below zero, such as
-        /// 00:20 - 30, becomes 1.00:00:00, so zero is never returned.
+        /// within one day. Example: 23:30 + 60 gives 00:30, 00:20 - 30 gives 23:50. A result of
+        /// zero becomes 1.00:00:00, so zero is never returned.
         /// </summary>
         public static TimeSpan CalculateTimeDifference(TimeSpan t2, int fark)
         {
@@ -166,11 +166,10 @@ namespace Peltevel
                 t3 = t2 + tim.Duration();
             else t3 = t2 - tim.Duration();
 
-            // Strips whole days only after a forward overflow. A negative sum still ends negative
-            // and is caught by the clamp below.
+            // Strips whole days after a forward overflow; a negative sum wraps to the day before.
             t3 = t3 + TimeSpan.FromDays(-1 * t3.Days);
             if (t3 < TimeSpan.Zero)
-      		    t3 = TimeSpan.Zero;
+      		    t3 = t3 + TimeSpan.FromDays(1);
             if (t3 == TimeSpan.Zero)
       		    t3 = new TimeSpan(1,0,0,0);
                   
@@ -208,8 +207,8 @@ namespace Peltevel
 
                 if (prg.DetailType == 0)
                 {
-                    // Zaman is overwritten in place, so every call shifts it again.
-                    prg.Zaman = CalculateTimeDifference(prg.Zaman.Value, prg.Difference.Value);
+                    // Zaman is computed from the stored time, so a repeated call does not shift it again.
+                    prg.Zaman = CalculateTimeDifference(prg.DetailType0TimeSpan.Value, prg.Difference.Value);
                 }
 
                
