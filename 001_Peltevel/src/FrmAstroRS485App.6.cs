@@ -502,13 +502,16 @@ namespace Peltevel
 			}
 		}
 
+		private bool locationTextConverting;
+
 		/// <summary>
 		/// The spinners and the decimal text update each other through their change handlers. An
-		/// empty spinner text means the user is mid-edit, so no conversion is done.
+		/// empty spinner text means the user is mid-edit, so no conversion is done. While the text
+		/// is being turned into the spinners, their changes are not written back to it.
 		/// </summary>
 		private void nud_Location_Latitude_ValueChanged(object sender, EventArgs e)
 		{
-			if (nud_Location_LatitudeDegree.Text == "" || nud_Location_LatitudeMinute.Text == "" || nud_Location_LatitudeSecond.Text == "")
+			if (locationTextConverting || nud_Location_LatitudeDegree.Text == "" || nud_Location_LatitudeMinute.Text == "" || nud_Location_LatitudeSecond.Text == "")
 				return;
 
 			txt_Location_Latitude.Text = Utility.ConvertDegToDouble((int)nud_Location_LatitudeDegree.Value, (int)nud_Location_LatitudeMinute.Value, (int)nud_Location_LatitudeSecond.Value).ToString("F2");
@@ -520,6 +523,7 @@ namespace Peltevel
 		/// </summary>
 		private void txt_Location_Latitude_TextChanged(object sender, EventArgs e)
 		{
+			locationTextConverting = true;
 			if (String.IsNullOrEmpty(txt_Location_Latitude.Text))
 			{
 				nud_Location_LatitudeDegree.Value = 0;
@@ -540,17 +544,19 @@ namespace Peltevel
 					nud_Location_LatitudeSecond.Value = (int)seconds;
 				}
 			}
+			locationTextConverting = false;
 		}
 
 		private void nud_Location_Longitude_ValueChanged(object sender, EventArgs e)
 		{
-			if (nud_Location_LongitudeDegree.Text == "" || nud_Location_LongitudeMinute.Text == "" || nud_Location_LongitudeSecond.Text == "")
+			if (locationTextConverting || nud_Location_LongitudeDegree.Text == "" || nud_Location_LongitudeMinute.Text == "" || nud_Location_LongitudeSecond.Text == "")
 				return;
 			txt_Location_Longitude.Text = Utility.ConvertDegToDouble((int)nud_Location_LongitudeDegree.Value, (int)nud_Location_LongitudeMinute.Value, (int)nud_Location_LongitudeSecond.Value).ToString("F2");
 		}
 
 		private void txt_Location_Longitude_TextChanged(object sender, EventArgs e)
 		{
+			locationTextConverting = true;
 			if (String.IsNullOrEmpty(txt_Location_Longitude.Text))
 			{
 				nud_Location_LongitudeDegree.Value = 0;
@@ -569,6 +575,7 @@ namespace Peltevel
 					nud_Location_LongitudeSecond.Value = (int)seconds;
 				}
 			}
+			locationTextConverting = false;
 		}
 		#endregion
 	}

@@ -1294,9 +1294,9 @@ namespace Peltevel
             // lbl_DateTime_Difference
             // 
             this.lbl_DateTime_Difference.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lbl_DateTime_Difference.Location = new System.Drawing.Point(15, 28);
+            this.lbl_DateTime_Difference.Location = new System.Drawing.Point(15, 22);
             this.lbl_DateTime_Difference.Name = "lbl_DateTime_Difference";
-            this.lbl_DateTime_Difference.Size = new System.Drawing.Size(340, 20);
+            this.lbl_DateTime_Difference.Size = new System.Drawing.Size(340, 40);
             this.lbl_DateTime_Difference.TabIndex = 0;
             this.lbl_DateTime_Difference.Text = "-";
             // 

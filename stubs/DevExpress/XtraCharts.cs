@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress chart control: keeps series of points and draws each as a line.
+// Stand-in for the DevExpress chart control: keeps series of points and draws each as a step line.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -61,7 +61,7 @@ namespace DevExpress.XtraCharts
         public AxisX AxisX { get; } = new AxisX();
     }
 
-    /// <summary>Draws every series as a line over the X range of the diagram's AxisX.WholeRange.</summary>
+    /// <summary>Draws every series as a step line over the X range of the diagram's AxisX.WholeRange.</summary>
     public class ChartControl : Control
     {
         static readonly Color[] Palette = { Color.RoyalBlue, Color.OrangeRed, Color.SeaGreen, Color.DarkViolet };
@@ -125,6 +125,7 @@ namespace DevExpress.XtraCharts
             if (maxX <= minX)
                 maxX = minX + 1;
 
+            g.SetClip(plot);
             for (int i = 0; i < Series.Count; i++)
             {
                 PointF[] points = Series[i].Points.Where(p => p.Values.Length > 0)
@@ -132,6 +133,8 @@ namespace DevExpress.XtraCharts
                         (float)(plot.Left + (ToX(p.Argument) - minX) / (maxX - minX) * plot.Width),
                         (float)(plot.Bottom - (p.Values[0] - minY) / (maxY - minY) * plot.Height)))
                     .ToArray();
+                // Each value holds until the next point, so the relays' on/off changes show as steps.
+                points = points.SelectMany((p, k) => k == 0 ? new[] { p } : new[] { new PointF(p.X, points[k - 1].Y), p }).ToArray();
                 using (var pen = new Pen(Palette[i % Palette.Length], 2))
                 {
                     if (points.Length > 1)

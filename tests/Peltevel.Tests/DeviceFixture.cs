@@ -12,7 +12,7 @@ namespace Peltevel.Tests
     /// </summary>
     public sealed class Device : IDisposable
     {
-        private static int _nextPort = 15020;
+        private static int _nextPort = 20000 + Process.GetCurrentProcess().Id % 20000;
         private readonly Process _standIn;
         private readonly Process _socat;
         public readonly int Port;
@@ -32,7 +32,9 @@ namespace Peltevel.Tests
                 for (int i = 0; i < 50 && !(File.Exists(ComPort) && File.Exists(ComPort + ".dev")); i++) Thread.Sleep(100);
                 args += " --serial " + ComPort + ".dev";
             }
-            _standIn = Process.Start(new ProcessStartInfo("mono", Path.Combine(Here, "DeviceStandIn.exe") + " " + args) { UseShellExecute = false });
+            // Its line per request is read and dropped, so that it does not fill the test output.
+            _standIn = Process.Start(new ProcessStartInfo("mono", Path.Combine(Here, "DeviceStandIn.exe") + " " + args) { UseShellExecute = false, RedirectStandardOutput = true });
+            _standIn.BeginOutputReadLine();
             for (int i = 0; i < 100; i++)
             {
                 try { using (var c = new TcpClient("127.0.0.1", Port)) { return; } }
