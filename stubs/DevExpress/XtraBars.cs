@@ -293,7 +293,10 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 text = value ?? "";
                 if (Box != null)
+                {
                     Box.Text = text;
+                    Box.MinimumSize = new Size(TextRenderer.MeasureText(text, Box.Font).Width + 12, 0);
+                }
             }
         }
 
@@ -355,6 +358,7 @@ namespace DevExpress.XtraBars.Ribbon
                     var box = new GroupBox { Text = group.Text, Enabled = group.Enabled, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(1) };
                     box.Controls.Add(row);
                     group.Box = box;
+                    group.Text = group.Text;
                     Strip.Controls.Add(box);
                 }
             }
