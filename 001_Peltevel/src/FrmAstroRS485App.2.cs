@@ -5,12 +5,10 @@ using System.Xml;
 using System.IO.Ports;
 using Peltevel.Communication;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using System.Threading;
 using DevExpress.XtraCharts;
-using DevExpress.Utils;
 
 
 

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars;
 using Peltevel.Communication;
 using System.IO;
 using System.Xml;

@@ -6,7 +6,6 @@ using System.IO.Ports;
 using System.Security.Cryptography;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Xml;
-using DevExpress.XtraEditors;
 using Peltevel.Communication;
 
 
-using DevExpress.Utils;
 using DevExpress.XtraSplashScreen;
 using System.Linq.Expressions;
 using System.Resources;

@@ -5,15 +5,12 @@ using System.Windows.Forms;
 using System.Management;
 using System.Threading;
 
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
 using DevExpress.XtraCharts;
-using DevExpress.XtraScheduler;
 
 namespace Peltevel
 {

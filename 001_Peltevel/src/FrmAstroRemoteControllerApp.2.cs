@@ -8,9 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Utils;
-using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using Peltevel.Communication;
 

@@ -11,9 +11,7 @@ namespace Peltevel
     using System.Windows.Forms;
     using System.Xml;
 
-    using DevExpress.Utils;
     using DevExpress.XtraBars.Ribbon;
-    using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
 
     using Peltevel.Communication;

@@ -1,6 +1,5 @@
 namespace Peltevel
 {
-    using DevExpress.LookAndFeel;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
