@@ -20,7 +20,7 @@ trap 'exit 130' INT TERM
 for i in $(seq 50); do [ -e "$port" ] && [ -e "$port.dev" ] && break; sleep 0.1; done
 
 echo "Serial device on $(pwd)/$port; start the program in $(pwd) with:"
-echo "LD_PRELOAD=$so MONO_IOMAP=all mono Peltevel.exe"
+echo "LD_PRELOAD=$so FONTCONFIG_FILE=$here/fonts.conf MONO_IOMAP=all mono Peltevel.exe"
 mono "$exe" --serial "$port.dev" --slave "$slave" --registers "$registers" "$@" &
 standin_pid=$!
 wait $standin_pid

@@ -14,8 +14,6 @@ namespace DevExpress.XtraScheduler
         public DateNavigator()
         {
             MaxSelectionCount = 1;
-            // Mono draws no day numbers when the default font is too wide for the cells.
-            Font = new Font("Liberation Sans", 8.25f);
         }
 
         public event EventHandler EditDateModified;
