@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using Peltevel.Communication;
 
 namespace Peltevel.Tests
 {
@@ -73,6 +78,69 @@ namespace Peltevel.Tests
             var button = control as IButtonControl;
             if (button != null) button.PerformClick();
             else Call(control, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>Starts the program's state and shows a new form of type T.</summary>
+        public static T Open<T>() where T : Form, new()
+        {
+            Start();
+            var form = new T();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Closes the form (Yes to the exit question) and disposes it.</summary>
+        public static void Close(Form form)
+        {
+            Answer = DialogResult.Yes;
+            form.Close();
+            form.Dispose();
+        }
+
+        /// <summary>Connects the Astro RS485 window over TCP with the address, port and slave id typed in.</summary>
+        public static FrmAstroRS485App ConnectTcp(FrmAstroRS485App form, object port, string ip = "127.0.0.1", int slave = 1)
+        {
+            Click(form, "btn_Connection_ConnectWithClientMode");
+            SetText(form, "txt_Connection_IPAddressClientMode", ip);
+            SetText(form, "txt_Connection_PortClientMode", port.ToString());
+            Lookup(form, "lue_Connection_SlaveId2").EditValue = slave;
+            Click(form, "btn_Connection_ClientModeConnect");
+            return form;
+        }
+
+        /// <summary>Connects a device window serially on the COM port (the other serial settings as they are).</summary>
+        public static T ConnectSerial<T>(T form, string comPort) where T : Form
+        {
+            Click(form, "btn_Connection_ConnectWithSerial");
+            Lookup(form, "lue_Connection_ComPort").EditValue = comPort;
+            Click(form, "btn_Connection_SerialConnect");
+            return form;
+        }
+
+        /// <summary>Clicks a ribbon item as the user does.</summary>
+        public static void Ribbon(Form form, string item)
+        {
+            Get<BarItem>(form, item).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static string ControlText(Form form, string name) => Get<Control>(form, name).Text;
+        public static void SetText(Form form, string name, string text) => Get<Control>(form, name).Text = text;
+        public static LookUpEdit Lookup(Form form, string name) => Get<LookUpEdit>(form, name);
+        public static object Value(Form form, string name) => Lookup(form, name).EditValue;
+        public static int TabPage(Form form, string tabs = "tabControlMain") => Get<XtraTabControl>(form, tabs).SelectedTabPageIndex;
+        public static string Status(Form form) => Get<BarStaticItem>(form, "lbl_statusBarLabel_ConnectionStatus").Caption;
+
+        /// <summary>Reads (or with values, first writes) registers of the stand-in past the window.</summary>
+        public static ushort[] Registers(Device device, int address, int count, params ushort[] values)
+        {
+            var layer = new PeltevelAccessLayer(IPAddress.Loopback, device.Port, 3) { AccessLayer = (byte)EnumAccessLayer.TcpIpViaSerial, Protocol = (byte)EnumProtocol.Peltevel2 };
+            layer.Connect();
+            if (values.Length > 0) layer.SendModbusWriteRequest((ushort)address, values.SelectMany(v => new[] { (byte)(v >> 8), (byte)v }).ToArray());
+            byte[] data = layer.SendModbusReadRequest((ushort)address, (ushort)count);
+            layer.Disconnect();
+            return Enumerable.Range(0, count).Select(i => (ushort)(data[2 * i] << 8 | data[2 * i + 1])).ToArray();
         }
 
         /// <summary>Runs action on the first open form of type T as soon as it is shown (for ShowDialog).</summary>

@@ -1,7 +1,6 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using Xunit;
 
 namespace Peltevel.Tests
@@ -19,11 +18,8 @@ namespace Peltevel.Tests
             using (var form = new FrmAstroRS485App())
             {
                 form.Show();
-                App.Click(form, "btn_Connection_ConnectWithClientMode");
-                App.Get<Control>(form, "txt_Connection_IPAddressClientMode").Text = "127.0.0.1";
-                App.Get<Control>(form, "txt_Connection_PortClientMode").Text = device.Port.ToString();
-                App.Click(form, "btn_Connection_ClientModeConnect");
-                App.Get<BarItem>(form, "ribbonCheckButtonOperation_Log").PerformClick();
+                App.ConnectTcp(form, device.Port);
+                App.Ribbon(form, "ribbonCheckButtonOperation_Log");
                 App.Click(form, "btn_Log_Read");
                 App.Click(form, "btn_Log_ExportExcel");
 

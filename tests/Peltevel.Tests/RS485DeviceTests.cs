@@ -1,12 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using Peltevel.Communication;
 using Xunit;
 
 namespace Peltevel.Tests
@@ -18,60 +16,9 @@ namespace Peltevel.Tests
     [Collection("Forms")]
     public class RS485DeviceTests
     {
-        private static FrmAstroRS485App Open()
-        {
-            App.Start();
-            var form = new FrmAstroRS485App();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Close(Form form)
-        {
-            App.Answer = DialogResult.Yes;
-            form.Close();
-            form.Dispose();
-        }
-
-        private static void ConnectTcp(FrmAstroRS485App form, Device device, string ip = "127.0.0.1", string port = null, int slave = 1)
-        {
-            App.Click(form, "btn_Connection_ConnectWithClientMode");
-            App.Get<TextEdit>(form, "txt_Connection_IPAddressClientMode").Text = ip;
-            App.Get<TextEdit>(form, "txt_Connection_PortClientMode").Text = port ?? device.Port.ToString();
-            Lue(form, "lue_Connection_SlaveId2").EditValue = slave;
-            App.Click(form, "btn_Connection_ClientModeConnect");
-        }
-
-        private static void Item(FrmAstroRS485App form, string name)
-        {
-            App.Get<BarItem>(form, name).PerformClick();
-            Application.DoEvents();
-        }
-
-        private static string Text(Form form, string control)
-        {
-            return App.Get<Control>(form, control).Text;
-        }
-
-        private static LookUpEdit Lue(Form form, string name)
-        {
-            return App.Get<LookUpEdit>(form, name);
-        }
-
-        private static object Value(Form form, string name)
-        {
-            return Lue(form, name).EditValue;
-        }
-
-        private static int Page(Form form, string tabs = "tabControlMain")
-        {
-            return App.Get<DevExpress.XtraTab.XtraTabControl>(form, tabs).SelectedTabPageIndex;
-        }
-
         private static void AssertStatus(Form form, string status)
         {
-            Assert.Equal(App.Text("lbl_statusBarLabel_ConnectionStatus_" + status), App.Get<BarStaticItem>(form, "lbl_statusBarLabel_ConnectionStatus").Caption);
+            Assert.Equal(App.Text("lbl_statusBarLabel_ConnectionStatus_" + status), App.Status(form));
         }
 
         private static ToggleSwitch Relay(Form form, int relay)
@@ -79,24 +26,12 @@ namespace Peltevel.Tests
             return App.Get<ToggleSwitch>(form, "ts_DeviceSettings_Relay" + relay);
         }
 
-        /// <summary>Reads (or with values, first writes) registers of the stand-in past the window.</summary>
-        private static ushort[] Registers(Device device, int address, int count, params ushort[] values)
-        {
-            var layer = new PeltevelAccessLayer(IPAddress.Loopback, device.Port, 3) { AccessLayer = (byte)EnumAccessLayer.TcpIpViaSerial, Protocol = (byte)EnumProtocol.Peltevel2 };
-            layer.SetReadTimeout(1000);
-            layer.Connect();
-            if (values.Length > 0) layer.SendModbusWriteRequest((ushort)address, values.SelectMany(v => new[] { (byte)(v >> 8), (byte)v }).ToArray());
-            byte[] data = layer.SendModbusReadRequest((ushort)address, (ushort)count);
-            layer.Disconnect();
-            return Enumerable.Range(0, count).Select(i => (ushort)(data[2 * i] << 8 | data[2 * i + 1])).ToArray();
-        }
-
         /// <summary>Clicks a save button and checks the block it wrote and the commit value in register 3000.</summary>
         private static void Saves(FrmAstroRS485App form, Device device, string button, int address, ushort[] block, int commit)
         {
             App.Click(form, button);
-            Assert.Equal(block, Registers(device, address, block.Length));
-            Assert.Equal(commit, Registers(device, 3000, 1)[0]);
+            Assert.Equal(block, App.Registers(device, address, block.Length));
+            Assert.Equal(commit, App.Registers(device, 3000, 1)[0]);
         }
 
         [Fact]
@@ -104,25 +39,25 @@ namespace Peltevel.Tests
         {
             using (var device = new Device(serial: true))
             {
-                var form = Open();
+                var form = App.Open<FrmAstroRS485App>();
                 try
                 {
                     App.Click(form, "btn_Connection_ConnectWithSerial");
                     App.Click(form, "btn_Connection_RefreshComPorts");
-                    var ports = (System.Collections.IList)Lue(form, "lue_Connection_ComPort").Properties.DataSource;
+                    var ports = (System.Collections.IList)App.Lookup(form, "lue_Connection_ComPort").Properties.DataSource;
                     Assert.Equal(255, ports.Count);
-                    Lue(form, "lue_Connection_ComPort").EditValue = device.ComPort;
-                    Lue(form, "lue_Connection_BaudRate").EditValue = 7;
-                    Lue(form, "lue_Connection_SlaveId1").EditValue = 1;
+                    App.Lookup(form, "lue_Connection_ComPort").EditValue = device.ComPort;
+                    App.Lookup(form, "lue_Connection_BaudRate").EditValue = 7;
+                    App.Lookup(form, "lue_Connection_SlaveId1").EditValue = 1;
                     App.Click(form, "btn_Connection_SerialConnect");
                     Assert.Empty(App.Messages);
                     AssertStatus(form, "Connected_Usb");
-                    Assert.Equal("270707", Text(form, "txt_DeviceInformation_OrderNumber"));
+                    Assert.Equal("270707", App.ControlText(form, "txt_DeviceInformation_OrderNumber"));
                     Assert.Equal(device.ComPort, Properties.Settings.Default.Connection_ComPort);
-                    Item(form, "ribbonButtonConnection_Disconnect2");
+                    App.Ribbon(form, "ribbonButtonConnection_Disconnect2");
                     AssertStatus(form, "NotConnected");
                 }
-                finally { Close(form); }
+                finally { App.Close(form); }
             }
         }
 
@@ -131,23 +66,23 @@ namespace Peltevel.Tests
         {
             using (var device = new Device())
             {
-                var form = Open();
+                var form = App.Open<FrmAstroRS485App>();
                 try
                 {
                     foreach (var entry in new[] { new[] { "", "502" }, new[] { "not-an-ip", "502" }, new[] { "127.0.0.1", "" }, new[] { "127.0.0.1", "port" } })
                     {
                         App.Messages.Clear();
-                        ConnectTcp(form, device, entry[0], entry[1]);
+                        App.ConnectTcp(form, entry[1], entry[0]);
                         Assert.Equal(new[] { App.Text("MSG_ERR_EnterConnectionInfo") }, App.Messages);
                     }
                     App.Messages.Clear();
-                    ConnectTcp(form, device);
+                    App.ConnectTcp(form, device.Port);
                     Assert.Empty(App.Messages);
                     AssertStatus(form, "Connected_TcpIp");
                     Assert.Equal("127.0.0.1", Properties.Settings.Default.Connection_IPAddress);
                     Assert.Equal(device.Port.ToString(), Properties.Settings.Default.Connection_Port);
                 }
-                finally { Close(form); }
+                finally { App.Close(form); }
             }
         }
 
@@ -160,27 +95,27 @@ namespace Peltevel.Tests
             // A program profile with a prayer row is listed only for the model that knows prayer times.
             Directory.CreateDirectory("settings/program");
             File.WriteAllText("settings/program/rs485_offline_prayer.prg", "<Profile><Program><type>2</type></Program></Profile>");
-            var form = Open();
+            var form = App.Open<FrmAstroRS485App>();
             try
             {
-                Lue(form, "lue_Connection_DeviceModel").EditValue = model;
+                App.Lookup(form, "lue_Connection_DeviceModel").EditValue = model;
                 App.Click(form, "btn_Connection_Offline");
-                Assert.Equal(4, Page(form));
+                Assert.Equal(4, App.TabPage(form));
                 Assert.True(App.Get<BarItem>(form, "ribbonCheckButtonOperation_Location").Enabled);
                 Assert.Equal(prayer, App.Get<BarItem>(form, "ribbonCheckButtonOperation_Prayer").Enabled);
                 Assert.False(App.Get<BarItem>(form, "ribbonButtonConnection_Read").Enabled);
                 Assert.Equal(timeType, form.DeviceModelProgramTimeType);
                 Assert.Equal(model.ToString(), Properties.Settings.Default.Connection_DeviceModel_RS485);
-                var profiles = (System.Collections.IEnumerable)Lue(form, "lue_Program_ProfileComboBox").Properties.DataSource;
+                var profiles = (System.Collections.IEnumerable)App.Lookup(form, "lue_Program_ProfileComboBox").Properties.DataSource;
                 Assert.Equal(model == 3, profiles.Cast<LookUpEditItemInfo<string>>().Any(p => p.Name == "rs485_offline_prayer"));
                 AssertStatus(form, "NotConnected");
-                Item(form, "ribbonCheckButtonOperation_Location");
+                App.Ribbon(form, "ribbonCheckButtonOperation_Location");
                 App.Click(form, "btn_Location_NewProfile");
                 Assert.Equal(model != 1, App.Get<GroupBox>(form, "gb_Location_Latitude").Enabled);
             }
             finally
             {
-                Close(form);
+                App.Close(form);
                 File.Delete("settings/program/rs485_offline_prayer.prg");
             }
         }
@@ -190,48 +125,48 @@ namespace Peltevel.Tests
         {
             using (var device = new Device())
             {
-                var form = Open();
+                var form = App.Open<FrmAstroRS485App>();
                 try
                 {
-                    ConnectTcp(form, device);
+                    App.ConnectTcp(form, device.Port);
                     Assert.Empty(App.Messages);
-                    Assert.Equal(3, Page(form));
-                    Assert.Equal(4, Value(form, "lue_DeviceSettings_Contrast"));
-                    Assert.Equal("1234", Text(form, "txt_DeviceSettings_Password"));
-                    Assert.Equal(7, Value(form, "lue_DeviceSettings_BaudRate"));
+                    Assert.Equal(3, App.TabPage(form));
+                    Assert.Equal(4, App.Value(form, "lue_DeviceSettings_Contrast"));
+                    Assert.Equal("1234", App.ControlText(form, "txt_DeviceSettings_Password"));
+                    Assert.Equal(7, App.Value(form, "lue_DeviceSettings_BaudRate"));
                     Assert.Equal(new DateTime(2025, 10, 29, 0, 0, 0), App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H2StartDateTime").Value);
-                    Assert.Equal(1, Value(form, "lue_DeviceSettings_OperationMode"));
+                    Assert.Equal(1, App.Value(form, "lue_DeviceSettings_OperationMode"));
                     Assert.True(Relay(form, 2).IsOn);
                     Assert.False(Relay(form, 2).Enabled);
 
                     string[] programs = Directory.GetFiles("settings/program/temp", "*.prg");
-                    Assert.Equal(Path.GetFileNameWithoutExtension(Assert.Single(programs)), Text(form, "txt_Program_ProfileName"));
+                    Assert.Equal(Path.GetFileNameWithoutExtension(Assert.Single(programs)), App.ControlText(form, "txt_Program_ProfileName"));
                     Assert.Equal(3, App.Get<DataGridView>(form, "dgv_Program_ProfileDetail").Rows.Count);
                     Assert.Single(Directory.GetFiles("settings/location/temp", "*.loc"));
-                    Assert.Equal("39.93", Text(form, "txt_Location_Latitude"));
-                    Assert.Equal("ANKARA", Text(form, "txt_Location_Region"));
-                    Assert.Equal(0, Value(form, "lue_Location_DSTMethod"));
+                    Assert.Equal("39.93", App.ControlText(form, "txt_Location_Latitude"));
+                    Assert.Equal("ANKARA", App.ControlText(form, "txt_Location_Region"));
+                    Assert.Equal(0, App.Value(form, "lue_Location_DSTMethod"));
                     string prayer = File.ReadAllText(Assert.Single(Directory.GetFiles("settings/prayer/temp", "*.pry")));
                     Assert.Contains("<METOD>7</METOD>", prayer);
-                    Assert.Equal(7, Value(form, "lue_Prayer_CalculationMethod"));
-                    Assert.Equal("18.00", Text(form, "txt_Prayer_FajrAngle"));
-                    Assert.Equal("5", Text(form, "txt_Prayer_DhuhrPoiseTime"));
+                    Assert.Equal(7, App.Value(form, "lue_Prayer_CalculationMethod"));
+                    Assert.Equal("18.00", App.ControlText(form, "txt_Prayer_FajrAngle"));
+                    Assert.Equal("5", App.ControlText(form, "txt_Prayer_DhuhrPoiseTime"));
 
                     // The ribbon Read takes what changed on the device since.
-                    Registers(device, 701, 1, 2);
-                    Registers(device, 2026, 1, 0);
-                    Item(form, "ribbonButtonConnection_Read");
+                    App.Registers(device, 701, 1, 2);
+                    App.Registers(device, 2026, 1, 0);
+                    App.Ribbon(form, "ribbonButtonConnection_Read");
                     Assert.Empty(App.Messages);
-                    Assert.Equal(2, Value(form, "lue_DeviceSettings_Contrast"));
+                    Assert.Equal(2, App.Value(form, "lue_DeviceSettings_Contrast"));
                     Assert.Equal(2, App.Get<DataGridView>(form, "dgv_Program_ProfileDetail").Rows.Count);
 
-                    Item(form, "ribbonButtonConnection_Disconnect2");
-                    Assert.Equal(1, Page(form));
-                    Assert.Equal(0, Page(form, "tabControlConnection"));
+                    App.Ribbon(form, "ribbonButtonConnection_Disconnect2");
+                    Assert.Equal(1, App.TabPage(form));
+                    Assert.Equal(0, App.TabPage(form, "tabControlConnection"));
                     Assert.False(App.Get<BarItem>(form, "ribbonButtonConnection_Read").Enabled);
                     AssertStatus(form, "NotConnected");
                 }
-                finally { Close(form); }
+                finally { App.Close(form); }
             }
         }
 
@@ -240,25 +175,25 @@ namespace Peltevel.Tests
         {
             using (var device = new Device())
             {
-                var form = Open();
+                var form = App.Open<FrmAstroRS485App>();
                 try
                 {
-                    ConnectTcp(form, device);
-                    Assert.Equal("15.03.2025 10:30:00", Text(form, "lbl_DateTime_RCDateTime"));
-                    Assert.StartsWith(App.Text("DeviceTimeBehind").Split('{')[0], Text(form, "lbl_DateTime_Difference"));
+                    App.ConnectTcp(form, device.Port);
+                    Assert.Equal("15.03.2025 10:30:00", App.ControlText(form, "lbl_DateTime_RCDateTime"));
+                    Assert.StartsWith(App.Text("DeviceTimeBehind").Split('{')[0], App.ControlText(form, "lbl_DateTime_Difference"));
 
                     App.Click(form, "btn_DateTime_WriteSystemDateTime");
-                    DateTime written = DateTime.ParseExact(Text(form, "lbl_DateTime_RCDateTime"), "dd.MM.yyyy HH:mm:ss", null);
+                    DateTime written = DateTime.ParseExact(App.ControlText(form, "lbl_DateTime_RCDateTime"), "dd.MM.yyyy HH:mm:ss", null);
                     Assert.InRange((DateTime.Now - written).TotalSeconds, 0, 10);
 
                     App.Get<DateTimePicker>(form, "dtp_DateTime_CustomDateTime").Value = new DateTime(2030, 1, 2, 3, 4, 5);
                     App.Click(form, "btn_DateTime_WriteCustomDateTime");
-                    Assert.Equal("02.01.2030 03:04:05", Text(form, "lbl_DateTime_RCDateTime"));
-                    Assert.StartsWith(App.Text("DeviceTimeAhead").Split('{')[0], Text(form, "lbl_DateTime_Difference"));
-                    Assert.Equal(new ushort[] { 3, 4, 5, 2, 1, 30 }, Registers(device, 900, 6));
+                    Assert.Equal("02.01.2030 03:04:05", App.ControlText(form, "lbl_DateTime_RCDateTime"));
+                    Assert.StartsWith(App.Text("DeviceTimeAhead").Split('{')[0], App.ControlText(form, "lbl_DateTime_Difference"));
+                    Assert.Equal(new ushort[] { 3, 4, 5, 2, 1, 30 }, App.Registers(device, 900, 6));
                     Assert.Empty(App.Messages);
                 }
-                finally { Close(form); }
+                finally { App.Close(form); }
             }
         }
 
@@ -267,46 +202,46 @@ namespace Peltevel.Tests
         {
             using (var device = new Device())
             {
-                var form = Open();
+                var form = App.Open<FrmAstroRS485App>();
                 try
                 {
-                    ConnectTcp(form, device);
-                    Item(form, "ribbonCheckButtonOperation_DeviceSettings");
-                    Lue(form, "lue_DeviceSettings_Language").EditValue = 1;
-                    Lue(form, "lue_DeviceSettings_Contrast").EditValue = 2;
-                    Lue(form, "lue_DeviceSettings_BacklightTime").EditValue = 4;
+                    App.ConnectTcp(form, device.Port);
+                    App.Ribbon(form, "ribbonCheckButtonOperation_DeviceSettings");
+                    App.Lookup(form, "lue_DeviceSettings_Language").EditValue = 1;
+                    App.Lookup(form, "lue_DeviceSettings_Contrast").EditValue = 2;
+                    App.Lookup(form, "lue_DeviceSettings_BacklightTime").EditValue = 4;
                     App.Get<TextEdit>(form, "txt_DeviceSettings_Password").Text = "79";
-                    Lue(form, "lue_DeviceSettings_PasswordProtection").EditValue = 1;
+                    App.Lookup(form, "lue_DeviceSettings_PasswordProtection").EditValue = 1;
                     Saves(form, device, "btn_DeviceSettings_GeneralSave", 700, new ushort[] { 1, 2, 4, 9, 7, 0, 0, 1 }, 13574);
-                    Assert.Equal("0079", Text(form, "txt_DeviceSettings_Password"));
+                    Assert.Equal("0079", App.ControlText(form, "txt_DeviceSettings_Password"));
 
-                    Lue(form, "lue_DeviceSettings_BaudRate").EditValue = 5;
+                    App.Lookup(form, "lue_DeviceSettings_BaudRate").EditValue = 5;
                     Saves(form, device, "btn_DeviceSettings_CommunicationSave", 800, new ushort[] { 1, 5 }, 13575);
 
                     App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H1StartDateTime").Value = new DateTime(2026, 5, 1, 8, 15, 30);
                     App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H1EndDateTime").Value = new DateTime(2026, 5, 3, 20, 0, 0);
-                    Lue(form, "lue_DeviceSettings_H1RelayStateAtStart").EditValue = 1;
-                    Lue(form, "lue_DeviceSettings_H1ProgramState").EditValue = 0;
+                    App.Lookup(form, "lue_DeviceSettings_H1RelayStateAtStart").EditValue = 1;
+                    App.Lookup(form, "lue_DeviceSettings_H1ProgramState").EditValue = 0;
                     Saves(form, device, "btn_DeviceSettings_Holiday1Save", 500, new ushort[] { 8, 15, 30, 1, 5, 26, 20, 0, 0, 3, 5, 26, 1, 0 }, 13572);
 
                     App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H2EndDateTime").Value = new DateTime(2027, 12, 31, 22, 0, 0);
                     Saves(form, device, "btn_DeviceSettings_Holiday2Save", 606, new ushort[] { 22, 0, 0, 31, 12, 27 }, 13573);
 
-                    Lue(form, "lue_DeviceSettings_OperationMode").EditValue = 0;
-                    Assert.Equal(0x3500, Registers(device, 4000, 1)[0]);
+                    App.Lookup(form, "lue_DeviceSettings_OperationMode").EditValue = 0;
+                    Assert.Equal(0x3500, App.Registers(device, 4000, 1)[0]);
                     Assert.True(Relay(form, 1).Enabled);
                     Relay(form, 1).EditValue = true;
-                    Assert.Equal(new ushort[] { 1, 1 }, Registers(device, 8, 2));
+                    Assert.Equal(new ushort[] { 1, 1 }, App.Registers(device, 8, 2));
                     Assert.Equal(new[] { App.Text("MSG_ASK_ChangingOprationMode"), App.Text("MSG_ASK_ChangingRelay") }, App.Messages);
 
                     // A new Read shows what the device now holds.
-                    Item(form, "ribbonButtonConnection_Read");
-                    Assert.Equal("0079", Text(form, "txt_DeviceSettings_Password"));
-                    Assert.Equal(5, Value(form, "lue_DeviceSettings_BaudRate"));
+                    App.Ribbon(form, "ribbonButtonConnection_Read");
+                    Assert.Equal("0079", App.ControlText(form, "txt_DeviceSettings_Password"));
+                    Assert.Equal(5, App.Value(form, "lue_DeviceSettings_BaudRate"));
                     Assert.Equal(new DateTime(2026, 5, 1, 8, 15, 30), App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H1StartDateTime").Value);
                     Assert.True(Relay(form, 1).IsOn);
                 }
-                finally { Close(form); }
+                finally { App.Close(form); }
             }
         }
 
@@ -315,12 +250,12 @@ namespace Peltevel.Tests
         {
             using (var device = new Device())
             {
-                var form = Open();
+                var form = App.Open<FrmAstroRS485App>();
                 try
                 {
-                    ConnectTcp(form, device);
-                    Item(form, "ribbonCheckButtonOperation_Log");
-                    Assert.Equal(8, Page(form));
+                    App.ConnectTcp(form, device.Port);
+                    App.Ribbon(form, "ribbonCheckButtonOperation_Log");
+                    Assert.Equal(8, App.TabPage(form));
                     App.Click(form, "btn_Log_Read");
                     var rows = App.Get<DataGridView>(form, "dgv_Log_LogDetail").Rows;
                     Assert.Equal(20, rows.Count);
@@ -330,7 +265,7 @@ namespace Peltevel.Tests
                     Assert.True(App.Get<Control>(form, "btn_Log_ExportExcel").Enabled);
                     Assert.Empty(App.Messages);
                 }
-                finally { Close(form); }
+                finally { App.Close(form); }
             }
         }
 
@@ -342,24 +277,24 @@ namespace Peltevel.Tests
         {
             using (var device = new Device(extra: "--order " + order))
             {
-                var form = Open();
+                var form = App.Open<FrmAstroRS485App>();
                 try
                 {
-                    ConnectTcp(form, device);
-                    Item(form, "ribbonCheckButtonOperation_DeviceInfo");
-                    Assert.Equal(9, Page(form));
-                    Assert.Equal(model, Value(form, "lue_Connection_DeviceModel"));
+                    App.ConnectTcp(form, device.Port);
+                    App.Ribbon(form, "ribbonCheckButtonOperation_DeviceInfo");
+                    Assert.Equal(9, App.TabPage(form));
+                    Assert.Equal(model, App.Value(form, "lue_Connection_DeviceModel"));
                     Assert.Equal(new[] { order, "250115000017", "1.05", "1.02", "15.01.2025" },
-                        new[] { "OrderNumber", "SerialNumber", "FirmwareVersion", "HardwareVersion", "ProductionDate" }.Select(n => Text(form, "txt_DeviceInformation_" + n)));
+                        new[] { "OrderNumber", "SerialNumber", "FirmwareVersion", "HardwareVersion", "ProductionDate" }.Select(n => App.ControlText(form, "txt_DeviceInformation_" + n)));
                     Assert.Equal(new[] { "1234", "15872", "20104", "856", "9120", "26856" },
-                        new[] { "Relay1SwitchingCount", "Relay1OnTime", "Relay1OffTime", "Relay2SwitchingCount", "Relay2OnTime", "Relay2OffTime" }.Select(n => Text(form, "lbl_DeviceInformation_" + n)));
+                        new[] { "Relay1SwitchingCount", "Relay1OnTime", "Relay1OffTime", "Relay2SwitchingCount", "Relay2OnTime", "Relay2OffTime" }.Select(n => App.ControlText(form, "lbl_DeviceInformation_" + n)));
                     Assert.Equal(model >= 2, App.Get<Control>(form, "lbl_DeviceInformation_SunsetTime").Visible);
                     Assert.Equal(model == 3, App.Get<Control>(form, "lbl_DeviceInformation_PrayerTimesIshaTime").Visible);
-                    if (model >= 2) Assert.Equal("18:26:48", Text(form, "lbl_DeviceInformation_SunsetTime"));
-                    if (model == 3) Assert.Equal("19:44:00", Text(form, "lbl_DeviceInformation_PrayerTimesIshaTime"));
+                    if (model >= 2) Assert.Equal("18:26:48", App.ControlText(form, "lbl_DeviceInformation_SunsetTime"));
+                    if (model == 3) Assert.Equal("19:44:00", App.ControlText(form, "lbl_DeviceInformation_PrayerTimesIshaTime"));
                     Assert.Empty(App.Messages);
                 }
-                finally { Close(form); }
+                finally { App.Close(form); }
             }
         }
 
@@ -368,19 +303,19 @@ namespace Peltevel.Tests
         {
             using (var device = new Device())
             {
-                var form = Open();
+                var form = App.Open<FrmAstroRS485App>();
                 try
                 {
-                    ConnectTcp(form, device);
-                    Item(form, "ribbonCheckButtonOperation_DeviceSettings");
+                    App.ConnectTcp(form, device.Port);
+                    App.Ribbon(form, "ribbonCheckButtonOperation_DeviceSettings");
                     App.Answer = DialogResult.No;
-                    Lue(form, "lue_DeviceSettings_OperationMode").EditValue = 0;
+                    App.Lookup(form, "lue_DeviceSettings_OperationMode").EditValue = 0;
                     Assert.Equal(new[] { App.Text("MSG_ASK_ChangingOprationMode") }, App.Messages);
-                    Assert.Equal(new ushort[] { 1 }, Registers(device, 0, 1));
-                    Assert.Equal(new ushort[] { 0 }, Registers(device, 4000, 1));
+                    Assert.Equal(new ushort[] { 1 }, App.Registers(device, 0, 1));
+                    Assert.Equal(new ushort[] { 0 }, App.Registers(device, 4000, 1));
                     Assert.False(Relay(form, 1).Enabled);
                 }
-                finally { Close(form); }
+                finally { App.Close(form); }
             }
         }
 
@@ -394,51 +329,51 @@ namespace Peltevel.Tests
         {
             using (var device = new Device(serial: serial))
             {
-                var form = Open();
+                var form = App.Open<FrmAstroRS485App>();
                 try
                 {
                     if (!silentDevice && !serial) device.Dispose();
                     if (serial)
                     {
                         App.Click(form, "btn_Connection_ConnectWithSerial");
-                        Lue(form, "lue_Connection_ComPort").EditValue = silentDevice ? device.ComPort : "COM255";
-                        Lue(form, "lue_Connection_SlaveId1").EditValue = 2;
+                        App.Lookup(form, "lue_Connection_ComPort").EditValue = silentDevice ? device.ComPort : "COM255";
+                        App.Lookup(form, "lue_Connection_SlaveId1").EditValue = 2;
                         App.Click(form, "btn_Connection_SerialConnect");
                     }
                     else
                     {
-                        ConnectTcp(form, device, slave: 2);
+                        App.ConnectTcp(form, device.Port, slave: 2);
                     }
                     Assert.Equal(new[] { App.Text(message) }, App.Messages);
-                    Assert.Equal(1, Page(form));
-                    Assert.Equal(0, Page(form, "tabControlConnection"));
+                    Assert.Equal(1, App.TabPage(form));
+                    Assert.Equal(0, App.TabPage(form, "tabControlConnection"));
                     Assert.False(App.Get<BarItem>(form, "ribbonButtonConnection_Read").Enabled);
                     AssertStatus(form, "NotConnected");
                 }
-                finally { Close(form); }
+                finally { App.Close(form); }
             }
         }
 
         [Fact]
         public void LanguageSwitchAboutAndExit()
         {
-            var form = Open();
+            var form = App.Open<FrmAstroRS485App>();
             try
             {
                 var turkish = App.Get<RibbonControl>(form, "rcMainRibbon").Items.OfType<BarButtonItem>().Single(i => i.Hint == "tr-TR");
                 turkish.PerformClick();
                 Assert.Equal("tr-TR", Program.AppActiveLanguage.GetLanguageCode());
                 Assert.Equal(App.Text("FrmAstroRS485App_Text"), form.Text);
-                Assert.Equal(App.Text("btn_Connection_Offline_Text"), Text(form, "btn_Connection_Offline"));
+                Assert.Equal(App.Text("btn_Connection_Offline_Text"), App.ControlText(form, "btn_Connection_Offline"));
                 AssertStatus(form, "NotConnected");
                 Assert.Equal(App.Text("DateTime"), App.Get<DataGridView>(form, "dgv_Log_LogDetail").Columns[1].HeaderText);
-                var modes = (System.Collections.IEnumerable)Lue(form, "lue_DeviceSettings_OperationMode").Properties.DataSource;
+                var modes = (System.Collections.IEnumerable)App.Lookup(form, "lue_DeviceSettings_OperationMode").Properties.DataSource;
                 Assert.Equal(new[] { App.Text("Manual"), App.Text("Automatic") }, modes.Cast<LookUpEditItemInfo>().Select(m => m.Name));
                 Assert.Contains("UserLanguageCode=tr-TR", File.ReadAllText(Path.Combine(Device.Here, "UserSettings.ini")));
 
                 string version = null;
-                App.OnDialog<FrmAbout>(about => { version = Text(about, "lbl_Version"); about.Close(); });
-                Item(form, "ribbonButtonAbout_About");
+                App.OnDialog<FrmAbout>(about => { version = App.ControlText(about, "lbl_Version"); about.Close(); });
+                App.Ribbon(form, "ribbonButtonAbout_About");
                 Assert.Equal(Program.GetVersion(), version);
 
                 App.Answer = DialogResult.No;
@@ -449,7 +384,7 @@ namespace Peltevel.Tests
                 form.Close();
                 Assert.False(form.Visible);
             }
-            finally { Close(form); }
+            finally { App.Close(form); }
         }
     }
 }

@@ -22,9 +22,7 @@ namespace Peltevel.Tests
 
         public RS485ProfileTests()
         {
-            App.Start();
-            form = new FrmAstroRS485App();
-            form.Show();
+            form = App.Open<FrmAstroRS485App>();
         }
 
         public void Dispose()
@@ -44,13 +42,13 @@ namespace Peltevel.Tests
         }
 
         private T Get<T>(string control) { return App.Get<T>(form, control); }
-        private LookUpEdit Lue(string control) { return Get<LookUpEdit>(control); }
+        private LookUpEdit Lue(string control) { return App.Lookup(form, control); }
         private void Click(string button) { App.Click(form, button); }
-        private void Text(string control, string text) { Get<Control>(control).Text = text; }
-        private string[] Texts(params string[] controls) { return controls.Select(c => Get<Control>(c).Text).ToArray(); }
+        private void Text(string control, string text) { App.SetText(form, control, text); }
+        private string[] Texts(params string[] controls) { return controls.Select(c => App.ControlText(form, c)).ToArray(); }
         private DataGridView Grid { get { return Get<DataGridView>("dgv_Program_ProfileDetail"); } }
         private decimal[] Degrees(string axis) { return new[] { "Degree", "Minute", "Second" }.Select(p => Get<NumericUpDown>("nud_Location_" + axis + p).Value).ToArray(); }
-        private void Page(string page) { Get<DevExpress.XtraBars.BarItem>("ribbonCheckButtonOperation_" + page).PerformClick(); Application.DoEvents(); }
+        private void Page(string page) { App.Ribbon(form, "ribbonCheckButtonOperation_" + page); }
         private static string Prf(string folder, string profile, string ext) { return Path.Combine("settings", folder, profile + ext); }
         private static XElement Load(string folder, string profile, string ext, string element) { return XDocument.Load(Prf(folder, profile, ext)).Root.Element(element); }
         private static string[] Values(XElement e, params string[] names) { return names.Select(n => e.Element(n).Value).ToArray(); }
@@ -228,10 +226,7 @@ namespace Peltevel.Tests
         {
             using (var device = new Device())
             {
-                Click("btn_Connection_ConnectWithClientMode");
-                Text("txt_Connection_IPAddressClientMode", "127.0.0.1");
-                Text("txt_Connection_PortClientMode", device.Port.ToString());
-                Click("btn_Connection_ClientModeConnect");
+                App.ConnectTcp(form, device.Port);
             }
             string read = Get<Control>("txt_Program_ProfileName").Text;
             try
@@ -271,6 +266,7 @@ namespace Peltevel.Tests
             Assert.Equal(new[] { App.Text("MSG_Warning_EnterValidFileName") }, App.Messages);
             Assert.Equal("<Profile/>", File.ReadAllText(Prf("program", name + "taken", ".prg")));
             Assert.True(Get<Control>("btn_Program_SaveProfile").Enabled);
+            if (profile == "long") Assert.Equal(300, Get<TextEdit>("txt_Program_ProfileName").SelectionLength);
         }
 
         [Theory]

@@ -42,53 +42,19 @@ namespace Peltevel.Tests
             return path;
         }
 
-        internal static T Open<T>() where T : Form, new()
-        {
-            App.Start();
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        internal static FrmAstroRS485App Connect(FrmAstroRS485App f, int port)
-        {
-            App.Click(f, "btn_Connection_ConnectWithClientMode");
-            App.Get<Control>(f, "txt_Connection_IPAddressClientMode").Text = "127.0.0.1";
-            App.Get<Control>(f, "txt_Connection_PortClientMode").Text = port.ToString();
-            App.Click(f, "btn_Connection_ClientModeConnect");
-            return f;
-        }
-
-        internal static void Ribbon(Form f, string item)
-        {
-            App.Get<BarItem>(f, item).PerformClick();
-            Application.DoEvents();
-        }
-
-        internal static string Text(Form f, string name)
-        {
-            return App.Get<Control>(f, name).Text;
-        }
-
-        internal static object Value(Form f, string name)
-        {
-            return App.Get<LookUpEdit>(f, name).EditValue;
-        }
-
         /// <summary>Saves the profiles the Read put on the program, location and prayer tabs under one name.</summary>
         static void SaveProfiles(Form f, string name, Action editLocation = null)
         {
             foreach (string tab in new[] { "Program", "Location", "Prayer" })
             {
-                Ribbon(f, "ribbonCheckButtonOperation_" + tab);
+                App.Ribbon(f, "ribbonCheckButtonOperation_" + tab);
                 App.Get<Control>(f, "txt_" + tab + "_ProfileName").Text = name;
                 if (tab == "Location" && editLocation != null)
                     editLocation();
                 App.Click(f, "btn_" + tab + "_SaveProfile");
             }
             Assert.Equal(3, App.Messages.Count(m => m == App.Text("MSG_Warning_SaveProfileSuccess")));
-            Ribbon(f, "ribbonCheckButtonOperation_WriteConfiguration");
+            App.Ribbon(f, "ribbonCheckButtonOperation_WriteConfiguration");
         }
 
         static void Choose(Form f, string name, params string[] kinds)
@@ -114,7 +80,7 @@ namespace Peltevel.Tests
             string blank = Image("rswrite-blank", "registers-rs485.txt", new[] { "907:", "920:", "928:", "949:", "2000:", "2009:", "2018:" }, "2441: 5 0 0 0 254 0 1 1 1");
             using (var source = new Device(Image("rswrite-source", "registers-rs485.txt", new string[0], ExtraRows)))
             using (var target = new Device(blank))
-            using (var f = Connect(Open<FrmAstroRS485App>(), source.Port))
+            using (var f = App.ConnectTcp(App.Open<FrmAstroRS485App>(), source.Port))
             {
                 // Names longer than 8 characters show that the sub-region is read from its own bytes.
                 SaveProfiles(f, name, () =>
@@ -122,23 +88,24 @@ namespace Peltevel.Tests
                     App.Get<Control>(f, "txt_Location_Region").Text = "MARMARA BOLGESI";
                     App.Get<Control>(f, "txt_Location_SubRegion").Text = "KADIKOY MERKEZ";
                 });
-                Ribbon(f, "ribbonButtonConnection_Disconnect2");
-                Connect(f, target.Port);
-                Assert.Equal("0.00", Text(f, "txt_Location_Latitude"));
+                App.Ribbon(f, "ribbonButtonConnection_Disconnect2");
+                App.ConnectTcp(f, target.Port);
+                Assert.Equal("0.00", App.ControlText(f, "txt_Location_Latitude"));
                 Assert.Equal("50:0 05:00:00 0 254 r1=1", Rows(f));
 
-                Ribbon(f, "ribbonCheckButtonOperation_WriteConfiguration");
+                App.Ribbon(f, "ribbonCheckButtonOperation_WriteConfiguration");
                 Choose(f, name, "Program", "Location", "Prayer");
                 App.Messages.Clear();
                 App.Click(f, "btn_WC_WriteData");
                 Assert.Equal(new[] { App.Text("MSG_ASK_WriteAll"), App.Text("MSG_Info_WriteProfileSuccess") }, App.Messages);
 
-                Ribbon(f, "ribbonButtonConnection_Read");
+                App.Ribbon(f, "ribbonButtonConnection_Read");
                 Assert.Equal(ImageRows, Rows(f));
-                Assert.Equal("39.93 32.86 MARMARA BOLGESI KADIKOY MERKEZ 3", string.Join(" ", Text(f, "txt_Location_Latitude"), Text(f, "txt_Location_Longitude"),
-                    Text(f, "txt_Location_Region"), Text(f, "txt_Location_SubRegion"), Value(f, "lue_Location_TimeZone")));
-                Assert.Equal("7 18.00 17.00 0 5 4 7 0", string.Join(" ", Value(f, "lue_Prayer_CalculationMethod"), Text(f, "txt_Prayer_FajrAngle"), Text(f, "txt_Prayer_IshaAngle"),
-                    Text(f, "txt_Prayer_FajrPoiseTime"), Text(f, "txt_Prayer_DhuhrPoiseTime"), Text(f, "txt_Prayer_AsrPoiseTime"), Text(f, "txt_Prayer_MaghribPoiseTime"), Text(f, "txt_Prayer_IshaPoiseTime")));
+                Assert.Equal("39.93 32.86 MARMARA BOLGESI KADIKOY MERKEZ 3", string.Join(" ", App.ControlText(f, "txt_Location_Latitude"), App.ControlText(f, "txt_Location_Longitude"),
+                    App.ControlText(f, "txt_Location_Region"), App.ControlText(f, "txt_Location_SubRegion"), App.Value(f, "lue_Location_TimeZone")));
+                Assert.Equal("7 18.00 17.00 0 5 4 7 0", string.Join(" ", App.Value(f, "lue_Prayer_CalculationMethod"), App.ControlText(f, "txt_Prayer_FajrAngle"), App.ControlText(f, "txt_Prayer_IshaAngle"),
+                    App.ControlText(f, "txt_Prayer_FajrPoiseTime"), App.ControlText(f, "txt_Prayer_DhuhrPoiseTime"), App.ControlText(f, "txt_Prayer_AsrPoiseTime"),
+                    App.ControlText(f, "txt_Prayer_MaghribPoiseTime"), App.ControlText(f, "txt_Prayer_IshaPoiseTime")));
             }
         }
 
@@ -175,7 +142,7 @@ namespace Peltevel.Tests
         {
             string name = Name("rsw_chart_");
             using (var device = new Device(Image("rswrite-source", "registers-rs485.txt", new string[0], ExtraRows)))
-            using (var f = Connect(Open<FrmAstroRS485App>(), device.Port))
+            using (var f = App.ConnectTcp(App.Open<FrmAstroRS485App>(), device.Port))
             {
                 SaveProfiles(f, name);
                 Choose(f, name, "Program", "Location", "Prayer");
@@ -200,7 +167,7 @@ namespace Peltevel.Tests
         {
             string name = Name("rsw_loc_");
             using (var device = new Device())
-            using (var f = Connect(Open<FrmAstroRS485App>(), device.Port))
+            using (var f = App.ConnectTcp(App.Open<FrmAstroRS485App>(), device.Port))
             {
                 SaveProfiles(f, name, () =>
                 {
@@ -220,14 +187,14 @@ namespace Peltevel.Tests
                 App.Messages.Clear();
                 App.Click(f, "btn_WC_WriteLocationProfile");
                 Assert.Equal(App.Text("MSG_ASK_WriteLocation"), App.Messages.First());
-                Ribbon(f, "ribbonButtonConnection_Read");
+                App.Ribbon(f, "ribbonButtonConnection_Read");
 
-                Assert.Equal(lat + " " + lng + " " + zone + " " + dst, string.Join(" ", Text(f, "txt_Location_Latitude"), Text(f, "txt_Location_Longitude"),
-                    Value(f, "lue_Location_TimeZone"), Value(f, "lue_Location_DSTMethod")));
+                Assert.Equal(lat + " " + lng + " " + zone + " " + dst, string.Join(" ", App.ControlText(f, "txt_Location_Latitude"), App.ControlText(f, "txt_Location_Longitude"),
+                    App.Value(f, "lue_Location_TimeZone"), App.Value(f, "lue_Location_DSTMethod")));
                 if (dst == 3)
-                    Assert.Equal("2 4 6 03:00:00 9 4 6 04:00:00", string.Join(" ", Value(f, "lue_Location_DSTMonthStart"), Value(f, "lue_Location_DSTWeekStart"),
-                        Value(f, "lue_Location_DSTDayStart"), App.Get<TimeSpanEdit>(f, "ts_Location_DSTTimeStart").EditValue,
-                        Value(f, "lue_Location_DSTMonthEnd"), Value(f, "lue_Location_DSTWeekEnd"), Value(f, "lue_Location_DSTDayEnd"),
+                    Assert.Equal("2 4 6 03:00:00 9 4 6 04:00:00", string.Join(" ", App.Value(f, "lue_Location_DSTMonthStart"), App.Value(f, "lue_Location_DSTWeekStart"),
+                        App.Value(f, "lue_Location_DSTDayStart"), App.Get<TimeSpanEdit>(f, "ts_Location_DSTTimeStart").EditValue,
+                        App.Value(f, "lue_Location_DSTMonthEnd"), App.Value(f, "lue_Location_DSTWeekEnd"), App.Value(f, "lue_Location_DSTDayEnd"),
                         App.Get<TimeSpanEdit>(f, "ts_Location_DSTTimeEnd").EditValue));
             }
         }
@@ -238,20 +205,20 @@ namespace Peltevel.Tests
             string name = Name("rsw_no_");
             using (var source = new Device(Image("rswrite-source", "registers-rs485.txt", new string[0], ExtraRows)))
             using (var target = new Device())
-            using (var f = Connect(Open<FrmAstroRS485App>(), source.Port))
+            using (var f = App.ConnectTcp(App.Open<FrmAstroRS485App>(), source.Port))
             {
                 SaveProfiles(f, name, () => App.Get<Control>(f, "txt_Location_Region").Text = "IZMIR");
-                Ribbon(f, "ribbonButtonConnection_Disconnect2");
-                Connect(f, target.Port);
-                Ribbon(f, "ribbonCheckButtonOperation_WriteConfiguration");
+                App.Ribbon(f, "ribbonButtonConnection_Disconnect2");
+                App.ConnectTcp(f, target.Port);
+                App.Ribbon(f, "ribbonCheckButtonOperation_WriteConfiguration");
                 Choose(f, name, "Program", "Location", "Prayer");
                 App.Answer = DialogResult.No;
                 App.Messages.Clear();
                 App.Click(f, "btn_WC_WriteData");
                 Assert.Equal(new[] { App.Text("MSG_ASK_WriteAll") }, App.Messages);
 
-                Ribbon(f, "ribbonButtonConnection_Read");
-                Assert.Equal("ANKARA", Text(f, "txt_Location_Region"));
+                App.Ribbon(f, "ribbonButtonConnection_Read");
+                Assert.Equal("ANKARA", App.ControlText(f, "txt_Location_Region"));
                 Assert.Equal(3, App.Get<List<ProgramProfile>>(f, "ProgramProfileList").Count);
             }
         }
@@ -261,7 +228,7 @@ namespace Peltevel.Tests
         {
             string name = Name("rsw_gone_");
             var device = new Device();
-            using (var f = Connect(Open<FrmAstroRS485App>(), device.Port))
+            using (var f = App.ConnectTcp(App.Open<FrmAstroRS485App>(), device.Port))
             {
                 SaveProfiles(f, name);
                 Choose(f, name, "Program");
@@ -287,46 +254,24 @@ namespace Peltevel.Tests
 
         static FrmAstroRemoteControllerApp ConnectRC(Device device)
         {
-            var f = RS485WriteTests.Open<FrmAstroRemoteControllerApp>();
-            App.Click(f, "btn_Connection_ConnectWithSerial");
-            App.Get<LookUpEdit>(f, "lue_Connection_ComPort").EditValue = device.ComPort;
-            App.Click(f, "btn_Connection_SerialConnect");
-            return f;
+            return App.ConnectSerial(App.Open<FrmAstroRemoteControllerApp>(), device.ComPort);
         }
 
         [Fact]
-        public void RS485_RefusedProgramFileName_SelectsTheProgramName()
-        {
-            using (var f = RS485WriteTests.Open<FrmAstroRS485App>())
-            {
-                App.Get<LookUpEdit>(f, "lue_Connection_DeviceModel").EditValue = 3;
-                App.Click(f, "btn_Connection_Offline");
-                App.Click(f, "btn_Program_NewProfile");
-                var box = App.Get<TextEdit>(f, "txt_Program_ProfileName");
-                box.Text = new string('a', 300);
-                App.Click(f, "btn_Program_SaveProfile");
-                Assert.Equal(new[] { App.Text("MSG_Warning_EnterValidFileName") }, App.Messages);
-                Assert.Equal(300, box.SelectionLength);
-            }
-        }
-
-        [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void CancellingANewProgram_KeepsThePrayerProfile(bool rc)
+        public void RC_CancellingANewProgram_KeepsThePrayerProfile()
         {
             string name = files.Name("slip_pray_");
-            using (var device = new Device(rc ? "registers-rc.txt" : "registers-rs485.txt", serial: rc))
-            using (Form f = rc ? (Form)ConnectRC(device) : RS485WriteTests.Connect(RS485WriteTests.Open<FrmAstroRS485App>(), device.Port))
+            using (var device = new Device("registers-rc.txt", serial: true))
+            using (Form f = ConnectRC(device))
             {
-                RS485WriteTests.Ribbon(f, "ribbonCheckButtonOperation_Prayer");
+                App.Ribbon(f, "ribbonCheckButtonOperation_Prayer");
                 App.Get<Control>(f, "txt_Prayer_ProfileName").Text = name;
                 App.Click(f, "btn_Prayer_SaveProfile");
-                Assert.Equal(name, RS485WriteTests.Value(f, "lue_Prayer_ProfileComboBox"));
-                RS485WriteTests.Ribbon(f, "ribbonCheckButtonOperation_Program");
+                Assert.Equal(name, App.Value(f, "lue_Prayer_ProfileComboBox"));
+                App.Ribbon(f, "ribbonCheckButtonOperation_Program");
                 App.Click(f, "btn_Program_NewProfile");
                 App.Click(f, "btn_Program_Cancel");
-                Assert.Equal(name, RS485WriteTests.Value(f, "lue_Prayer_ProfileComboBox"));
+                Assert.Equal(name, App.Value(f, "lue_Prayer_ProfileComboBox"));
             }
         }
 
@@ -338,7 +283,7 @@ namespace Peltevel.Tests
             using (var device = new Device(image, serial: true))
             using (var f = ConnectRC(device))
             {
-                RS485WriteTests.Ribbon(f, "ribbonCheckButtonOperation_WriteConfiguration");
+                App.Ribbon(f, "ribbonCheckButtonOperation_WriteConfiguration");
                 App.Get<DevExpress.XtraScheduler.DateNavigator>(f, "dn_WC_Calendar").SetDate(new DateTime(2025, 3, 20));
                 Application.DoEvents();
                 var chart = App.Get<ChartControl>(f, "cc_WC_Chart");
@@ -357,8 +302,8 @@ namespace Peltevel.Tests
             using (var device = new Device(image, serial: true))
             using (var f = ConnectRC(device))
             {
-                Assert.Equal("41.05 28.97 18.05", string.Join(" ", RS485WriteTests.Text(f, "txt_Location_Latitude"),
-                    RS485WriteTests.Text(f, "txt_Location_Longitude"), RS485WriteTests.Text(f, "txt_Prayer_FajrAngle")));
+                Assert.Equal("41.05 28.97 18.05", string.Join(" ", App.ControlText(f, "txt_Location_Latitude"),
+                    App.ControlText(f, "txt_Location_Longitude"), App.ControlText(f, "txt_Prayer_FajrAngle")));
             }
         }
     }

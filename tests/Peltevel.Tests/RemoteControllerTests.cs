@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using Peltevel.Communication;
 using Xunit;
 
 namespace Peltevel.Tests
@@ -18,71 +16,37 @@ namespace Peltevel.Tests
     [Collection("Forms")]
     public class RemoteControllerTests
     {
-        private static FrmAstroRemoteControllerApp Open()
-        {
-            App.Start();
-            // Mono saves settings left at their defaults as empty text, so the region is set here.
-            Properties.Settings.Default.DeviceRegionType = "0";
-            var form = new FrmAstroRemoteControllerApp();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         /// <summary>Opens the window, "connect"ed to a new stand-in, with a "device" not connected, "offline" or ""; runs test; cleans up.</summary>
         private static void Run(string start, Action<FrmAstroRemoteControllerApp, Device> test, params string[] files)
         {
             Delete(files);
             Device device = start == "connect" || start == "device" ? new Device("registers-rc.txt", serial: true) : null;
-            var form = Open();
+            // Mono saves settings left at their defaults as empty text, so the region is set here.
+            Properties.Settings.Default.DeviceRegionType = "0";
+            var form = App.Open<FrmAstroRemoteControllerApp>();
             try
             {
-                if (start == "connect") Connect(form, device);
+                if (start == "connect") App.ConnectSerial(form, device.ComPort);
                 if (start == "offline") App.Click(form, "btn_Connection_Offline");
                 test(form, device);
             }
             finally
             {
-                Close(form);
+                App.Close(form);
                 device?.Dispose();
                 Delete(files);
                 Properties.Settings.Default.DeviceRegionType = "0";
             }
         }
 
-        private static void Close(Form form)
-        {
-            App.Answer = DialogResult.Yes;
-            form.Close();
-            form.Dispose();
-        }
-
-        private static void Connect(Form form, Device device)
-        {
-            App.Click(form, "btn_Connection_ConnectWithSerial");
-            Lookup(form, "lue_Connection_ComPort").EditValue = device.ComPort;
-            App.Click(form, "btn_Connection_SerialConnect");
-        }
-
-        private static LookUpEdit Lookup(Form form, string name) => App.Get<LookUpEdit>(form, name);
-        private static string Text(Form form, string name) => App.Get<Control>(form, name).Text;
-        private static void SetText(Form form, string name, string text) => App.Get<Control>(form, name).Text = text;
         private static bool Enabled(Form form, string item) => App.Get<BarItem>(form, item).Enabled;
         private static List<ProgramProfile> Rows(Form form) => App.Get<List<ProgramProfile>>(form, "ProgramProfileList");
 
         /// <summary>The program rows as "Nr relay process type time-or-event offset days".</summary>
         private static IEnumerable<string> Steps(Form form) => Rows(form).Select(r => string.Join(" ", r.Nr, r.RelayNr, r.RelayProcess, r.DetailType,
             new object[] { r.DetailType0Str, r.DetailType1, r.DetailType2 }[r.DetailType], r.Difference, r.AppliedDays));
-        private static int TabPage(Form form, string tabs = "tabControlMain") => App.Get<DevExpress.XtraTab.XtraTabControl>(form, tabs).SelectedTabPageIndex;
-        private static string Status(Form form) => App.Get<BarStaticItem>(form, "lbl_statusBarLabel_ConnectionStatus").Caption;
         private static string SettingsFile(string folder, string name) => Path.Combine(Device.Here, "settings", folder, name);
         private static string[] Profiles(string name) => new[] { SettingsFile("program", name + ".prg"), SettingsFile("location", name + ".loc"), SettingsFile("prayer", name + ".pry") };
-
-        private static void Item(Form form, string name)
-        {
-            App.Get<BarItem>(form, name).PerformClick();
-            Application.DoEvents();
-        }
 
         private static string[] Xml(string file, string parent, params string[] elements)
         {
@@ -91,26 +55,17 @@ namespace Peltevel.Tests
             return elements.Select(n => xml.SelectSingleNode(parent + n).InnerText).ToArray();
         }
 
-        private static ushort[] Registers(Device device, int address, int count)
-        {
-            var layer = new PeltevelAccessLayer(IPAddress.Loopback, device.Port, 3) { AccessLayer = (byte)EnumAccessLayer.TcpIpViaSerial, Protocol = (byte)EnumProtocol.Peltevel2 };
-            layer.Connect();
-            byte[] data = layer.SendModbusReadRequest((ushort)address, (ushort)count);
-            layer.Disconnect();
-            return Enumerable.Range(0, count).Select(i => (ushort)(data[2 * i] << 8 | data[2 * i + 1])).ToArray();
-        }
-
         /// <summary>Adds a row (nr > 0) or updates the selected one (nr 0) through FrmProgramDetail, every day.</summary>
         private static void EditRow(Form form, int nr, int relay, int process, int type, object when, int offset)
         {
             App.OnDialog<FrmProgramDetail>(d =>
             {
-                if (nr > 0) Lookup(d, "lue_Program_ProgramDetailNr").EditValue = nr;
-                Lookup(d, "lue_Program_ProgramDetailRelayNr").EditValue = relay;
-                Lookup(d, "lue_Program_ProgramDetailRelayProcess").EditValue = process;
-                Lookup(d, "lue_Program_ProgramDetailType").EditValue = type;
+                if (nr > 0) App.Lookup(d, "lue_Program_ProgramDetailNr").EditValue = nr;
+                App.Lookup(d, "lue_Program_ProgramDetailRelayNr").EditValue = relay;
+                App.Lookup(d, "lue_Program_ProgramDetailRelayProcess").EditValue = process;
+                App.Lookup(d, "lue_Program_ProgramDetailType").EditValue = type;
                 if (type == 0) App.Get<TimeSpanEdit>(d, "ts_Program_ProgramDetailType0").EditValue = when;
-                else Lookup(d, "lue_Program_ProgramDetailType" + type).EditValue = when;
+                else App.Lookup(d, "lue_Program_ProgramDetailType" + type).EditValue = when;
                 App.Get<NumericUpDown>(d, "nud_Program_ProgramDetailDifference").Value = offset;
                 App.Get<CheckBox>(d, "cb_Program_WDSelectDeselectAll").Checked = true;
                 App.Click(d, "btn_Program_SaveProgramDetail");
@@ -143,15 +98,15 @@ namespace Peltevel.Tests
             File.WriteAllText(files[1], "<Profile>" + Profile("Konum", "CUSTOM LAT_DEG LAT_DK LAT_SN LONG_DEG LONG_DK LONG_SN LAT LONG BOLGE ALT_BOLGE UTC DST DST_AY1 DST_AY2 DST_HAFTA1 DST_HAFTA2 "
                 + "DST_GUN1 DST_GUN2 DST_ZAMAN1 DST_ZAMAN2", "True 10 30 0 20 15 0 10.50 20.25 AB CD 5.75 3 2 9 1 0 6 0 02:30:00 03:00:00") + "</Profile>");
             File.WriteAllText(files[2], "<Profile>" + Profile("Namaz", "METOD GOLGE ANG_IMSAK ANG_YATSI TEM_IMSAK TEM_OGLE TEM_IKINDI TEM_AKSAM TEM_YATSI", "7 1 16.5 15 -2 0 0 0 9") + "</Profile>");
-            Connect(form, device);
-            Item(form, "ribbonCheckButtonOperation_WriteConfiguration");
-            foreach (var page in new[] { "Program", "Location", "Prayer" }) Lookup(form, "lue_WC_" + page + "ProfileComboBox").EditValue = name;
+            App.ConnectSerial(form, device.ComPort);
+            App.Ribbon(form, "ribbonCheckButtonOperation_WriteConfiguration");
+            foreach (var page in new[] { "Program", "Location", "Prayer" }) App.Lookup(form, "lue_WC_" + page + "ProfileComboBox").EditValue = name;
             App.Messages.Clear();
         }
 
         private static void SaveProfile(Form form, string page, string name)
         {
-            SetText(form, "txt_" + page + "_ProfileName", name);
+            App.SetText(form, "txt_" + page + "_ProfileName", name);
             App.Click(form, "btn_" + page + "_SaveProfile");
         }
 
@@ -166,20 +121,20 @@ namespace Peltevel.Tests
             Run("device", (form, device) =>
             {
                 App.Click(form, "btn_Connection_ConnectWithSerial");
-                Assert.Equal(255, ((System.Collections.IList)Lookup(form, "lue_Connection_ComPort").Properties.DataSource).Count);
-                Lookup(form, "lue_Connection_ComPort").EditValue = null;
+                Assert.Equal(255, ((System.Collections.IList)App.Lookup(form, "lue_Connection_ComPort").Properties.DataSource).Count);
+                App.Lookup(form, "lue_Connection_ComPort").EditValue = null;
                 App.Click(form, "btn_Connection_SerialConnect");
                 Assert.Equal(new[] { App.Text("MSG_ERR_SelectComPort") }, App.Messages);
                 App.Messages.Clear();
-                Connect(form, device);
+                App.ConnectSerial(form, device.ComPort);
                 Assert.Empty(App.Messages);
-                Assert.Equal(App.Text("lbl_statusBarLabel_ConnectionStatus_Connected_Usb"), Status(form));
+                Assert.Equal(App.Text("lbl_statusBarLabel_ConnectionStatus_Connected_Usb"), App.Status(form));
                 Assert.Equal(device.ComPort, Properties.Settings.Default.Connection_ComPort);
-                Assert.Equal(4, TabPage(form));
+                Assert.Equal(4, App.TabPage(form));
                 Assert.True(Enabled(form, "ribbonButtonConnection_Read"));
-                Item(form, "ribbonButtonConnection_Disconnect2");
-                Assert.Equal(App.Text("lbl_statusBarLabel_ConnectionStatus_NotConnected"), Status(form));
-                Assert.Equal(new[] { 1, 0 }, new[] { TabPage(form), TabPage(form, "tabControlConnection") });
+                App.Ribbon(form, "ribbonButtonConnection_Disconnect2");
+                Assert.Equal(App.Text("lbl_statusBarLabel_ConnectionStatus_NotConnected"), App.Status(form));
+                Assert.Equal(new[] { 1, 0 }, new[] { App.TabPage(form), App.TabPage(form, "tabControlConnection") });
                 Assert.False(Enabled(form, "ribbonButtonConnection_Read"));
             });
         }
@@ -189,12 +144,12 @@ namespace Peltevel.Tests
         {
             Run("offline", (form, device) =>
             {
-                Assert.Equal(4, TabPage(form));
+                Assert.Equal(4, App.TabPage(form));
                 Assert.True(Enabled(form, "ribbonCheckButtonOperation_Location"));
                 Assert.Equal(new[] { false, false, false }, new[] { "ribbonButtonConnection_Read", "ribbonCheckButtonOperation_WriteConfiguration", "ribbonCheckButtonOperation_DateTime" }.Select(n => Enabled(form, n)));
-                Item(form, "ribbonCheckButtonOperation_Location");
-                Assert.Equal(5, TabPage(form));
-                Assert.Equal(App.Text("lbl_statusBarLabel_ConnectionStatus_NotConnected"), Status(form));
+                App.Ribbon(form, "ribbonCheckButtonOperation_Location");
+                Assert.Equal(5, App.TabPage(form));
+                Assert.Equal(App.Text("lbl_statusBarLabel_ConnectionStatus_NotConnected"), App.Status(form));
             });
         }
 
@@ -205,9 +160,9 @@ namespace Peltevel.Tests
             {
                 Assert.Equal(new[] { "1 0 1 0 18:30:00 0 254", "2 0 0 1 0 15 254", "3 1 1 2 3 -5 62" }, Steps(form));
                 Assert.Equal(3, App.Get<DataGridView>(form, "dgv_Program_ProfileDetail").Rows.Count);
-                Assert.Equal(new[] { "39.93", "32.86", "ANKARA", "CANKAYA" }, new[] { "txt_Location_Latitude", "txt_Location_Longitude", "txt_Location_Region", "txt_Location_SubRegion" }.Select(n => Text(form, n)));
-                Assert.Equal(new object[] { 3f, 0, 7 }, new[] { "lue_Location_TimeZone", "lue_Location_DSTMethod", "lue_Prayer_CalculationMethod" }.Select(n => Lookup(form, n).EditValue));
-                Assert.Equal(new[] { "18.00", "17.00", "0", "5", "4", "7", "0" }, new[] { "FajrAngle", "IshaAngle", "FajrPoiseTime", "DhuhrPoiseTime", "AsrPoiseTime", "MaghribPoiseTime", "IshaPoiseTime" }.Select(n => Text(form, "txt_Prayer_" + n)));
+                Assert.Equal(new[] { "39.93", "32.86", "ANKARA", "CANKAYA" }, new[] { "txt_Location_Latitude", "txt_Location_Longitude", "txt_Location_Region", "txt_Location_SubRegion" }.Select(n => App.ControlText(form, n)));
+                Assert.Equal(new object[] { 3f, 0, 7 }, new[] { "lue_Location_TimeZone", "lue_Location_DSTMethod", "lue_Prayer_CalculationMethod" }.Select(n => App.Lookup(form, n).EditValue));
+                Assert.Equal(new[] { "18.00", "17.00", "0", "5", "4", "7", "0" }, new[] { "FajrAngle", "IshaAngle", "FajrPoiseTime", "DhuhrPoiseTime", "AsrPoiseTime", "MaghribPoiseTime", "IshaPoiseTime" }.Select(n => App.ControlText(form, "txt_Prayer_" + n)));
                 var chart = App.Get<ChartControl>(form, "cc_WC_Chart");
                 Assert.True(chart.Series[0].Points.Count > 2 && chart.Series[1].Points.Count > 2);
                 Assert.Empty(App.Messages);
@@ -249,7 +204,7 @@ namespace Peltevel.Tests
                 App.Click(form, "btn_Program_Cancel");
                 Assert.Equal(2, Rows(form).Count);
                 App.Click(form, "btn_Program_DeleteProfile");
-                Assert.False(File.Exists(renamed) || Lookup(form, "lue_Program_ProfileComboBox").EditValue != null || Rows(form).Count > 0);
+                Assert.False(File.Exists(renamed) || App.Lookup(form, "lue_Program_ProfileComboBox").EditValue != null || Rows(form).Count > 0);
             }, file, renamed);
         }
 
@@ -259,38 +214,38 @@ namespace Peltevel.Tests
             string file = SettingsFile("location", "rcLocation.loc");
             Run("offline", (form, device) =>
             {
-                Item(form, "ribbonCheckButtonOperation_Location");
+                App.Ribbon(form, "ribbonCheckButtonOperation_Location");
                 App.Click(form, "btn_Location_NewProfile");
                 App.OnDialog<FrmSelectLocation>(d =>
                 {
                     foreach (var n in new[] { "Country", "Region", "SubRegion" })
-                        Lookup(d, "lue_Location_" + n).EditValue = ((List<LookUpEditItemInfo<int>>)Lookup(d, "lue_Location_" + n).Properties.DataSource)[0].Value;
+                        App.Lookup(d, "lue_Location_" + n).EditValue = ((List<LookUpEditItemInfo<int>>)App.Lookup(d, "lue_Location_" + n).Properties.DataSource)[0].Value;
                     App.Click(d, "btn_Location_SaveLocation");
                     if (d.Visible) d.Close();
                 });
                 App.Click(form, "btn_Location_SelectLocation");
-                Assert.Equal(new[] { "39.92", "ANKARA", "CANKAYA" }, new[] { "Latitude", "Region", "SubRegion" }.Select(n => Text(form, "txt_Location_" + n)));
+                Assert.Equal(new[] { "39.92", "ANKARA", "CANKAYA" }, new[] { "Latitude", "Region", "SubRegion" }.Select(n => App.ControlText(form, "txt_Location_" + n)));
 
                 foreach (var part in new[] { "Degree 41", "Minute 30", "Second 0" }) App.Get<NumericUpDown>(form, "nud_Location_Latitude" + part.Split(' ')[0]).Value = int.Parse(part.Split(' ')[1]);
-                Assert.Equal("41.50", Text(form, "txt_Location_Latitude"));
-                SetText(form, "txt_Location_Longitude", "28.25");
+                Assert.Equal("41.50", App.ControlText(form, "txt_Location_Latitude"));
+                App.SetText(form, "txt_Location_Longitude", "28.25");
                 Assert.Equal(15, App.Get<NumericUpDown>(form, "nud_Location_LongitudeMinute").Value);
-                SetText(form, "txt_Location_Region", "istanbul");
-                Lookup(form, "lue_Location_DSTMethod").EditValue = 1;
-                Assert.Equal(new object[] { 2, 9, 4, 6 }, new[] { "MonthStart", "MonthEnd", "WeekStart", "DayStart" }.Select(n => Lookup(form, "lue_Location_DST" + n).EditValue));
-                Lookup(form, "lue_Location_DSTMethod").EditValue = 3;
-                foreach (var n in new[] { "MonthStart", "MonthEnd", "WeekStart", "WeekEnd", "DayStart", "DayEnd" }) Lookup(form, "lue_Location_DST" + n).EditValue = 1;
+                App.SetText(form, "txt_Location_Region", "istanbul");
+                App.Lookup(form, "lue_Location_DSTMethod").EditValue = 1;
+                Assert.Equal(new object[] { 2, 9, 4, 6 }, new[] { "MonthStart", "MonthEnd", "WeekStart", "DayStart" }.Select(n => App.Lookup(form, "lue_Location_DST" + n).EditValue));
+                App.Lookup(form, "lue_Location_DSTMethod").EditValue = 3;
+                foreach (var n in new[] { "MonthStart", "MonthEnd", "WeekStart", "WeekEnd", "DayStart", "DayEnd" }) App.Lookup(form, "lue_Location_DST" + n).EditValue = 1;
                 App.Get<TimeSpanEdit>(form, "ts_Location_DSTTimeStart").EditValue = new TimeSpan(2, 30, 0);
                 SaveProfile(form, "Location", "rcLocation");
                 Assert.Equal(new[] { App.Text("MSG_Warning_SaveProfileSuccess") }, App.Messages);
                 Assert.Equal(new[] { "41.50", "28.25", "ISTANBUL", "3", "02:30:00" }, Xml(file, "/Profile/Konum/", "LAT", "LONG", "BOLGE", "DST", "DST_ZAMAN1"));
 
                 App.Click(form, "btn_Location_EditProfile");
-                SetText(form, "txt_Location_Latitude", "10.00");
+                App.SetText(form, "txt_Location_Latitude", "10.00");
                 App.Click(form, "btn_Location_Cancel");
-                Assert.Equal("41.50", Text(form, "txt_Location_Latitude"));
+                Assert.Equal("41.50", App.ControlText(form, "txt_Location_Latitude"));
                 App.Click(form, "btn_Location_DeleteProfile");
-                Assert.False(File.Exists(file) || Lookup(form, "lue_Location_ProfileComboBox").EditValue != null);
+                Assert.False(File.Exists(file) || App.Lookup(form, "lue_Location_ProfileComboBox").EditValue != null);
             }, file);
         }
 
@@ -300,13 +255,13 @@ namespace Peltevel.Tests
             string file = SettingsFile("prayer", "rcPrayer.pry");
             Run("offline", (form, device) =>
             {
-                Item(form, "ribbonCheckButtonOperation_Prayer");
+                App.Ribbon(form, "ribbonCheckButtonOperation_Prayer");
                 App.Click(form, "btn_Prayer_NewProfile");
-                Lookup(form, "lue_Prayer_ShadowAngle").EditValue = 1;
-                Lookup(form, "lue_Prayer_CalculationMethod").EditValue = 1;
-                Assert.Equal(new[] { "15", "15" }, new[] { Text(form, "txt_Prayer_FajrAngle"), Text(form, "txt_Prayer_IshaAngle") }.Select(t => t.Split('.')[0]));
+                App.Lookup(form, "lue_Prayer_ShadowAngle").EditValue = 1;
+                App.Lookup(form, "lue_Prayer_CalculationMethod").EditValue = 1;
+                Assert.Equal(new[] { "15", "15" }, new[] { App.ControlText(form, "txt_Prayer_FajrAngle"), App.ControlText(form, "txt_Prayer_IshaAngle") }.Select(t => t.Split('.')[0]));
                 Assert.False(App.Get<Control>(form, "txt_Prayer_FajrAngle").Enabled);
-                Lookup(form, "lue_Prayer_CalculationMethod").EditValue = 7;
+                App.Lookup(form, "lue_Prayer_CalculationMethod").EditValue = 7;
                 Assert.True(App.Get<Control>(form, "txt_Prayer_FajrAngle").Enabled);
                 App.Get<NumericUpDown>(form, "txt_Prayer_FajrAngle").Value = 19.5m;
                 App.Get<NumericUpDown>(form, "txt_Prayer_AsrPoiseTime").Value = -3;
@@ -317,9 +272,9 @@ namespace Peltevel.Tests
                 App.Click(form, "btn_Prayer_EditProfile");
                 App.Get<NumericUpDown>(form, "txt_Prayer_AsrPoiseTime").Value = 9;
                 App.Click(form, "btn_Prayer_Cancel");
-                Assert.Equal("-3", Text(form, "txt_Prayer_AsrPoiseTime"));
+                Assert.Equal("-3", App.ControlText(form, "txt_Prayer_AsrPoiseTime"));
                 App.Click(form, "btn_Prayer_DeleteProfile");
-                Assert.False(File.Exists(file) || Lookup(form, "lue_Prayer_CalculationMethod").EditValue != null);
+                Assert.False(File.Exists(file) || App.Lookup(form, "lue_Prayer_CalculationMethod").EditValue != null);
             }, file);
         }
 
@@ -331,13 +286,13 @@ namespace Peltevel.Tests
                 Choose(form, device, "rcAll");
                 App.Click(form, "btn_WC_WriteData");
                 Assert.Equal(new[] { App.Text("MSG_ASK_WriteProgramCompatibility") + "\n\n Peltevel 121 - Peltevel 221", App.Text("MSG_ASK_WriteAll") }, App.Messages);
-                foreach (var block in Layout) Assert.Equal(block.Value, Registers(device, block.Key, block.Value.Length).Select(v => (int)v));
-                Item(form, "ribbonButtonConnection_Read");
+                foreach (var block in Layout) Assert.Equal(block.Value, App.Registers(device, block.Key, block.Value.Length).Select(v => (int)v));
+                App.Ribbon(form, "ribbonButtonConnection_Read");
                 Assert.Equal(new[] { "1 1 0 0 05:10:20 -10 6", "2 0 1 2 3 5 254" }, Steps(form));
-                Assert.Equal(new[] { "10.50", "20.25", "AB", "CD" }, new[] { "Latitude", "Longitude", "Region", "SubRegion" }.Select(n => Text(form, "txt_Location_" + n)));
-                Assert.Equal(new object[] { 5.75f, 3, 2, 1, 6, 9, 0, 0 }, new[] { "TimeZone", "DSTMethod", "DSTMonthStart", "DSTWeekStart", "DSTDayStart", "DSTMonthEnd", "DSTWeekEnd", "DSTDayEnd" }.Select(n => Lookup(form, "lue_Location_" + n).EditValue));
-                Assert.Equal(new[] { "16.50", "15.00", "-2", "9" }, new[] { "FajrAngle", "IshaAngle", "FajrPoiseTime", "IshaPoiseTime" }.Select(n => Text(form, "txt_Prayer_" + n)));
-                Assert.Equal(new object[] { 7, 1 }, new[] { Lookup(form, "lue_Prayer_CalculationMethod").EditValue, Lookup(form, "lue_Prayer_ShadowAngle").EditValue });
+                Assert.Equal(new[] { "10.50", "20.25", "AB", "CD" }, new[] { "Latitude", "Longitude", "Region", "SubRegion" }.Select(n => App.ControlText(form, "txt_Location_" + n)));
+                Assert.Equal(new object[] { 5.75f, 3, 2, 1, 6, 9, 0, 0 }, new[] { "TimeZone", "DSTMethod", "DSTMonthStart", "DSTWeekStart", "DSTDayStart", "DSTMonthEnd", "DSTWeekEnd", "DSTDayEnd" }.Select(n => App.Lookup(form, "lue_Location_" + n).EditValue));
+                Assert.Equal(new[] { "16.50", "15.00", "-2", "9" }, new[] { "FajrAngle", "IshaAngle", "FajrPoiseTime", "IshaPoiseTime" }.Select(n => App.ControlText(form, "txt_Prayer_" + n)));
+                Assert.Equal(new object[] { 7, 1 }, new[] { App.Lookup(form, "lue_Prayer_CalculationMethod").EditValue, App.Lookup(form, "lue_Prayer_ShadowAngle").EditValue });
 
                 var chart = App.Get<ChartControl>(form, "cc_WC_Chart");
                 Assert.True(chart.Series[0].Points.Count > 2 && chart.Series[1].Points.Count > 2);
@@ -351,19 +306,19 @@ namespace Peltevel.Tests
         {
             Run("connect", (form, device) =>
             {
-                Item(form, "ribbonCheckButtonOperation_DateTime");
+                App.Ribbon(form, "ribbonCheckButtonOperation_DateTime");
                 App.Click(form, "btn_DateTime_ReadRC");
-                Assert.Equal("15.03.2025 10:30:00", Text(form, "lbl_DateTime_RCDateTime"));
-                Assert.StartsWith(App.Text("DeviceTimeBehind").Split('{')[0], Text(form, "lbl_DateTime_Difference"));
+                Assert.Equal("15.03.2025 10:30:00", App.ControlText(form, "lbl_DateTime_RCDateTime"));
+                Assert.StartsWith(App.Text("DeviceTimeBehind").Split('{')[0], App.ControlText(form, "lbl_DateTime_Difference"));
                 App.Click(form, "btn_DateTime_WriteSystemDateTime");
-                ushort[] clock = Registers(device, 900, 6);
+                ushort[] clock = App.Registers(device, 900, 6);
                 var written = new DateTime(clock[2] + 2000, clock[1], clock[0], clock[3], clock[4], clock[5]);
                 Assert.InRange((DateTime.Now - written).TotalSeconds, -1, 5);
                 App.Get<DateTimePicker>(form, "dtp_DateTime_CustomDateTime").Value = new DateTime(2030, 1, 2, 3, 4, 5);
                 App.Click(form, "btn_DateTime_WriteCustomDateTime");
-                Assert.Equal(new ushort[] { 2, 1, 30, 3, 4, 5 }, Registers(device, 900, 6));
-                Assert.Equal("02.01.2030 03:04:05", Text(form, "lbl_DateTime_RCDateTime"));
-                Assert.StartsWith(App.Text("DeviceTimeAhead").Split('{')[0], Text(form, "lbl_DateTime_Difference"));
+                Assert.Equal(new ushort[] { 2, 1, 30, 3, 4, 5 }, App.Registers(device, 900, 6));
+                Assert.Equal("02.01.2030 03:04:05", App.ControlText(form, "lbl_DateTime_RCDateTime"));
+                Assert.StartsWith(App.Text("DeviceTimeAhead").Split('{')[0], App.ControlText(form, "lbl_DateTime_Difference"));
                 Assert.Empty(App.Messages);
             });
         }
@@ -378,15 +333,15 @@ namespace Peltevel.Tests
                     string shown = null;
                     App.OnDialog<FrmAppSettings>(d =>
                     {
-                        shown = Lookup(d, "lue_AppSettings_Region").Text;
-                        Lookup(d, "lue_AppSettings_Region").EditValue = region[0];
+                        shown = App.Lookup(d, "lue_AppSettings_Region").Text;
+                        App.Lookup(d, "lue_AppSettings_Region").EditValue = region[0];
                         App.Click(d, "btn_AppSettings_Save");
                         if (d.Visible) d.Close();
                     });
                     App.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.S));
                     Assert.Equal(App.Text(region[0] == "1" ? "Turkiye" : "AsiaCountries"), shown);
                     Assert.Equal(region[0], Properties.Settings.Default.DeviceRegionType);
-                    Assert.Contains(region[1], ((List<LookUpEditItemInfo<int>>)Lookup(form, "lue_Location_Region").Properties.DataSource).Select(r => r.Name));
+                    Assert.Contains(region[1], ((List<LookUpEditItemInfo<int>>)App.Lookup(form, "lue_Location_Region").Properties.DataSource).Select(r => r.Name));
                 }
             });
         }
@@ -399,10 +354,10 @@ namespace Peltevel.Tests
                 App.Get<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "rcMainRibbon").Items.OfType<BarButtonItem>().First(b => b.Hint == "tr-TR").PerformClick();
                 Assert.Equal("tr-TR", Program.AppActiveLanguage.GetLanguageCode());
                 Assert.Equal(App.Text("FrmAstroRemoteControllerApp_Text"), form.Text);
-                Assert.Equal(App.Text("btn_Connection_Offline_Text"), Text(form, "btn_Connection_Offline"));
+                Assert.Equal(App.Text("btn_Connection_Offline_Text"), App.ControlText(form, "btn_Connection_Offline"));
                 bool about = false;
                 App.OnDialog<FrmAbout>(d => { about = true; App.Click(d, "btn_Close"); if (d.Visible) d.Close(); });
-                Item(form, "ribbonButtonAbout_About");
+                App.Ribbon(form, "ribbonButtonAbout_About");
                 Assert.True(about);
                 App.Answer = DialogResult.No;
                 form.Close();
@@ -440,8 +395,8 @@ namespace Peltevel.Tests
                 Choose(form, device, "rcOne");
                 App.Click(form, button);
                 Assert.Equal(App.Text(question), App.Messages.Last());
-                Assert.Equal(Layout[address], Registers(device, address, Layout[address].Length).Select(v => (int)v));
-                Assert.Equal(new[] { address == 0 ? 5 : 18, address == 906 ? 10 : 39, address == 948 ? 16 : 18 }, new[] { 0, 907, 949 }.Select(a => (int)Registers(device, a, 1)[0]));
+                Assert.Equal(Layout[address], App.Registers(device, address, Layout[address].Length).Select(v => (int)v));
+                Assert.Equal(new[] { address == 0 ? 5 : 18, address == 906 ? 10 : 39, address == 948 ? 16 : 18 }, new[] { 0, 907, 949 }.Select(a => (int)App.Registers(device, a, 1)[0]));
             }, Profiles("rcOne"));
         }
 
@@ -458,12 +413,12 @@ namespace Peltevel.Tests
             Run("offline", (form, device) =>
             {
                 File.WriteAllText(taken, "<Profile />");
-                Item(form, "ribbonCheckButtonOperation_Location");
+                App.Ribbon(form, "ribbonCheckButtonOperation_Location");
                 App.Click(form, "btn_Location_NewProfile");
-                SetText(form, "txt_Location_Latitude", latitude);
-                SetText(form, "txt_Location_Longitude", "2.00");
-                Lookup(form, "lue_Location_TimeZone").EditValue = timeZone;
-                Lookup(form, "lue_Location_DSTMethod").EditValue = dst;
+                App.SetText(form, "txt_Location_Latitude", latitude);
+                App.SetText(form, "txt_Location_Longitude", "2.00");
+                App.Lookup(form, "lue_Location_TimeZone").EditValue = timeZone;
+                App.Lookup(form, "lue_Location_DSTMethod").EditValue = dst;
                 SaveProfile(form, "Location", name);
                 Assert.Equal(new[] { App.Text(message) }, App.Messages);
                 Assert.Equal(name == "rcTaken" ? "<Profile />" : null, File.Exists(SettingsFile("location", name + ".loc")) ? File.ReadAllText(SettingsFile("location", name + ".loc")) : null);
@@ -479,11 +434,11 @@ namespace Peltevel.Tests
         {
             Run("offline", (form, device) =>
             {
-                Item(form, "ribbonCheckButtonOperation_Prayer");
+                App.Ribbon(form, "ribbonCheckButtonOperation_Prayer");
                 App.Click(form, "btn_Prayer_NewProfile");
-                Lookup(form, "lue_Prayer_CalculationMethod").EditValue = method;
-                Lookup(form, "lue_Prayer_ShadowAngle").EditValue = shadow;
-                SetText(form, "txt_Prayer_IshaPoiseTime", poise);
+                App.Lookup(form, "lue_Prayer_CalculationMethod").EditValue = method;
+                App.Lookup(form, "lue_Prayer_ShadowAngle").EditValue = shadow;
+                App.SetText(form, "txt_Prayer_IshaPoiseTime", poise);
                 SaveProfile(form, "Prayer", name);
                 Assert.Equal(new[] { App.Text(message) }, App.Messages);
                 Assert.False(File.Exists(SettingsFile("prayer", name + ".pry")));

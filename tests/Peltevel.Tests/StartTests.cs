@@ -48,9 +48,7 @@ namespace Peltevel.Tests
         [InlineData("pnlAstroRemoteController", typeof(FrmAstroRemoteControllerApp))]
         public void EachPictureOpensItsDeviceWindowOnTheConnectionPage(string picture, Type window)
         {
-            App.Start();
-            var select = new FrmSelectDeviceType3();
-            select.Show();
+            var select = App.Open<FrmSelectDeviceType3>();
             App.Click(select, picture);
             Form device = Application.OpenForms.Cast<Form>().Single(f => f.GetType() == window);
             try
