@@ -188,6 +188,7 @@ namespace Peltevel
 			}
 			return true;
 		}
+
 		private void btn_Location_NewProfile_Click(object sender, EventArgs e)
 		{
 			lue_Location_ProfileComboBox.Visible = false;
