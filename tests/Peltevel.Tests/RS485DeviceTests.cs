@@ -34,6 +34,21 @@ namespace Peltevel.Tests
             Assert.Equal(commit, App.Registers(device, 3000, 1)[0]);
         }
 
+        /// <summary>Runs the test on the window connected over TCP to a stand-in started with these options.</summary>
+        private static void Connected(Action<FrmAstroRS485App, Device> test, string extra = "")
+        {
+            using (var device = new Device(extra: extra))
+            {
+                var form = App.Open<FrmAstroRS485App>();
+                try
+                {
+                    App.ConnectTcp(form, device.Port);
+                    test(form, device);
+                }
+                finally { App.Close(form); }
+            }
+        }
+
         [Fact]
         public void ConnectsSeriallyOnTheChosenComPort()
         {
@@ -123,150 +138,126 @@ namespace Peltevel.Tests
         [Fact]
         public void ReadFillsEveryTabAndTheTempProfiles()
         {
-            using (var device = new Device())
+            Connected((form, device) =>
             {
-                var form = App.Open<FrmAstroRS485App>();
-                try
-                {
-                    App.ConnectTcp(form, device.Port);
-                    Assert.Empty(App.Messages);
-                    Assert.Equal(3, App.TabPage(form));
-                    Assert.Equal(4, App.Value(form, "lue_DeviceSettings_Contrast"));
-                    Assert.Equal("1234", App.ControlText(form, "txt_DeviceSettings_Password"));
-                    Assert.Equal(7, App.Value(form, "lue_DeviceSettings_BaudRate"));
-                    Assert.Equal(new DateTime(2025, 10, 29, 0, 0, 0), App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H2StartDateTime").Value);
-                    Assert.Equal(1, App.Value(form, "lue_DeviceSettings_OperationMode"));
-                    Assert.True(Relay(form, 2).IsOn);
-                    Assert.False(Relay(form, 2).Enabled);
+                Assert.Empty(App.Messages);
+                Assert.Equal(3, App.TabPage(form));
+                Assert.Equal(4, App.Value(form, "lue_DeviceSettings_Contrast"));
+                Assert.Equal("1234", App.ControlText(form, "txt_DeviceSettings_Password"));
+                Assert.Equal(7, App.Value(form, "lue_DeviceSettings_BaudRate"));
+                Assert.Equal(new DateTime(2025, 10, 29, 0, 0, 0), App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H2StartDateTime").Value);
+                Assert.Equal(1, App.Value(form, "lue_DeviceSettings_OperationMode"));
+                Assert.True(Relay(form, 2).IsOn);
+                Assert.False(Relay(form, 2).Enabled);
 
-                    string[] programs = Directory.GetFiles("settings/program/temp", "*.prg");
-                    Assert.Equal(Path.GetFileNameWithoutExtension(Assert.Single(programs)), App.ControlText(form, "txt_Program_ProfileName"));
-                    Assert.Equal(3, App.Get<DataGridView>(form, "dgv_Program_ProfileDetail").Rows.Count);
-                    Assert.Single(Directory.GetFiles("settings/location/temp", "*.loc"));
-                    Assert.Equal("39.93", App.ControlText(form, "txt_Location_Latitude"));
-                    Assert.Equal("ANKARA", App.ControlText(form, "txt_Location_Region"));
-                    Assert.Equal(0, App.Value(form, "lue_Location_DSTMethod"));
-                    string prayer = File.ReadAllText(Assert.Single(Directory.GetFiles("settings/prayer/temp", "*.pry")));
-                    Assert.Contains("<METOD>7</METOD>", prayer);
-                    Assert.Equal(7, App.Value(form, "lue_Prayer_CalculationMethod"));
-                    Assert.Equal("18.00", App.ControlText(form, "txt_Prayer_FajrAngle"));
-                    Assert.Equal("5", App.ControlText(form, "txt_Prayer_DhuhrPoiseTime"));
+                string[] programs = Directory.GetFiles("settings/program/temp", "*.prg");
+                Assert.Equal(Path.GetFileNameWithoutExtension(Assert.Single(programs)), App.ControlText(form, "txt_Program_ProfileName"));
+                Assert.Equal(3, App.Get<DataGridView>(form, "dgv_Program_ProfileDetail").Rows.Count);
+                Assert.Single(Directory.GetFiles("settings/location/temp", "*.loc"));
+                Assert.Equal("39.93", App.ControlText(form, "txt_Location_Latitude"));
+                Assert.Equal("ANKARA", App.ControlText(form, "txt_Location_Region"));
+                Assert.Equal(0, App.Value(form, "lue_Location_DSTMethod"));
+                string prayer = File.ReadAllText(Assert.Single(Directory.GetFiles("settings/prayer/temp", "*.pry")));
+                Assert.Contains("<METOD>7</METOD>", prayer);
+                Assert.Equal(7, App.Value(form, "lue_Prayer_CalculationMethod"));
+                Assert.Equal("18.00", App.ControlText(form, "txt_Prayer_FajrAngle"));
+                Assert.Equal("5", App.ControlText(form, "txt_Prayer_DhuhrPoiseTime"));
 
-                    // The ribbon Read takes what changed on the device since.
-                    App.Registers(device, 701, 1, 2);
-                    App.Registers(device, 2026, 1, 0);
-                    App.Ribbon(form, "ribbonButtonConnection_Read");
-                    Assert.Empty(App.Messages);
-                    Assert.Equal(2, App.Value(form, "lue_DeviceSettings_Contrast"));
-                    Assert.Equal(2, App.Get<DataGridView>(form, "dgv_Program_ProfileDetail").Rows.Count);
+                // The ribbon Read takes what changed on the device since.
+                App.Registers(device, 701, 1, 2);
+                App.Registers(device, 2026, 1, 0);
+                App.Ribbon(form, "ribbonButtonConnection_Read");
+                Assert.Empty(App.Messages);
+                Assert.Equal(2, App.Value(form, "lue_DeviceSettings_Contrast"));
+                Assert.Equal(2, App.Get<DataGridView>(form, "dgv_Program_ProfileDetail").Rows.Count);
 
-                    App.Ribbon(form, "ribbonButtonConnection_Disconnect2");
-                    Assert.Equal(1, App.TabPage(form));
-                    Assert.Equal(0, App.TabPage(form, "tabControlConnection"));
-                    Assert.False(App.Get<BarItem>(form, "ribbonButtonConnection_Read").Enabled);
-                    AssertStatus(form, "NotConnected");
-                }
-                finally { App.Close(form); }
-            }
+                App.Ribbon(form, "ribbonButtonConnection_Disconnect2");
+                Assert.Equal(1, App.TabPage(form));
+                Assert.Equal(0, App.TabPage(form, "tabControlConnection"));
+                Assert.False(App.Get<BarItem>(form, "ribbonButtonConnection_Read").Enabled);
+                AssertStatus(form, "NotConnected");
+            });
         }
 
         [Fact]
         public void DateTimeIsReadAndWrittenFromThePcAndACustomValue()
         {
-            using (var device = new Device())
+            Connected((form, device) =>
             {
-                var form = App.Open<FrmAstroRS485App>();
-                try
-                {
-                    App.ConnectTcp(form, device.Port);
-                    Assert.Equal("15.03.2025 10:30:00", App.ControlText(form, "lbl_DateTime_RCDateTime"));
-                    Assert.StartsWith(App.Text("DeviceTimeBehind").Split('{')[0], App.ControlText(form, "lbl_DateTime_Difference"));
+                Assert.Equal("15.03.2025 10:30:00", App.ControlText(form, "lbl_DateTime_RCDateTime"));
+                Assert.StartsWith(App.Text("DeviceTimeBehind").Split('{')[0], App.ControlText(form, "lbl_DateTime_Difference"));
 
-                    App.Click(form, "btn_DateTime_WriteSystemDateTime");
-                    DateTime written = DateTime.ParseExact(App.ControlText(form, "lbl_DateTime_RCDateTime"), "dd.MM.yyyy HH:mm:ss", null);
-                    Assert.InRange((DateTime.Now - written).TotalSeconds, 0, 10);
+                App.Click(form, "btn_DateTime_WriteSystemDateTime");
+                DateTime written = DateTime.ParseExact(App.ControlText(form, "lbl_DateTime_RCDateTime"), "dd.MM.yyyy HH:mm:ss", null);
+                Assert.InRange((DateTime.Now - written).TotalSeconds, 0, 10);
 
-                    App.Get<DateTimePicker>(form, "dtp_DateTime_CustomDateTime").Value = new DateTime(2030, 1, 2, 3, 4, 5);
-                    App.Click(form, "btn_DateTime_WriteCustomDateTime");
-                    Assert.Equal("02.01.2030 03:04:05", App.ControlText(form, "lbl_DateTime_RCDateTime"));
-                    Assert.StartsWith(App.Text("DeviceTimeAhead").Split('{')[0], App.ControlText(form, "lbl_DateTime_Difference"));
-                    Assert.Equal(new ushort[] { 3, 4, 5, 2, 1, 30 }, App.Registers(device, 900, 6));
-                    Assert.Empty(App.Messages);
-                }
-                finally { App.Close(form); }
-            }
+                App.Get<DateTimePicker>(form, "dtp_DateTime_CustomDateTime").Value = new DateTime(2030, 1, 2, 3, 4, 5);
+                App.Click(form, "btn_DateTime_WriteCustomDateTime");
+                Assert.Equal("02.01.2030 03:04:05", App.ControlText(form, "lbl_DateTime_RCDateTime"));
+                Assert.StartsWith(App.Text("DeviceTimeAhead").Split('{')[0], App.ControlText(form, "lbl_DateTime_Difference"));
+                Assert.Equal(new ushort[] { 3, 4, 5, 2, 1, 30 }, App.Registers(device, 900, 6));
+                Assert.Empty(App.Messages);
+            });
         }
 
         [Fact]
         public void DeviceSettingsAreWrittenInTheirRegistersAndReadBack()
         {
-            using (var device = new Device())
+            Connected((form, device) =>
             {
-                var form = App.Open<FrmAstroRS485App>();
-                try
-                {
-                    App.ConnectTcp(form, device.Port);
-                    App.Ribbon(form, "ribbonCheckButtonOperation_DeviceSettings");
-                    App.Lookup(form, "lue_DeviceSettings_Language").EditValue = 1;
-                    App.Lookup(form, "lue_DeviceSettings_Contrast").EditValue = 2;
-                    App.Lookup(form, "lue_DeviceSettings_BacklightTime").EditValue = 4;
-                    App.Get<TextEdit>(form, "txt_DeviceSettings_Password").Text = "79";
-                    App.Lookup(form, "lue_DeviceSettings_PasswordProtection").EditValue = 1;
-                    Saves(form, device, "btn_DeviceSettings_GeneralSave", 700, new ushort[] { 1, 2, 4, 9, 7, 0, 0, 1 }, 13574);
-                    Assert.Equal("0079", App.ControlText(form, "txt_DeviceSettings_Password"));
+                App.Ribbon(form, "ribbonCheckButtonOperation_DeviceSettings");
+                App.Lookup(form, "lue_DeviceSettings_Language").EditValue = 1;
+                App.Lookup(form, "lue_DeviceSettings_Contrast").EditValue = 2;
+                App.Lookup(form, "lue_DeviceSettings_BacklightTime").EditValue = 4;
+                App.Get<TextEdit>(form, "txt_DeviceSettings_Password").Text = "79";
+                App.Lookup(form, "lue_DeviceSettings_PasswordProtection").EditValue = 1;
+                Saves(form, device, "btn_DeviceSettings_GeneralSave", 700, new ushort[] { 1, 2, 4, 9, 7, 0, 0, 1 }, 13574);
+                Assert.Equal("0079", App.ControlText(form, "txt_DeviceSettings_Password"));
 
-                    App.Lookup(form, "lue_DeviceSettings_BaudRate").EditValue = 5;
-                    Saves(form, device, "btn_DeviceSettings_CommunicationSave", 800, new ushort[] { 1, 5 }, 13575);
+                App.Lookup(form, "lue_DeviceSettings_BaudRate").EditValue = 5;
+                Saves(form, device, "btn_DeviceSettings_CommunicationSave", 800, new ushort[] { 1, 5 }, 13575);
 
-                    App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H1StartDateTime").Value = new DateTime(2026, 5, 1, 8, 15, 30);
-                    App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H1EndDateTime").Value = new DateTime(2026, 5, 3, 20, 0, 0);
-                    App.Lookup(form, "lue_DeviceSettings_H1RelayStateAtStart").EditValue = 1;
-                    App.Lookup(form, "lue_DeviceSettings_H1ProgramState").EditValue = 0;
-                    Saves(form, device, "btn_DeviceSettings_Holiday1Save", 500, new ushort[] { 8, 15, 30, 1, 5, 26, 20, 0, 0, 3, 5, 26, 1, 0 }, 13572);
+                App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H1StartDateTime").Value = new DateTime(2026, 5, 1, 8, 15, 30);
+                App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H1EndDateTime").Value = new DateTime(2026, 5, 3, 20, 0, 0);
+                App.Lookup(form, "lue_DeviceSettings_H1RelayStateAtStart").EditValue = 1;
+                App.Lookup(form, "lue_DeviceSettings_H1ProgramState").EditValue = 0;
+                Saves(form, device, "btn_DeviceSettings_Holiday1Save", 500, new ushort[] { 8, 15, 30, 1, 5, 26, 20, 0, 0, 3, 5, 26, 1, 0 }, 13572);
 
-                    App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H2EndDateTime").Value = new DateTime(2027, 12, 31, 22, 0, 0);
-                    Saves(form, device, "btn_DeviceSettings_Holiday2Save", 606, new ushort[] { 22, 0, 0, 31, 12, 27 }, 13573);
+                App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H2EndDateTime").Value = new DateTime(2027, 12, 31, 22, 0, 0);
+                Saves(form, device, "btn_DeviceSettings_Holiday2Save", 606, new ushort[] { 22, 0, 0, 31, 12, 27 }, 13573);
 
-                    App.Lookup(form, "lue_DeviceSettings_OperationMode").EditValue = 0;
-                    Assert.Equal(0x3500, App.Registers(device, 4000, 1)[0]);
-                    Assert.True(Relay(form, 1).Enabled);
-                    Relay(form, 1).EditValue = true;
-                    Assert.Equal(new ushort[] { 1, 1 }, App.Registers(device, 8, 2));
-                    Assert.Equal(new[] { App.Text("MSG_ASK_ChangingOprationMode"), App.Text("MSG_ASK_ChangingRelay") }, App.Messages);
+                App.Lookup(form, "lue_DeviceSettings_OperationMode").EditValue = 0;
+                Assert.Equal(0x3500, App.Registers(device, 4000, 1)[0]);
+                Assert.True(Relay(form, 1).Enabled);
+                Relay(form, 1).EditValue = true;
+                Assert.Equal(new ushort[] { 1, 1 }, App.Registers(device, 8, 2));
+                Assert.Equal(new[] { App.Text("MSG_ASK_ChangingOprationMode"), App.Text("MSG_ASK_ChangingRelay") }, App.Messages);
 
-                    // A new Read shows what the device now holds.
-                    App.Ribbon(form, "ribbonButtonConnection_Read");
-                    Assert.Equal("0079", App.ControlText(form, "txt_DeviceSettings_Password"));
-                    Assert.Equal(5, App.Value(form, "lue_DeviceSettings_BaudRate"));
-                    Assert.Equal(new DateTime(2026, 5, 1, 8, 15, 30), App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H1StartDateTime").Value);
-                    Assert.True(Relay(form, 1).IsOn);
-                }
-                finally { App.Close(form); }
-            }
+                // A new Read shows what the device now holds.
+                App.Ribbon(form, "ribbonButtonConnection_Read");
+                Assert.Equal("0079", App.ControlText(form, "txt_DeviceSettings_Password"));
+                Assert.Equal(5, App.Value(form, "lue_DeviceSettings_BaudRate"));
+                Assert.Equal(new DateTime(2026, 5, 1, 8, 15, 30), App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H1StartDateTime").Value);
+                Assert.True(Relay(form, 1).IsOn);
+            });
         }
 
         [Fact]
         public void LogReadsTwentyEventsWithTheirTexts()
         {
-            using (var device = new Device())
+            Connected((form, device) =>
             {
-                var form = App.Open<FrmAstroRS485App>();
-                try
-                {
-                    App.ConnectTcp(form, device.Port);
-                    App.Ribbon(form, "ribbonCheckButtonOperation_Log");
-                    Assert.Equal(8, App.TabPage(form));
-                    App.Click(form, "btn_Log_Read");
-                    var rows = App.Get<DataGridView>(form, "dgv_Log_LogDetail").Rows;
-                    Assert.Equal(20, rows.Count);
-                    Assert.Equal(new object[] { 1, "01.03.2025 08:00:05", App.Text("Event1") }, rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
-                    Assert.Equal(App.Text("Event15"), rows[1].Cells[2].Value);
-                    Assert.Equal("14.03.2025 18:30:00", rows[19].Cells[1].Value);
-                    Assert.True(App.Get<Control>(form, "btn_Log_ExportExcel").Enabled);
-                    Assert.Empty(App.Messages);
-                }
-                finally { App.Close(form); }
-            }
+                App.Ribbon(form, "ribbonCheckButtonOperation_Log");
+                Assert.Equal(8, App.TabPage(form));
+                App.Click(form, "btn_Log_Read");
+                var rows = App.Get<DataGridView>(form, "dgv_Log_LogDetail").Rows;
+                Assert.Equal(20, rows.Count);
+                Assert.Equal(new object[] { 1, "01.03.2025 08:00:05", App.Text("Event1") }, rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+                Assert.Equal(App.Text("Event15"), rows[1].Cells[2].Value);
+                Assert.Equal("14.03.2025 18:30:00", rows[19].Cells[1].Value);
+                Assert.True(App.Get<Control>(form, "btn_Log_ExportExcel").Enabled);
+                Assert.Empty(App.Messages);
+            });
         }
 
         [Theory]
@@ -275,48 +266,36 @@ namespace Peltevel.Tests
         [InlineData("270707", 3)]
         public void DeviceInformationShowsIdentityStatisticsAndTheModelsTimes(string order, int model)
         {
-            using (var device = new Device(extra: "--order " + order))
+            Connected((form, device) =>
             {
-                var form = App.Open<FrmAstroRS485App>();
-                try
-                {
-                    App.ConnectTcp(form, device.Port);
-                    App.Ribbon(form, "ribbonCheckButtonOperation_DeviceInfo");
-                    Assert.Equal(9, App.TabPage(form));
-                    Assert.Equal(model, App.Value(form, "lue_Connection_DeviceModel"));
-                    Assert.Equal(new[] { order, "250115000017", "1.05", "1.02", "15.01.2025" },
-                        new[] { "OrderNumber", "SerialNumber", "FirmwareVersion", "HardwareVersion", "ProductionDate" }.Select(n => App.ControlText(form, "txt_DeviceInformation_" + n)));
-                    Assert.Equal(new[] { "1234", "15872", "20104", "856", "9120", "26856" },
-                        new[] { "Relay1SwitchingCount", "Relay1OnTime", "Relay1OffTime", "Relay2SwitchingCount", "Relay2OnTime", "Relay2OffTime" }.Select(n => App.ControlText(form, "lbl_DeviceInformation_" + n)));
-                    Assert.Equal(model >= 2, App.Get<Control>(form, "lbl_DeviceInformation_SunsetTime").Visible);
-                    Assert.Equal(model == 3, App.Get<Control>(form, "lbl_DeviceInformation_PrayerTimesIshaTime").Visible);
-                    if (model >= 2) Assert.Equal("18:26:48", App.ControlText(form, "lbl_DeviceInformation_SunsetTime"));
-                    if (model == 3) Assert.Equal("19:44:00", App.ControlText(form, "lbl_DeviceInformation_PrayerTimesIshaTime"));
-                    Assert.Empty(App.Messages);
-                }
-                finally { App.Close(form); }
-            }
+                App.Ribbon(form, "ribbonCheckButtonOperation_DeviceInfo");
+                Assert.Equal(9, App.TabPage(form));
+                Assert.Equal(model, App.Value(form, "lue_Connection_DeviceModel"));
+                Assert.Equal(new[] { order, "250115000017", "1.05", "1.02", "15.01.2025" },
+                    new[] { "OrderNumber", "SerialNumber", "FirmwareVersion", "HardwareVersion", "ProductionDate" }.Select(n => App.ControlText(form, "txt_DeviceInformation_" + n)));
+                Assert.Equal(new[] { "1234", "15872", "20104", "856", "9120", "26856" },
+                    new[] { "Relay1SwitchingCount", "Relay1OnTime", "Relay1OffTime", "Relay2SwitchingCount", "Relay2OnTime", "Relay2OffTime" }.Select(n => App.ControlText(form, "lbl_DeviceInformation_" + n)));
+                Assert.Equal(model >= 2, App.Get<Control>(form, "lbl_DeviceInformation_SunsetTime").Visible);
+                Assert.Equal(model == 3, App.Get<Control>(form, "lbl_DeviceInformation_PrayerTimesIshaTime").Visible);
+                if (model >= 2) Assert.Equal("18:26:48", App.ControlText(form, "lbl_DeviceInformation_SunsetTime"));
+                if (model == 3) Assert.Equal("19:44:00", App.ControlText(form, "lbl_DeviceInformation_PrayerTimesIshaTime"));
+                Assert.Empty(App.Messages);
+            }, "--order " + order);
         }
 
         [Fact]
         public void AnsweringNoToTheOperationModeQuestionWritesNothing()
         {
-            using (var device = new Device())
+            Connected((form, device) =>
             {
-                var form = App.Open<FrmAstroRS485App>();
-                try
-                {
-                    App.ConnectTcp(form, device.Port);
-                    App.Ribbon(form, "ribbonCheckButtonOperation_DeviceSettings");
-                    App.Answer = DialogResult.No;
-                    App.Lookup(form, "lue_DeviceSettings_OperationMode").EditValue = 0;
-                    Assert.Equal(new[] { App.Text("MSG_ASK_ChangingOprationMode") }, App.Messages);
-                    Assert.Equal(new ushort[] { 1 }, App.Registers(device, 0, 1));
-                    Assert.Equal(new ushort[] { 0 }, App.Registers(device, 4000, 1));
-                    Assert.False(Relay(form, 1).Enabled);
-                }
-                finally { App.Close(form); }
-            }
+                App.Ribbon(form, "ribbonCheckButtonOperation_DeviceSettings");
+                App.Answer = DialogResult.No;
+                App.Lookup(form, "lue_DeviceSettings_OperationMode").EditValue = 0;
+                Assert.Equal(new[] { App.Text("MSG_ASK_ChangingOprationMode") }, App.Messages);
+                Assert.Equal(new ushort[] { 1 }, App.Registers(device, 0, 1));
+                Assert.Equal(new ushort[] { 0 }, App.Registers(device, 4000, 1));
+                Assert.False(Relay(form, 1).Enabled);
+            });
         }
 
         /// <summary>No device: a closed port or a missing COM port; a silent device: one that serves another slave id.</summary>
