@@ -463,9 +463,13 @@ namespace Peltevel
             }
         }
 
+        private bool locationTextConverting;
+
         private void nud_Location_Latitude_ValueChanged(object sender, EventArgs e)
         {
-            if (nud_Location_LatitudeDegree.Text == "" || nud_Location_LatitudeMinute.Text == "" || nud_Location_LatitudeSecond.Text == "")
+            // While the text is being turned into the three editors, their changes are not
+            // written back to it.
+            if (locationTextConverting || nud_Location_LatitudeDegree.Text == "" || nud_Location_LatitudeMinute.Text == "" || nud_Location_LatitudeSecond.Text == "")
             {
                 return;
             }
@@ -477,12 +481,14 @@ namespace Peltevel
 
         private void txt_Location_Latitude_TextChanged(object sender, EventArgs e)
         {
+            locationTextConverting = true;
             if (string.IsNullOrEmpty(txt_Location_Latitude.Text))
             {
                 // Empty text resets all three parts to zero.
                 nud_Location_LatitudeDegree.Value = 0;
                 nud_Location_LatitudeMinute.Value = 0;
                 nud_Location_LatitudeSecond.Value = 0;
+                locationTextConverting = false;
                 return;
             }
 
@@ -501,11 +507,12 @@ namespace Peltevel
             }
 
 
+            locationTextConverting = false;
         }
 
         private void nud_Location_Longitude_ValueChanged(object sender, EventArgs e)
         {
-            if (nud_Location_LongitudeDegree.Text == "" || nud_Location_LongitudeMinute.Text == "" || nud_Location_LongitudeSecond.Text == "")
+            if (locationTextConverting || nud_Location_LongitudeDegree.Text == "" || nud_Location_LongitudeMinute.Text == "" || nud_Location_LongitudeSecond.Text == "")
             {
                 return;
             }
@@ -517,11 +524,13 @@ namespace Peltevel
         }
         private void txt_Location_Longitude_TextChanged(object sender, EventArgs e)
         {
+            locationTextConverting = true;
             if (string.IsNullOrEmpty(txt_Location_Longitude.Text))
             {
                 nud_Location_LongitudeDegree.Value = 0;
                 nud_Location_LongitudeMinute.Value = 0;
                 nud_Location_LongitudeSecond.Value = 0;
+                locationTextConverting = false;
                 return;
             }
             double Lat;
@@ -533,6 +542,7 @@ namespace Peltevel
                 nud_Location_LongitudeMinute.Value = (int)Minute;
                 nud_Location_LongitudeSecond.Value = (int)Second;
             }
+            locationTextConverting = false;
         }
 
         private void lue_Location_DSTMethod_EditValueChanged(object sender, EventArgs e)

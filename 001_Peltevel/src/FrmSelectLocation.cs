@@ -33,6 +33,7 @@ namespace Peltevel
         public void SetForm(FrmAstroRemoteControllerApp mainForm)
         {
             _mainForm = mainForm;
+            LoadLocationTabInfo();
         }
 
         public void SetForm(FrmAstroRS485App mainForm)
@@ -59,8 +60,9 @@ namespace Peltevel
 
             // Coordinates and UTC are parsed with InvariantCulture, so "39.5" reads the same under
             // any UI culture. A missing element or a non-numeric value throws here, out of the
-            // constructor.
-            xml.LoadXml(Peltevel.Properties.Resources.kaynak_konumlar_TR);
+            // constructor. For the Remote Controller window the places of its region are listed,
+            // "0" the TR list and anything else the ASIA list, as its own LoadLocationTabInfo does.
+            xml.LoadXml(_mainForm != null && Peltevel.Properties.Settings.Default.DeviceRegionType != "0" ? Peltevel.Properties.Resources.kaynak_konumlar_ASIA : Peltevel.Properties.Resources.kaynak_konumlar_TR);
             xnList = xml.SelectNodes("/astro/record");
 
             foreach (XmlNode node in xnList)

@@ -104,6 +104,25 @@ namespace Peltevel.Tests
             App.Messages.Clear();
         }
 
+        private static void NewLocationProfile(Form form)
+        {
+            App.Ribbon(form, "ribbonCheckButtonOperation_Location");
+            App.Click(form, "btn_Location_NewProfile");
+        }
+
+        /// <summary>"Select from List": picks the first country, region and sub-region the picker lists.</summary>
+        private static void PickFirstPlace(Form form)
+        {
+            App.OnDialog<FrmSelectLocation>(d =>
+            {
+                foreach (var n in new[] { "Country", "Region", "SubRegion" })
+                    App.Lookup(d, "lue_Location_" + n).EditValue = ((List<LookUpEditItemInfo<int>>)App.Lookup(d, "lue_Location_" + n).Properties.DataSource)[0].Value;
+                App.Click(d, "btn_Location_SaveLocation");
+                if (d.Visible) d.Close();
+            });
+            App.Click(form, "btn_Location_SelectLocation");
+        }
+
         private static void SaveProfile(Form form, string page, string name)
         {
             App.SetText(form, "txt_" + page + "_ProfileName", name);
@@ -214,16 +233,8 @@ namespace Peltevel.Tests
             string file = SettingsFile("location", "rcLocation.loc");
             Run("offline", (form, device) =>
             {
-                App.Ribbon(form, "ribbonCheckButtonOperation_Location");
-                App.Click(form, "btn_Location_NewProfile");
-                App.OnDialog<FrmSelectLocation>(d =>
-                {
-                    foreach (var n in new[] { "Country", "Region", "SubRegion" })
-                        App.Lookup(d, "lue_Location_" + n).EditValue = ((List<LookUpEditItemInfo<int>>)App.Lookup(d, "lue_Location_" + n).Properties.DataSource)[0].Value;
-                    App.Click(d, "btn_Location_SaveLocation");
-                    if (d.Visible) d.Close();
-                });
-                App.Click(form, "btn_Location_SelectLocation");
+                NewLocationProfile(form);
+                PickFirstPlace(form);
                 Assert.Equal(new[] { "39.92", "ANKARA", "CANKAYA" }, new[] { "Latitude", "Region", "SubRegion" }.Select(n => App.ControlText(form, "txt_Location_" + n)));
 
                 foreach (var part in new[] { "Degree 41", "Minute 30", "Second 0" }) App.Get<NumericUpDown>(form, "nud_Location_Latitude" + part.Split(' ')[0]).Value = int.Parse(part.Split(' ')[1]);
@@ -326,9 +337,10 @@ namespace Peltevel.Tests
         [Fact]
         public void RegionSettingReloadsTheLocationList()
         {
-            Run("", (form, device) =>
+            Run("offline", (form, device) =>
             {
-                foreach (var region in new[] { new[] { "1", "Tokyo" }, new[] { "0", "Ankara" } })
+                NewLocationProfile(form);
+                foreach (var region in new[] { new[] { "1", "35.69", "139.75", "TOKYO", "CHIYODA", "UTC+09:00" }, new[] { "0", "39.92", "32.85", "ANKARA", "CANKAYA", "UTC+03:00" } })
                 {
                     string shown = null;
                     App.OnDialog<FrmAppSettings>(d =>
@@ -341,9 +353,33 @@ namespace Peltevel.Tests
                     App.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.S));
                     Assert.Equal(App.Text(region[0] == "1" ? "Turkiye" : "AsiaCountries"), shown);
                     Assert.Equal(region[0], Properties.Settings.Default.DeviceRegionType);
-                    Assert.Contains(region[1], ((List<LookUpEditItemInfo<int>>)App.Lookup(form, "lue_Location_Region").Properties.DataSource).Select(r => r.Name));
+                    PickFirstPlace(form);
+                    Assert.Equal(region.Skip(1), new[] { "Latitude", "Longitude", "Region", "SubRegion" }.Select(n => App.ControlText(form, "txt_Location_" + n)).Concat(new[] { App.Lookup(form, "lue_Location_TimeZone").Text }));
                 }
             });
+        }
+
+        [Fact]
+        public void TypedDecimalCoordinatesStayAsTypedAndAreSaved()
+        {
+            string file = SettingsFile("location", "rcTyped.loc");
+            Run("offline", (form, device) =>
+            {
+                NewLocationProfile(form);
+                PickFirstPlace(form);
+                foreach (var typed in new[] { "Latitude 36.89", "Longitude 30.71" })
+                {
+                    var box = App.Get<TextBox>(form, "txt_Location_" + typed.Split(' ')[0]);
+                    box.SelectAll();
+                    foreach (char key in typed.Split(' ')[1]) box.SelectedText = key.ToString();
+                    Assert.Equal(typed.Split(' ')[1], box.Text);
+                }
+                Assert.Equal(new[] { 36, 53, 24, 30, 42, 36 }, new[] { "LatitudeDegree", "LatitudeMinute", "LatitudeSecond", "LongitudeDegree", "LongitudeMinute", "LongitudeSecond" }.Select(n => (int)App.Get<NumericUpDown>(form, "nud_Location_" + n).Value));
+                App.Lookup(form, "lue_Location_DSTMethod").EditValue = 1;
+                SaveProfile(form, "Location", "rcTyped");
+                Assert.Equal(new[] { App.Text("MSG_Warning_SaveProfileSuccess") }, App.Messages);
+                Assert.Equal(new[] { "36.89", "30.71" }, Xml(file, "/Profile/Konum/", "LAT", "LONG"));
+            }, file);
         }
 
         [Fact]
@@ -413,8 +449,7 @@ namespace Peltevel.Tests
             Run("offline", (form, device) =>
             {
                 File.WriteAllText(taken, "<Profile />");
-                App.Ribbon(form, "ribbonCheckButtonOperation_Location");
-                App.Click(form, "btn_Location_NewProfile");
+                NewLocationProfile(form);
                 App.SetText(form, "txt_Location_Latitude", latitude);
                 App.SetText(form, "txt_Location_Longitude", "2.00");
                 App.Lookup(form, "lue_Location_TimeZone").EditValue = timeZone;
