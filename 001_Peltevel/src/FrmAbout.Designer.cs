@@ -17,6 +17,11 @@ namespace Peltevel
             {
                 components.Dispose();
             }
+            // The logo loaded from file is released with the form.
+            if (disposing && pbFirmLogo.Image != null)
+            {
+                pbFirmLogo.Image.Dispose();
+            }
             base.Dispose(disposing);
         }
 

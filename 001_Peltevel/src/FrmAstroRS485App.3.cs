@@ -155,6 +155,7 @@ namespace Peltevel
                     // The one-second pause after each block commit spaces it from the next
                     // request.
                     System.Threading.Thread.Sleep(1000);
+                    writedevicestatus = true;
                 }
 
                 //Write Location Profile
@@ -279,6 +280,7 @@ namespace Peltevel
 
                         System.Threading.Thread.Sleep(1000);
                     }
+                    writedevicestatus = true;
                 }
 
                 //Write Program Configuration
@@ -379,8 +381,8 @@ namespace Peltevel
                         throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                     }
 
-                    // The success flag is set only in the program branch. A prayer-only or
-                    // location-only write therefore finishes without a success message.
+                    // Each block written sets the success flag, so any write that ends here is
+                    // confirmed.
                     writedevicestatus = true;
                 }
 
@@ -531,8 +533,8 @@ namespace Peltevel
         }
 
         /// <summary>
-        /// Lists ports from WMI entries whose caption contains "(COM". For example, "USB Serial
-        /// (COM3)" yields the value "COM3".
+        /// Lists ports from WMI entries whose caption contains "(COM". The value is the text after
+        /// the last "(": for example, "USB Serial (COM3)" yields the value "COM3".
         /// </summary>
         private void LoadComPorts()
         {
@@ -545,7 +547,7 @@ namespace Peltevel
                     portNameList.Add(new LookUpEditItemInfo<string>()
                     {
                         Name = queryObj["Caption"].ToString(),
-                        Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().IndexOf("(") + 1).Replace(")", "").Trim()
+                        Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().LastIndexOf("(") + 1).Replace(")", "").Trim()
                     });
                 }
             }
@@ -623,7 +625,16 @@ namespace Peltevel
             //Device On Uart integrated TcpIp Bridge
             if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
             {
-                _astroConnection.Connect();
+                try
+                {
+                    _astroConnection.Connect();
+                }
+                catch (Exception ex)
+                {
+                    HideWaitForm(1000);
+                    WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
+                    return;
+                }
             }
 
             ReadDevice(timeSettingsPageShow);
@@ -742,6 +753,7 @@ namespace Peltevel
         {
             FrmAbout frmAbout = new FrmAbout();
             frmAbout.ShowDialog();
+            frmAbout.Dispose();
         }
 
         /// <summary>

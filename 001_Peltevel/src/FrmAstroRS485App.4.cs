@@ -143,6 +143,11 @@ namespace Peltevel
         /// </summary>
         private void btn_Connection_Offline_Click(object sender, EventArgs e)
         {
+            if (lue_Connection_DeviceModel.EditValue == null)
+            {
+                WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_SelectDeviceModel"), "");
+                return;
+            }
             ConnectionSelection = 1;
             ribbonGroupOperation.Enabled = true;
             ribbonGroupConfiguration.Enabled = true;
@@ -158,8 +163,7 @@ namespace Peltevel
             // DeviceModelControl may re-enable or disable Prayer after the fixed settings above,
             // so it has to run after them.
             DeviceModelControl();
-            // The model is saved so it can be restored at the next start. This throws if no model
-            // is selected.
+            // The model is saved so it can be restored at the next start.
             Peltevel.Properties.Settings.Default.Connection_DeviceModel_RS485 = lue_Connection_DeviceModel.EditValue.ToString();
             Peltevel.Properties.Settings.Default.Save();
             // The tab is selected before PerformClick so that the Program handler sees index 4 and
@@ -201,6 +205,7 @@ namespace Peltevel
         private void DeviceModelControl()
         {
             gb_Location_SelectFromList.Visible = false;
+            gb_Location_SelectFromList.Enabled = true;
             gb_Location_Latitude.Enabled = true;
             gb_Location_Longitude.Enabled = true;
             gb_Location_RegionSubregionTimezone.Enabled = true;

@@ -392,10 +392,9 @@ namespace Peltevel
 
                 XmlDocument xmlDoc = new XmlDocument();
 
-                // The relative folder is resolved against the folder of the running assembly, not
-                // the current directory.
-                string appPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
-                appPath = System.IO.Path.GetDirectoryName(appPath);
+                // The relative folder is resolved against the current directory, where the
+                // profiles are saved, listed and deleted.
+                string appPath = System.IO.Directory.GetCurrentDirectory();
 
                 path = System.IO.Path.Combine(appPath, path);
 
@@ -643,6 +642,8 @@ namespace Peltevel
 
             LoadProfilesProgram(true);
             lue_Program_ProfileComboBox.EditValue = null;
+            btn_Program_EditProfile.Enabled = false;
+            btn_Program_DeleteProfile.Enabled = false;
 
             btn_Program_UpdateRow.Enabled = false;
             btn_Program_DeleteRow.Enabled = false;
@@ -676,7 +677,7 @@ namespace Peltevel
             {
                 foreach (var f in FileList)
                 {
-                    if (txt_Program_ProfileName.Text == Path.GetFileNameWithoutExtension(f))
+                    if (string.Equals(txt_Program_ProfileName.Text, Path.GetFileNameWithoutExtension(f), StringComparison.OrdinalIgnoreCase))
                     {
                         isFileWarning = true;
                     }

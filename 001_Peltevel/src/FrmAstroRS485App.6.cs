@@ -24,8 +24,8 @@ namespace Peltevel
 
 		/// <summary>
 		/// Loads one profile file into the location controls and returns false only after an error
-		/// message has been shown. The folder is resolved against the executable's directory, not
-		/// the current directory.
+		/// message has been shown. The folder is resolved against the current directory, where the
+		/// profiles are saved, listed and deleted.
 		/// </summary>
 		private bool LocationProfileRead(string path, string file)
 		{
@@ -36,8 +36,7 @@ namespace Peltevel
 				// entities named in the file.
 				xmlDoc.XmlResolver = null;
 
-				string assemblyFolder = Assembly.GetExecutingAssembly().Location;
-				assemblyFolder = System.IO.Path.GetDirectoryName(assemblyFolder);
+				string assemblyFolder = Directory.GetCurrentDirectory();
 
 				path = Path.Combine(assemblyFolder, path);
 				string fileIn = Path.Combine(path, file);
@@ -303,7 +302,7 @@ namespace Peltevel
 			if (txt_Location_ProfileName.Text != editFileName)
 				foreach (string fileItem in availableFiles)
 				{
-					if (txt_Location_ProfileName.Text == Path.GetFileNameWithoutExtension(fileItem))
+					if (string.Equals(txt_Location_ProfileName.Text, Path.GetFileNameWithoutExtension(fileItem), StringComparison.OrdinalIgnoreCase))
 						flagError = true;
 				}
 
@@ -317,7 +316,7 @@ namespace Peltevel
 			{
 				if (nud_Location_LatitudeDegree.Text == "" || nud_Location_LatitudeMinute.Text == "" || nud_Location_LatitudeSecond.Text == ""
 				|| nud_Location_LongitudeDegree.Text == "" || nud_Location_LongitudeMinute.Text == "" || nud_Location_LongitudeSecond.Text == ""
-				|| txt_Location_Latitude.Text == "" || txt_Location_Longitude.Text == "")
+				|| !decimal.TryParse(txt_Location_Latitude.Text, out _) || !decimal.TryParse(txt_Location_Longitude.Text, out _))
 				{
 					WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_Warning_EnterValidLatitudeLongitude"), "");
 					return;

@@ -241,10 +241,9 @@ namespace Peltevel
 				XmlDocument xDoc = new XmlDocument();
 				xDoc.XmlResolver = null;
 
-				// The relative profile folder is resolved against the executable's directory, not
-				// the current working directory.
-				string AssemblyPath = Assembly.GetExecutingAssembly().Location;
-				AssemblyPath = Path.GetDirectoryName(AssemblyPath);
+				// The relative profile folder is resolved against the current working directory,
+				// where the profiles are saved, listed and deleted.
+				string AssemblyPath = Directory.GetCurrentDirectory();
 				path = Path.Combine(AssemblyPath, path);
 
 				string pFilePath = Path.Combine(path, file);
@@ -452,7 +451,7 @@ namespace Peltevel
 			// lets an edited profile be saved under its own name.
 			if (txt_Prayer_ProfileName.Text != editFileName) {
 				foreach (string file in prayer_profile) {
-					if (txt_Prayer_ProfileName.Text == Path.GetFileNameWithoutExtension(file)) {
+					if (string.Equals(txt_Prayer_ProfileName.Text, Path.GetFileNameWithoutExtension(file), StringComparison.OrdinalIgnoreCase)) {
 						ProfileNameCondition = true;
 					}
 				}

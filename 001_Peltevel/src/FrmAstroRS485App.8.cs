@@ -71,6 +71,8 @@ namespace Peltevel
             }
             catch (Exception ex)
             {
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                    _astroConnection.Disconnect();
                 HideWaitForm(1000);
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
             }
@@ -255,6 +257,8 @@ namespace Peltevel
             }
             catch (Exception ex)
             {
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                    _astroConnection.Disconnect();
                 HideWaitForm(1000);
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
             }
@@ -311,6 +315,8 @@ namespace Peltevel
             }
             catch (Exception ex)
             {
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                    _astroConnection.Disconnect();
                 HideWaitForm(1000);
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
             }
@@ -383,6 +389,8 @@ namespace Peltevel
             }
             catch (Exception ex)
             {
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                    _astroConnection.Disconnect();
                 HideWaitForm(1000);
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
             }
@@ -452,6 +460,8 @@ namespace Peltevel
             }
             catch (Exception ex)
             {
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                    _astroConnection.Disconnect();
                 HideWaitForm(1000);
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
             }
@@ -538,6 +548,10 @@ namespace Peltevel
                 }
                 catch (Exception ex)
                 {
+                    if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                        _astroConnection.Disconnect();
+                    // A failed relay read must not leave the relay handlers skipping.
+                    DeviceSettingIsReading = false;
                     HideWaitForm(1000);
                     WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
                 }
@@ -597,6 +611,8 @@ namespace Peltevel
                 }
                 catch (Exception ex)
                 {
+                    if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                        _astroConnection.Disconnect();
                     HideWaitForm(1000);
                     WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
                 }
@@ -653,6 +669,8 @@ namespace Peltevel
                 }
                 catch (Exception ex)
                 {
+                    if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                        _astroConnection.Disconnect();
                     HideWaitForm(1000);
                     WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
                 }
@@ -670,6 +688,7 @@ namespace Peltevel
             FrmSelectLocation frmSelectLocation = new FrmSelectLocation();
             frmSelectLocation.SetForm(this);
             frmSelectLocation.ShowDialog();
+            frmSelectLocation.Dispose();
         }
         #endregion
 

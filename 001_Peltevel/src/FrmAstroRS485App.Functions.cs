@@ -263,7 +263,9 @@ namespace Peltevel
                 ushort second = GetUShortValueFromByteArray(readBuffer, 4);
                 ushort day = GetUShortValueFromByteArray(readBuffer, 6);
                 ushort month = GetUShortValueFromByteArray(readBuffer, 8);
-                // DateTime rejects month 0, so an unset month register is shown as January.
+                // DateTime rejects day and month 0, so unset registers are shown as 1 January.
+                if (day == 0)
+                    day = 1;
                 if (month == 0)
                     month = 1;
                 // The device stores the year as an offset from 2000. For example, a register value
@@ -277,6 +279,8 @@ namespace Peltevel
                 second = GetUShortValueFromByteArray(readBuffer, 16);
                 day = GetUShortValueFromByteArray(readBuffer, 18);
                 month = GetUShortValueFromByteArray(readBuffer, 20);
+                if (day == 0)
+                    day = 1;
                 if (month == 0)
                     month = 1;
                 year = (ushort)(GetUShortValueFromByteArray(readBuffer, 22) + 2000);
@@ -294,6 +298,8 @@ namespace Peltevel
                 second = GetUShortValueFromByteArray(readBuffer, 4);
                 day = GetUShortValueFromByteArray(readBuffer, 6);
                 month = GetUShortValueFromByteArray(readBuffer, 8);
+                if (day == 0)
+                    day = 1;
                 if (month == 0)
                     month = 1;
                 year = (ushort)(GetUShortValueFromByteArray(readBuffer, 10) + 2000);
@@ -305,6 +311,8 @@ namespace Peltevel
                 second = GetUShortValueFromByteArray(readBuffer, 16);
                 day = GetUShortValueFromByteArray(readBuffer, 18);
                 month = GetUShortValueFromByteArray(readBuffer, 20);
+                if (day == 0)
+                    day = 1;
                 if (month == 0)
                     month = 1;
                 year = (ushort)(GetUShortValueFromByteArray(readBuffer, 22) + 2000);
@@ -481,7 +489,7 @@ namespace Peltevel
                         double sec = 0;
 
                         double latitude1;
-                        if (double.TryParse(lat, out latitude1))
+                        if (double.TryParse(lat, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out latitude1))
                             Utility.ConvertDoubleToDeg(latitude1, out deg, out min, out sec);
 
                         textWriter.WriteElementString("LAT_DEG", ((int)deg).ToString());
@@ -489,7 +497,7 @@ namespace Peltevel
                         textWriter.WriteElementString("LAT_SN", ((int)sec).ToString());
 
                         double longitude1;
-                        if (double.TryParse(longg, out longitude1))
+                        if (double.TryParse(longg, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out longitude1))
                             Utility.ConvertDoubleToDeg(longitude1, out deg, out min, out sec);
 
                         textWriter.WriteElementString("LONG_DEG", ((int)deg).ToString());

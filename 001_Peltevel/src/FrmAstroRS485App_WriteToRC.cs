@@ -610,6 +610,8 @@ namespace Peltevel
             #region Catch - Exception
             catch (Exception ex)
             {
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                    _astroConnection.Disconnect();
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
             } 
             #endregion
@@ -658,6 +660,8 @@ namespace Peltevel
             #region Catch - Exception
             catch (Exception ex)
             {
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                    _astroConnection.Disconnect();
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
             }
             #endregion
@@ -703,6 +707,8 @@ namespace Peltevel
             #region Catch - Exception
             catch (Exception ex)
             {
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+                    _astroConnection.Disconnect();
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
             }
             #endregion

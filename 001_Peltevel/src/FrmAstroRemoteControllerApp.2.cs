@@ -146,14 +146,14 @@ namespace Peltevel
                     double doubleBuffer;
                     // If parsing fails, deg, dk and sn keep their earlier values. For the
                     // longitude this means it repeats the latitude's degrees.
-                    if (double.TryParse(latStr, out doubleBuffer))
+                    if (double.TryParse(latStr, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out doubleBuffer))
                         Utility.ConvertDoubleToDeg(doubleBuffer, out deg, out dk, out sn);
 
                     textWriter.WriteElementString("LAT_DEG", ((int)deg).ToString());
                     textWriter.WriteElementString("LAT_DK", ((int)dk).ToString());
                     textWriter.WriteElementString("LAT_SN", ((int)sn).ToString());
 
-                    if (double.TryParse(longStr, out doubleBuffer))
+                    if (double.TryParse(longStr, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out doubleBuffer))
                         Utility.ConvertDoubleToDeg(doubleBuffer, out deg, out dk, out sn);
 
                     textWriter.WriteElementString("LONG_DEG", ((int)deg).ToString());
@@ -225,13 +225,13 @@ namespace Peltevel
                         textWriter.WriteElementString("DST_ZAMAN2", string.Empty);
                     }
 
-                    // This closes "Konum", and the finally block closes "Profile". If an exception
-                    // is swallowed part-way through, only one element is closed, and Close lets
-                    // the writer end the document.
+                    // This closes "Konum", and the finally block closes "Profile". A failed read
+                    // goes on to the outer catch once the writer is closed.
                     textWriter.WriteEndElement();
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -291,6 +291,7 @@ namespace Peltevel
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -324,8 +325,8 @@ namespace Peltevel
             }
             catch (Exception ex)
             {
-                // Any failure in reading, including the swallowed XML errors that leave files
-                // incomplete, shows a localized message and drops the connection.
+                // Any failure in reading, including one while a profile file is written, shows a
+                // localized message and drops the connection.
                 HideWaitForm(1000);
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
                 Disconnect();

@@ -27,13 +27,13 @@ namespace Peltevel
                 var searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
                 foreach (ManagementObject qenum in searcher.Get())
                 {
-                    // The value is the text after the first "(" with every ")" removed, so a
+                    // The value is the text after the last "(" with every ")" removed, so a
                     // caption "USB Serial Port (COM3)" gives Name "USB Serial Port (COM3)" and
                     // Value "COM3".
                     comPortList.Add(new LookUpEditItemInfo<string>
                     {
                         Name = qenum["Caption"].ToString(),
-                        Value = qenum["Caption"].ToString().Substring(qenum["Caption"].ToString().IndexOf("(") + 1).Replace(")", "").Trim()
+                        Value = qenum["Caption"].ToString().Substring(qenum["Caption"].ToString().LastIndexOf("(") + 1).Replace(")", "").Trim()
                     });
                 }
             }
@@ -148,6 +148,7 @@ namespace Peltevel
         {
             FrmAbout aForm = new FrmAbout();
             aForm.ShowDialog();
+            aForm.Dispose();
         }
 
         #endregion

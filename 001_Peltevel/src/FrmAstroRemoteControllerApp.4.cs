@@ -102,11 +102,11 @@ namespace Peltevel
             // region that is selected at that point.
             LoadRegion();
 
-            // The sub-region list can only be built when a region is selected. With no region, the
-            // sub-region lookup keeps its old items.
-            if (lue_Location_Region.EditValue != null)
+            // The sub-region list can only be built when a region was selected. With no region,
+            // the sub-region lookup keeps its old items.
+            if (selectedRegion != null)
             {
-                LoadSubRegion(lue_Location_Region.EditValue.ToString());
+                LoadSubRegion(selectedRegion.ToString());
             }
 
             // The saved selections are put back after both lists are rebuilt. If a restored value
@@ -357,6 +357,7 @@ namespace Peltevel
                 FrmAppSettings frmSettings = new FrmAppSettings();
                 frmSettings.SetInfo(this, Peltevel.Properties.Settings.Default.DeviceRegionType);
                 frmSettings.ShowDialog();
+                frmSettings.Dispose();
             }
         }
 

@@ -237,7 +237,7 @@ namespace Peltevel
             {
                 foreach (string profileName in profiles)
                 {
-                    if (txt_Location_ProfileName.Text == Path.GetFileNameWithoutExtension(profileName))
+                    if (string.Equals(txt_Location_ProfileName.Text, Path.GetFileNameWithoutExtension(profileName), StringComparison.OrdinalIgnoreCase))
                     {
                         isProfileNameValid = true;
                     }
@@ -253,9 +253,9 @@ namespace Peltevel
             }
 
             // The decimal text fields are checked as well as the numeric editors, because
-            // LocationProfileSave converts them with Convert.ToDecimal, which would throw on empty
-            // text.
-            if (nud_Location_LatitudeDegree.Text == "" || nud_Location_LatitudeMinute.Text == "" || nud_Location_LatitudeSecond.Text == "" || nud_Location_LongitudeDegree.Text == "" || nud_Location_LongitudeMinute.Text == "" || nud_Location_LongitudeSecond.Text == "" || txt_Location_Latitude.Text == "" || txt_Location_Longitude.Text == "")
+            // LocationProfileSave converts them with Convert.ToDecimal after it has emptied the
+            // file, which would throw on text that is no number.
+            if (nud_Location_LatitudeDegree.Text == "" || nud_Location_LatitudeMinute.Text == "" || nud_Location_LatitudeSecond.Text == "" || nud_Location_LongitudeDegree.Text == "" || nud_Location_LongitudeMinute.Text == "" || nud_Location_LongitudeSecond.Text == "" || !decimal.TryParse(txt_Location_Latitude.Text, out _) || !decimal.TryParse(txt_Location_Longitude.Text, out _))
             {
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_Warning_EnterValidLatitudeLongitude"), "");
                 return;

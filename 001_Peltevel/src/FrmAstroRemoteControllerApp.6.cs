@@ -467,6 +467,7 @@ namespace Peltevel
             Peltevel.FrmSelectLocation frm = new Peltevel.FrmSelectLocation();
             frm.SetForm(this);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary> 

@@ -164,11 +164,9 @@ namespace Peltevel
             try
             {
                 XmlDocument xDoc = new XmlDocument();
-                // Relative paths are resolved against the executable's folder, not the working
-                // directory.
-                string currentPath = Assembly.GetExecutingAssembly().Location;
-
-                currentPath = Path.GetDirectoryName(currentPath);
+                // Relative paths are resolved against the working directory, where the profiles
+                // are saved, listed and deleted.
+                string currentPath = Directory.GetCurrentDirectory();
                 path = Path.Combine(currentPath, path);
 
                 var fullpath = Path.Combine(path, file);
@@ -399,7 +397,7 @@ namespace Peltevel
             {
                 foreach (var element in files)
                 {
-                    if (txt_Prayer_ProfileName.Text == Path.GetFileNameWithoutExtension(element))
+                    if (string.Equals(txt_Prayer_ProfileName.Text, Path.GetFileNameWithoutExtension(element), StringComparison.OrdinalIgnoreCase))
                     {
                         // A name clash reuses the invalid-name flag, so the user sees the same
                         // warning as for bad characters.

@@ -179,10 +179,9 @@ namespace Peltevel
                 ProgramProfileList.Clear();
 
                 XmlDocument xdoc = new XmlDocument();
-                // The folder is resolved against the executable's directory, so reading works
-                // whatever the current working directory is.
-                string CodeBase = Assembly.GetExecutingAssembly().Location;
-                CodeBase = Path.GetDirectoryName(CodeBase);
+                // The folder is resolved against the current working directory, where the
+                // profiles are saved, listed and deleted.
+                string CodeBase = Directory.GetCurrentDirectory();
                 path = Path.Combine(CodeBase, path);
                 string newFilePath = Path.Combine(path, file);
                 xdoc.Load(newFilePath);
@@ -392,6 +391,8 @@ namespace Peltevel
             FileHelper.DeleteFile(newFilePath);
             LoadProfilesProgram(true);
             lue_Program_ProfileComboBox.EditValue = null;
+            btn_Program_EditProfile.Enabled = false;
+            btn_Program_DeleteProfile.Enabled = false;
             btn_Program_UpdateRow.Enabled = false;
             btn_Program_DeleteRow.Enabled = false;
             ProgramProfileList.Clear();
@@ -417,7 +418,7 @@ namespace Peltevel
             {
                 foreach (var file in files)
                 {
-                    if (txt_Program_ProfileName.Text == Path.GetFileNameWithoutExtension(file))
+                    if (string.Equals(txt_Program_ProfileName.Text, Path.GetFileNameWithoutExtension(file), StringComparison.OrdinalIgnoreCase))
                     {
                         condition = true;
                     }
@@ -660,8 +661,7 @@ namespace Peltevel
             try
             {
                 XmlDocument xdoc = new XmlDocument();
-                string CodeBase = Assembly.GetExecutingAssembly().Location;
-                CodeBase = Path.GetDirectoryName(CodeBase);
+                string CodeBase = Directory.GetCurrentDirectory();
                 path = Path.Combine(CodeBase, path);
                 string newFilePath = Path.Combine(path, file);
                 xdoc.Load(newFilePath);

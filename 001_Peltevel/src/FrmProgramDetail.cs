@@ -338,10 +338,14 @@ namespace Peltevel
             }
 
             // Beyond the common checks, only the editor for the chosen type must have a value.
-            // Type 0 has no check here, and its time editor starts at 00:00:00 in the designer.
             switch (lue_Program_ProgramDetailType.EditValue.ToString())
             {
                 case "0":
+                    if (ts_Program_ProgramDetailType0.EditValue == null)
+                    {
+                        WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_Warning_ProgramProfileDetailValidation"), "");
+                        return;
+                    }
                     break;
                 case "1":
                     if (lue_Program_ProgramDetailType1.EditValue == null)

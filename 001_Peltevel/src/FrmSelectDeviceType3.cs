@@ -132,6 +132,15 @@ namespace Peltevel
             {
                 this.components.Dispose();
             }
+            // The four device pictures loaded from file are released with the form.
+            if (disposing)
+            {
+                foreach (Bitmap image in new[] { imgAstroRemoteControllerNormal, imgAstroRemoteControllerSelected, imgAstroRS485Normal, imgAstroRS485Selected })
+                {
+                    if (image != null)
+                        image.Dispose();
+                }
+            }
             base.Dispose(disposing);
         }
 

@@ -174,6 +174,7 @@ namespace Peltevel
                 new LookUpEditItemInfo <float>{Name = "UTC+10:00", Value = 10},
                 new LookUpEditItemInfo <float>{Name = "UTC+10:30", Value = 10.5f},
                 new LookUpEditItemInfo <float>{Name = "UTC+11:00", Value = 11},
+                new LookUpEditItemInfo <float>{Name = "UTC+12:00", Value = 12},
                 new LookUpEditItemInfo <float>{Name = "UTC+12:45", Value = 12.75f},
                 new LookUpEditItemInfo <float>{Name = "UTC+13:00", Value = 13},
                 new LookUpEditItemInfo <float>{Name = "UTC+14:00", Value = 14}

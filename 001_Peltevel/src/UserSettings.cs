@@ -73,7 +73,7 @@ namespace Peltevel
         /// constructor for a settings instance from the lines of a file
         /// </summary>
         /// <param name="fileLines">the lines of the settings file</param>
-        public UserSettings(string[] fileLines)
+        public UserSettings(string[] fileLines) : this()
         {
             // null check
             if (fileLines != null)
@@ -82,8 +82,8 @@ namespace Peltevel
                 // property unassigned rather than setting it from val. Keys are matched with
                 // StartsWith, so any key that begins with one of these names is taken as that
                 // setting, and a later duplicate line overrides an earlier one. Settings missing
-                // from the file, or all of them when the array is null, stay at null or 0, not at
-                // the values of the parameterless constructor.
+                // from the file, or all of them when the array is null, keep the values of the
+                // parameterless constructor.
                 int val;
                 // go over all the lines and process them
                 foreach (string line in fileLines)

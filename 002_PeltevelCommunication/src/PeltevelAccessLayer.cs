@@ -14,9 +14,9 @@ namespace Peltevel.Communication
         /// </summary>
         private SerialPort _serialPort = null;
         /// <summary>
-        /// Static, so every constructor call overwrites the retry count for all instances.
+        /// Set by the constructor, for this instance alone.
         /// </summary>
-        private static int QUERY_RETRY_COUNT = 5;
+        private int QUERY_RETRY_COUNT = 5;
         private string _comPort = "";
         private int _baudRate = 115200;
         private Parity _parity = Parity.None;
@@ -53,7 +53,6 @@ namespace Peltevel.Communication
         public PeltevelAccessLayer(string comPort, int QueryRetryCount)
         {
             this._comPort = comPort;
-            // Sets the shared static retry count, affecting every existing instance.
             QUERY_RETRY_COUNT = QueryRetryCount;
 
         }
@@ -153,7 +152,9 @@ namespace Peltevel.Communication
                 // timeout is fixed at creation.
                 if (_tcpSocket == null || !_tcpSocket.Connected)
                 {
-
+                    // A socket left over from a dropped or failed connection is released first.
+                    if (_tcpSocket != null)
+                        _tcpSocket.Close();
                     _tcpSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                     _tcpSocket.ReceiveBufferSize = 512;
                     _tcpSocket.SendBufferSize = 512;
@@ -182,7 +183,10 @@ namespace Peltevel.Communication
                 }
             }
             catch (Exception)
-            { }
+            {
+                // A failed Shutdown, e.g. after a peer reset, still releases the socket.
+                _tcpSocket.Close();
+            }
             // The socket object is kept after Close, so this reports disconnected by its Connected
             // flag.
             return _tcpSocket == null || !_tcpSocket.Connected;
@@ -335,8 +339,9 @@ namespace Peltevel.Communication
 
                     /* Entier Response from Peltevel*/
                     byte[] responseData = SendRequestModBusRTU(requestData.ToArray(), numberOfRegisters);
-                    /*Check length of peltevel response against the register to be read*/
-                    if (responseData.Length == (numberOfRegisters * 2 + 5))
+                    /*Check slave id and CRC of peltevel response; the length is that of the registers to be read*/
+                    byte[] crc = Crc16.ComputeChecksumBytes(new List<byte>(responseData).GetRange(0, responseData.Length - 2));
+                    if (responseData[0] == ModBusSlaveId && crc[0] == responseData[responseData.Length - 2] && crc[1] == responseData[responseData.Length - 1])
                     {
                         /*Return the modbus read data*/
                         List<byte> actualData = new List<byte>();

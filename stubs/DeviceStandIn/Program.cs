@@ -12,11 +12,13 @@ namespace DeviceStandIn
 {
     internal static class Program
     {
-        private const string Usage = "usage: mono DeviceStandIn.exe [--tcp PORT] [--serial PATH] [--slave N] [--order 270705|270706|270707] [--registers FILE]  (--tcp and/or --serial)";
+        private const string Usage = "usage: mono DeviceStandIn.exe [--tcp PORT] [--serial PATH] [--slave N] [--order 270705|270706|270707] [--registers FILE] [--refuse ADDRESS]  (--tcp and/or --serial)";
 
         private static readonly ushort[] Registers = new ushort[65536];
         private static readonly object RegisterLock = new object();
         private static byte _slaveId = 1;
+        /// <summary>Reads that start at this address get exception 2 (illegal data address), as from a device without that block.</summary>
+        private static int _refusedAddress = -1;
 
         /// <summary>
         /// The function 17 fields, 12 ASCII bytes each, in the order the RS485 window decodes them.
@@ -53,6 +55,7 @@ namespace DeviceStandIn
                         case "serial": serialPath = option.Value; break;
                         case "slave": _slaveId = byte.Parse(option.Value); break;
                         case "order": Identity[0] = option.Value; break;
+                        case "refuse": _refusedAddress = int.Parse(option.Value); break;
                         case "registers": break;
                         default: throw new ArgumentException();
                     }
@@ -345,6 +348,10 @@ namespace DeviceStandIn
                         if (pdu.Length < 5)
                         {
                             break;
+                        }
+                        if (address == _refusedAddress)
+                        {
+                            return new byte[] { 0x83, 2 };
                         }
                         byte[] read = new byte[2 + count * 2];
                         read[0] = 3;

@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -113,6 +115,13 @@ namespace Peltevel.Tests
             var form = App.Open<FrmAstroRS485App>();
             try
             {
+                if (model == 1)
+                {
+                    App.Lookup(form, "lue_Connection_DeviceModel").EditValue = null;
+                    App.Click(form, "btn_Connection_Offline");
+                    Assert.Equal(new[] { App.Text("MSG_ERR_SelectDeviceModel") }, App.Messages);
+                    Assert.Equal(1, App.TabPage(form));
+                }
                 App.Lookup(form, "lue_Connection_DeviceModel").EditValue = model;
                 App.Click(form, "btn_Connection_Offline");
                 Assert.Equal(4, App.TabPage(form));
@@ -163,13 +172,26 @@ namespace Peltevel.Tests
                 Assert.Equal("18.00", App.ControlText(form, "txt_Prayer_FajrAngle"));
                 Assert.Equal("5", App.ControlText(form, "txt_Prayer_DhuhrPoiseTime"));
 
-                // The ribbon Read takes what changed on the device since.
+                // The ribbon Read takes what changed on the device since: here a holiday never set
+                // (all zero), read on a machine whose culture writes decimal commas.
                 App.Registers(device, 701, 1, 2);
                 App.Registers(device, 2026, 1, 0);
-                App.Ribbon(form, "ribbonButtonConnection_Read");
+                App.Registers(device, 500, 14, new ushort[14]);
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try { App.Ribbon(form, "ribbonButtonConnection_Read"); }
+                finally { Thread.CurrentThread.CurrentCulture = culture; }
                 Assert.Empty(App.Messages);
                 Assert.Equal(2, App.Value(form, "lue_DeviceSettings_Contrast"));
                 Assert.Equal(2, App.Get<DataGridView>(form, "dgv_Program_ProfileDetail").Rows.Count);
+                Assert.Equal(new DateTime(2000, 1, 1), App.Get<DateTimePicker>(form, "dtp_DeviceSettings_H1StartDateTime").Value);
+                string location = File.ReadAllText(Assert.Single(Directory.GetFiles("settings/location/temp", "*.loc")));
+                Assert.Contains("<LAT_DEG>39</LAT_DEG>", location);
+                Assert.Contains("<LONG_DEG>32</LONG_DEG>", location);
+
+                device.Dispose();
+                App.Ribbon(form, "ribbonButtonConnection_Read");
+                Assert.Equal(new[] { App.Text("MSG_ERR_SocketException") }, App.Messages);
 
                 App.Ribbon(form, "ribbonButtonConnection_Disconnect2");
                 Assert.Equal(1, App.TabPage(form));
@@ -283,8 +305,9 @@ namespace Peltevel.Tests
             }, "--order " + order);
         }
 
+        /// <summary>The stand-in refuses the relay block (registers 8, 9) that the mode change reads back.</summary>
         [Fact]
-        public void AnsweringNoToTheOperationModeQuestionWritesNothing()
+        public void OperationModeIsWrittenOnlyAfterYesAndAFailedRelayReadLeavesTheRelaysAsking()
         {
             Connected((form, device) =>
             {
@@ -295,7 +318,17 @@ namespace Peltevel.Tests
                 Assert.Equal(new ushort[] { 1 }, App.Registers(device, 0, 1));
                 Assert.Equal(new ushort[] { 0 }, App.Registers(device, 4000, 1));
                 Assert.False(Relay(form, 1).Enabled);
-            });
+
+                App.Messages.Clear();
+                App.Answer = DialogResult.Yes;
+                App.Lookup(form, "lue_DeviceSettings_OperationMode").EditValue = 1;
+                Assert.Equal(new[] { App.Text("MSG_ASK_ChangingOprationMode"), App.Text("MSG_ERR_ReadRequestResponseDataException") }, App.Messages);
+                Assert.Equal(0x3501, App.Registers(device, 4000, 1)[0]);
+                App.Messages.Clear();
+                App.Answer = DialogResult.No;
+                Relay(form, 2).EditValue = false;
+                Assert.Equal(new[] { App.Text("MSG_ASK_ChangingRelay") }, App.Messages);
+            }, "--refuse 8");
         }
 
         /// <summary>No device: a closed port or a missing COM port; a silent device: one that serves another slave id.</summary>

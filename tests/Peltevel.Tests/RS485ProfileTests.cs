@@ -28,9 +28,12 @@ namespace Peltevel.Tests
         public void Dispose()
         {
             form.Dispose();
+            Directory.SetCurrentDirectory(Device.Here);
+            if (Directory.Exists(name))
+                Directory.Delete(name, true);
             foreach (string folder in new[] { "program", "location", "prayer" })
             {
-                foreach (string file in FileHelper.GetFileNames("settings\\" + folder + "\\", name + "*"))
+                foreach (string file in FileHelper.GetFileNames("settings\\" + folder + "\\", name + "*").Concat(FileHelper.GetFileNames("settings\\" + folder + "\\", name.ToUpperInvariant() + "*")))
                     File.Delete(file);
             }
         }
@@ -88,6 +91,8 @@ namespace Peltevel.Tests
         [Fact]
         public void ProgramProfileIsCreatedEditedRenamedCancelledAndDeleted()
         {
+            // The profiles are kept under the working directory, wherever the program was started from.
+            Directory.SetCurrentDirectory(Directory.CreateDirectory(name).FullName);
             Offline();
             Click("btn_Program_NewProfile");
             Text("txt_Program_ProfileName", name);
@@ -120,6 +125,7 @@ namespace Peltevel.Tests
             Assert.False(File.Exists(Prf("program", name + "b", ".prg")));
             Assert.Null(Lue("lue_Program_ProfileComboBox").EditValue);
             Assert.Equal(0, Grid.Rows.Count);
+            Assert.False(Get<Control>("btn_Program_EditProfile").Enabled || Get<Control>("btn_Program_DeleteProfile").Enabled);
         }
 
         [Fact]
@@ -171,6 +177,10 @@ namespace Peltevel.Tests
             Assert.Equal(name + "b", Lue("lue_Location_ProfileComboBox").EditValue);
 
             Click("btn_Location_EditProfile");
+            Text("txt_Location_Latitude", "north");
+            Click("btn_Location_SaveProfile");
+            Assert.Equal(App.Text("MSG_Warning_EnterValidLatitudeLongitude"), App.Messages.Last());
+            Assert.Equal("41.04", Values(Load("location", name + "b", ".loc", "Konum"), "LAT")[0]);
             Text("txt_Location_Latitude", "10");
             Click("btn_Location_Cancel");
             Assert.Equal("41.04", Get<Control>("txt_Location_Latitude").Text);
@@ -274,6 +284,7 @@ namespace Peltevel.Tests
         [InlineData(3, 0, null, "MSG_Warning_ProgramProfileDetailWeekDaysValidation")]
         [InlineData(3, 1, "Tu", "MSG_Warning_ProgramProfileDetailValidation")]
         [InlineData(3, 2, "Tu", "MSG_Warning_ProgramProfileDetailValidation")]
+        [InlineData(3, 0, "Tu", "MSG_Warning_ProgramProfileDetailValidation")]
         public void ProgramDetailRefusesAnIncompleteStep(int? nr, int type, string day, string message)
         {
             Offline();
@@ -334,6 +345,7 @@ namespace Peltevel.Tests
 
         [Theory]
         [InlineData("name", "MSG_Warning_EnterValidFileName")]
+        [InlineData("NAME", "MSG_Warning_EnterValidFileName")]
         [InlineData("txt_Location_Latitude", "MSG_Warning_EnterValidLatitudeLongitude")]
         [InlineData("lue_Location_TimeZone", "MSG_Warning_EnterValidTimeZone")]
         [InlineData("lue_Location_DSTMethod", "MSG_Warning_SelectDSTMethod")]
@@ -346,6 +358,11 @@ namespace Peltevel.Tests
                 Lue("lue_Location_DST" + part).EditValue = 1;
             if (missing == "name")
                 Text("txt_Location_ProfileName", "a/b");
+            else if (missing == "NAME")
+            {
+                Directory.CreateDirectory(Path.Combine("settings", "location"));
+                File.WriteAllText(Prf("location", name.ToUpperInvariant(), ".loc"), "<Profile/>");
+            }
             else if (missing.StartsWith("txt"))
                 Text(missing, "");
             else

@@ -163,6 +163,7 @@ namespace Peltevel.Tests
         [Theory]
         [InlineData("-33.87", "151.21", 10f, 0)]
         [InlineData("41.05", "-0.50", -3.5f, 3)]
+        [InlineData("-41.29", "174.78", 12f, 0)]
         public void Location_SignsZoneAndDaylightRulesAreReadBack(string lat, string lng, float zone, int dst)
         {
             string name = Name("rsw_loc_");
@@ -173,7 +174,9 @@ namespace Peltevel.Tests
                 {
                     App.Get<Control>(f, "txt_Location_Latitude").Text = lat;
                     App.Get<Control>(f, "txt_Location_Longitude").Text = lng;
-                    App.Get<LookUpEdit>(f, "lue_Location_TimeZone").EditValue = zone;
+                    // The zone is picked from the list by its name, as the user does.
+                    var zones = App.Get<LookUpEdit>(f, "lue_Location_TimeZone");
+                    zones.SelectedIndex = zones.FindStringExact(string.Format("UTC{0:+00;-00}:{1:00}", (int)zone, Math.Abs(zone % 1) * 60));
                     App.Get<LookUpEdit>(f, "lue_Location_DSTMethod").EditValue = dst;
                     if (dst == 3)
                     {

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraBars;
@@ -185,6 +187,27 @@ namespace Peltevel.Tests
                 var chart = App.Get<ChartControl>(form, "cc_WC_Chart");
                 Assert.True(chart.Series[0].Points.Count > 2 && chart.Series[1].Points.Count > 2);
                 Assert.Empty(App.Messages);
+
+                // Read again on a machine whose culture writes decimal commas.
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try { App.Ribbon(form, "ribbonButtonConnection_Read"); }
+                finally { Thread.CurrentThread.CurrentCulture = culture; }
+                Assert.Equal(new[] { "39", "32" }, Xml(Directory.GetFiles(SettingsFile("location", "temp"), "*.loc").Single(), "/Profile/Konum/", "LAT_DEG", "LONG_DEG"));
+                Assert.Empty(App.Messages);
+
+                // A device that refuses the location or the prayer block: the read stops with the error.
+                foreach (int block in new[] { 906, 948 })
+                {
+                    App.Ribbon(form, "ribbonButtonConnection_Disconnect2");
+                    using (var refusing = new Device("registers-rc.txt", serial: true, extra: "--refuse " + block))
+                    {
+                        App.Messages.Clear();
+                        App.ConnectSerial(form, refusing.ComPort);
+                        Assert.Equal(new[] { App.Text("MSG_ERR_SerialPortException") }, App.Messages);
+                        Assert.Equal(App.Text("lbl_statusBarLabel_ConnectionStatus_NotConnected"), App.Status(form));
+                    }
+                }
             });
         }
 
@@ -252,6 +275,10 @@ namespace Peltevel.Tests
                 Assert.Equal(new[] { "41.50", "28.25", "ISTANBUL", "3", "02:30:00" }, Xml(file, "/Profile/Konum/", "LAT", "LONG", "BOLGE", "DST", "DST_ZAMAN1"));
 
                 App.Click(form, "btn_Location_EditProfile");
+                App.SetText(form, "txt_Location_Latitude", "north");
+                SaveProfile(form, "Location", "rcLocation");
+                Assert.Equal(App.Text("MSG_Warning_EnterValidLatitudeLongitude"), App.Messages.Last());
+                Assert.Equal(new[] { "41.50" }, Xml(file, "/Profile/Konum/", "LAT"));
                 App.SetText(form, "txt_Location_Latitude", "10.00");
                 App.Click(form, "btn_Location_Cancel");
                 Assert.Equal("41.50", App.ControlText(form, "txt_Location_Latitude"));

@@ -36,6 +36,8 @@ namespace Peltevel.Tests
                 typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
                 Assert.Equal(new[] { "FrmSelectDeviceType_Text", "lblSelectDeviceType_Text", "lblAstroRemoteControllerDescription_Text", "lblAstroRS485Description_Text" }
                     .Select(key => FileText("tr-TR", key)), texts);
+                // The keys the file lacks keep their defaults.
+                Assert.Equal(new[] { 100, 500, 5 }, new[] { Program.AppUserSettings.SerialReadTimeout, Program.AppUserSettings.TCPReadTimeout, Program.AppUserSettings.QueryRetryCount });
             }
             finally
             {
