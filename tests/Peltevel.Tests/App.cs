@@ -132,6 +132,15 @@ namespace Peltevel.Tests
         public static int TabPage(Form form, string tabs = "tabControlMain") => Get<XtraTabControl>(form, tabs).SelectedTabPageIndex;
         public static string Status(Form form) => Get<BarStaticItem>(form, "lbl_statusBarLabel_ConnectionStatus").Caption;
 
+        /// <summary>Clicks the ribbon Read with the thread in another culture, then puts the culture back.</summary>
+        public static void ReadIn(Form form, string culture)
+        {
+            var before = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(culture);
+            try { Ribbon(form, "ribbonButtonConnection_Read"); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = before; }
+        }
+
         /// <summary>Reads (or with values, first writes) registers of the stand-in past the window.</summary>
         public static ushort[] Registers(Device device, int address, int count, params ushort[] values)
         {

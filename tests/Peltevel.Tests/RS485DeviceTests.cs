@@ -1,8 +1,6 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -177,10 +175,7 @@ namespace Peltevel.Tests
                 App.Registers(device, 701, 1, 2);
                 App.Registers(device, 2026, 1, 0);
                 App.Registers(device, 500, 14, new ushort[14]);
-                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-                try { App.Ribbon(form, "ribbonButtonConnection_Read"); }
-                finally { Thread.CurrentThread.CurrentCulture = culture; }
+                App.ReadIn(form, "de-DE");
                 Assert.Empty(App.Messages);
                 Assert.Equal(2, App.Value(form, "lue_DeviceSettings_Contrast"));
                 Assert.Equal(2, App.Get<DataGridView>(form, "dgv_Program_ProfileDetail").Rows.Count);

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraBars;
@@ -189,10 +187,7 @@ namespace Peltevel.Tests
                 Assert.Empty(App.Messages);
 
                 // Read again on a machine whose culture writes decimal commas.
-                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-                try { App.Ribbon(form, "ribbonButtonConnection_Read"); }
-                finally { Thread.CurrentThread.CurrentCulture = culture; }
+                App.ReadIn(form, "de-DE");
                 Assert.Equal(new[] { "39", "32" }, Xml(Directory.GetFiles(SettingsFile("location", "temp"), "*.loc").Single(), "/Profile/Konum/", "LAT_DEG", "LONG_DEG"));
                 Assert.Empty(App.Messages);
 
