@@ -28,8 +28,8 @@ namespace Peltevel
             try
             {
                 byte[] recData;
-                // The TCP client connection is opened for each operation and closed at the end of
-                // the successful path. Other connection types make no Connect or Disconnect call
+                // The TCP client connection is opened for each operation and closed at its end,
+                // also when a read fails. Other connection types make no Connect or Disconnect call
                 // here.
                 if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {

@@ -599,8 +599,8 @@ namespace Peltevel
 
                 dtp_DateTime_CustomDateTime.Value = DateTime.Now;
 
-                // TCP client mode opens a connection per operation. Because an exception skips
-                // this line, the connection stays open on failure.
+                // TCP client mode opens a connection per operation. An exception skips this
+                // line, and the catch closes the connection instead.
                 if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
                     _astroConnection.Disconnect();
