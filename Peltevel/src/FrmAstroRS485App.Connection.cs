@@ -44,7 +44,7 @@ namespace Peltevel
             lue_Connection_DeviceModel.EditValue = Properties.Settings.Default.Connection_DeviceModel_RS485;
 
             LoadLocationTabInfo(Properties.Settings.Default.DeviceRegionType);
-            LoadLocationTabInfo2();
+            LoadTimeZoneAndDSTLookUps();
 
             lue_Prayer_CalculationMethod.Properties.NullText = "";
             LoadLookUpEdit(lue_Prayer_ShadowAngle, LookUpEditHelper.SelectPrayerShadowAngle());

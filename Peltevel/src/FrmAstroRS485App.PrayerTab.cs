@@ -134,7 +134,7 @@ namespace Peltevel
 			lue_Location_SubRegion.Properties.NullText = "";
 		}
 
-		private void LoadLocationTabInfo2()
+		private void LoadTimeZoneAndDSTLookUps()
 		{
 			LoadLookUpEdit(lue_Location_TimeZone, LookUpEditHelper.SelectAllTimeZone());
 			lue_Location_TimeZone.Properties.NullText = "";

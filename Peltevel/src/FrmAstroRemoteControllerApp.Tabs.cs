@@ -23,7 +23,7 @@ namespace Peltevel
     {
         #region Tab Location Functions
 
-        private void LoadLocationTabInfo2()
+        private void LoadTimeZoneAndDSTLookUps()
         {
             LoadLookUpEdit(lue_Location_TimeZone, LookUpEditHelper.SelectAllTimeZone());
             LoadLookUpEdit(lue_Location_DSTMethod, LookUpEditHelper.SelectAllDSTMethod());

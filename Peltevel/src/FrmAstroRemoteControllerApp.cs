@@ -260,9 +260,9 @@ namespace Peltevel
             LoadLanguageBox();
             LocalizeForm();
             // The location lookups depend on the device region type saved in application settings.
-            // LoadLocationTabInfo2 runs afterwards, so their order is kept.
+            // LoadTimeZoneAndDSTLookUps runs afterwards, so their order is kept.
             LoadLocationTabInfo(Settings.Default.DeviceRegionType);
-            LoadLocationTabInfo2();
+            LoadTimeZoneAndDSTLookUps();
             // An empty NullText shows a blank editor instead of the default placeholder text when
             // no value is selected.
             lue_Prayer_CalculationMethod.Properties.NullText = "";
