@@ -11,13 +11,13 @@ namespace Peltevel
         #region EventHandlers
 
         /// <summary>
-        /// Keeps the Program button checked while tab 4 is already showing, so clicking it again
-        /// cannot leave the ribbon with no operation selected. The sibling handlers below follow
-        /// the same rule for their own tab index.
+        /// Keeps the Program button checked while its page is already showing, so clicking it
+        /// again cannot leave the ribbon with no operation selected. The sibling handlers below
+        /// follow the same rule for their own page.
         /// </summary>
         private void ribbonCheckButtonOperation_Program_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 4)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.Program)
             {
                 var b = e.Item as DevExpress.XtraBars.BarCheckItem;
                 b.Checked = true;
@@ -26,7 +26,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Location_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 5)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.Location)
             {
                 var b = e.Item as DevExpress.XtraBars.BarCheckItem;
                 b.Checked = true;
@@ -35,7 +35,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Prayer_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 6)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.Prayer)
             {
                 var b = e.Item as DevExpress.XtraBars.BarCheckItem;
                 b.Checked = true;
@@ -44,20 +44,16 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_DeviceSettings_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 7)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.DeviceSettings)
             {
                 var b = e.Item as DevExpress.XtraBars.BarCheckItem;
                 b.Checked = true;
             }
         }
 
-        /// <summary>
-        /// Device Info maps to tab 9 and Log to tab 8, so the tab indices do not follow the order
-        /// of these handlers.
-        /// </summary>
         private void ribbonCheckButtonOperation_DeviceInfo_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 9)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.DeviceInfo)
             {
                 var b = e.Item as DevExpress.XtraBars.BarCheckItem;
                 b.Checked = true;
@@ -66,7 +62,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Log_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 8)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.Log)
             {
                 var b = e.Item as DevExpress.XtraBars.BarCheckItem;
                 b.Checked = true;
@@ -75,7 +71,7 @@ namespace Peltevel
 
         private void btn_Connection_ConnectWithSerial_Click(object sender, EventArgs e)
         {
-            tabControlConnection.SelectedTabPageIndex = 1;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.Serial;
         }
 
         private void btn_Connection_RefreshComPorts_Click(object sender, EventArgs e)
@@ -104,12 +100,12 @@ namespace Peltevel
 
         private void btn_Connection_SerialGoBack_Click(object sender, EventArgs e)
         {
-            tabControlConnection.SelectedTabPageIndex = 0;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.ConnectionType;
         }
 
         private void btn_Connection_ConnectWithClientMode_Click(object sender, EventArgs e)
         {
-            tabControlConnection.SelectedTabPageIndex = 2;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.TcpIpClientMode;
         }
 
         private void btn_Connection_ClientModeConnect_Click(object sender, EventArgs e)
@@ -134,7 +130,7 @@ namespace Peltevel
 
         private void btn_Connection_GoBackClientMode_Click(object sender, EventArgs e)
         {
-            tabControlConnection.SelectedTabPageIndex = 0;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.ConnectionType;
         }
 
         /// <summary>
@@ -166,9 +162,9 @@ namespace Peltevel
             // The model is saved so it can be restored at the next start.
             Peltevel.Properties.Settings.Default.Connection_DeviceModel_RS485 = lue_Connection_DeviceModel.EditValue.ToString();
             Peltevel.Properties.Settings.Default.Save();
-            // The tab is selected before PerformClick so that the Program handler sees index 4 and
+            // The tab is selected before PerformClick so that the Program handler sees its page and
             // keeps its button checked.
-            tabControlMain.SelectedTabPageIndex = 4;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Program;
             ribbonCheckButtonOperation_Program.PerformClick();
             readDeviceStatus = false;
             SetConnectionStatusInStatusBar(readDeviceStatus);
@@ -259,12 +255,12 @@ namespace Peltevel
             btn_Prayer_EditProfile.Enabled = false;
             btn_Prayer_DeleteProfile.Enabled = false;
             LoadProfiles();
-            // Tab 6 is the prayer tab, which may have just been disabled for this model, so the
-            // view moves to tab 2 and the Write Configuration button is clicked to keep the ribbon
+            // The prayer tab may have just been disabled for this model, so the view moves to
+            // the write configuration tab and the Write Configuration button is clicked to keep the ribbon
             // in step.
-            if (tabControlMain.SelectedTabPageIndex == 6)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.Prayer)
             {
-                tabControlMain.SelectedTabPageIndex = 2;
+                tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.WriteConfiguration;
                 ribbonCheckButtonOperation_WriteConfiguration.PerformClick();
             }
         }

@@ -670,7 +670,7 @@ namespace Peltevel
                 // below are enabled on every successful read.
                 if (openMainTab)
                 {
-                    tabControlMain.SelectedTabPageIndex = 3;
+                    tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.DateTime;
                     ribbonCheckButtonOperation_DateTime.PerformClick();
                 }
                 ribbonGroupOperation.Enabled = true;

@@ -411,8 +411,8 @@ namespace Peltevel
 
         /// <summary>
         /// Resets the form to its not-connected state. Configuration controls are disabled, tab
-        /// headers are hidden and the main tab starts at page 1. It then reloads the port list and
-        /// the profile lists.
+        /// headers are hidden and the main tab starts at the connection page. It then reloads the
+        /// port list and the profile lists.
         /// </summary>
         private void LoadDefaultGUI()
         {
@@ -426,8 +426,8 @@ namespace Peltevel
             Bitmap bmp = (Bitmap)Bitmap.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assets/Image/icon.png"));
             rcMainRibbon.ApplicationIcon = bmp;
 
-            tabControlMain.SelectedTabPageIndex = 1;
-            tabControlConnection.SelectedTabPageIndex = 0;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Connection;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.ConnectionType;
             ribbonGroupOperation.Enabled = true;
             ribbonGroupConfiguration.Enabled = false;
             ribbonButtonConnection_Disconnect2.Enabled = false;
@@ -609,15 +609,15 @@ namespace Peltevel
         }
 
         /// <summary>
-        /// Page 2 is the write-configuration page. ReadDevice is told whether that page was showing
-        /// when the read began.
+        /// ReadDevice is told whether the write-configuration page was showing when the read
+        /// began.
         /// </summary>
         private void ribbonButtonConnection_Read_ItemClick(object sender, ItemClickEventArgs e)
         {
             ShowWaitForm();
 
             bool timeSettingsPageShow = false;
-            if (tabControlMain.SelectedTabPageIndex == 2)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.WriteConfiguration)
             {
                 timeSettingsPageShow = true;
             }
@@ -650,12 +650,11 @@ namespace Peltevel
 
         /// <summary>
         /// Each operation button selects its tab page and unchecks all the others, so the buttons
-        /// act as a single choice. Page indexes are not in button order: Log is page 8 and
-        /// DeviceInfo is page 9.
+        /// act as a single choice.
         /// </summary>
         private void ribbonCheckButtonOperation_WriteConfiguration_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 2;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.WriteConfiguration;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
             ribbonCheckButtonOperation_Prayer.Checked = false;
@@ -667,7 +666,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_DateTime_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 3;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.DateTime;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
@@ -679,7 +678,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Program_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 4;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Program;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
             ribbonCheckButtonOperation_Prayer.Checked = false;
@@ -691,7 +690,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Location_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 5;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Location;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Prayer.Checked = false;
@@ -703,7 +702,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Prayer_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 6;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Prayer;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
@@ -715,7 +714,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_DeviceSettings_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 7;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.DeviceSettings;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
@@ -727,7 +726,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_DeviceInfo_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 9;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.DeviceInfo;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
@@ -739,7 +738,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Log_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 8;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Log;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
@@ -762,7 +761,7 @@ namespace Peltevel
         /// </summary>
         private void ribbonCheckButtonOperation_WriteConfiguration_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 2)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.WriteConfiguration)
             {
                 BarCheckItem control = e.Item as BarCheckItem;
                 control.Checked = true;
@@ -771,7 +770,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_DateTime_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 3)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.DateTime)
             {
                 BarCheckItem control = e.Item as BarCheckItem;
                 control.Checked = true;

@@ -92,8 +92,8 @@ namespace Peltevel
         {
             ShowWaitForm();
             // Reading happens only on a serial connection; the flag is true only when the
-            // configuration write tab (index 2) is open. The wait form is hidden either way.
-            if (_connectionType == EnumConnectionTypes.Serial) SerialRead(tabControlMain.SelectedTabPageIndex == 2);
+            // configuration write tab is open. The wait form is hidden either way.
+            if (_connectionType == EnumConnectionTypes.Serial) SerialRead(tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.WriteConfiguration);
             HideWaitForm(1000);
         }
         /// <summary>
@@ -102,7 +102,7 @@ namespace Peltevel
         /// </summary>
         private void ribbonCheckButtonOperation_WriteConfiguration_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 2;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.WriteConfiguration;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
             ribbonCheckButtonOperation_Prayer.Checked = false;
@@ -111,7 +111,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Program_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 4;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Program;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
             ribbonCheckButtonOperation_Prayer.Checked = false;
@@ -120,7 +120,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Location_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 5;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Location;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Prayer.Checked = false;
@@ -129,7 +129,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Prayer_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 6;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Prayer;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
@@ -137,7 +137,7 @@ namespace Peltevel
         }
         private void ribbonCheckButtonOperation_DateTime_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 3;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.DateTime;
             ribbonCheckButtonOperation_WriteConfiguration.Checked = false;
             ribbonCheckButtonOperation_Program.Checked = false;
             ribbonCheckButtonOperation_Location.Checked = false;
@@ -160,7 +160,7 @@ namespace Peltevel
         /// </summary>
         private void ribbonCheckButtonOperation_WriteConfiguration_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 2)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.WriteConfiguration)
             {
                 BarCheckItem checkItem = (e.Item as BarCheckItem);
                 checkItem.Checked = true;
@@ -169,7 +169,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Program_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 4)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.Program)
             {
                 BarCheckItem checkItem = (e.Item as BarCheckItem);
                 checkItem.Checked = true;
@@ -178,7 +178,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Location_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 5)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.Location)
             {
                 BarCheckItem checkItem = (e.Item as BarCheckItem);
                 checkItem.Checked = true;
@@ -187,7 +187,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_Prayer_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 6)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.Prayer)
             {
                 BarCheckItem checkItem = (e.Item as BarCheckItem);
                 checkItem.Checked = true;
@@ -196,7 +196,7 @@ namespace Peltevel
 
         private void ribbonCheckButtonOperation_DateTime_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 3)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.DateTime)
             {
                 BarCheckItem checkItem = (e.Item as BarCheckItem);
                 checkItem.Checked = true;
@@ -205,7 +205,7 @@ namespace Peltevel
 
         private void btn_Connection_ConnectWithSerial_Click(object sender, EventArgs e)
         {
-            tabControlConnection.SelectedTabPageIndex = 1;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.Serial;
         }
 
         /// <summary>
@@ -223,12 +223,12 @@ namespace Peltevel
             ribbonCheckButtonOperation_Program.Enabled = true;
             ribbonCheckButtonOperation_Location.Enabled = true;
             ribbonCheckButtonOperation_DateTime.Enabled = false;
-            // The tab index must be set before PerformClick. The click handler also sets index 4,
-            // and the checked-changed handler only re-checks the button when that page is already
-            // shown.
+            // The tab index must be set before PerformClick. The click handler also selects the
+            // program page, and the checked-changed handler only re-checks the button when that
+            // page is already shown.
             DeviceModelControl();
             //select operation tab page
-            tabControlMain.SelectedTabPageIndex = 4;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Program;
             ribbonCheckButtonOperation_Program.PerformClick();
             SetConnectionStatusInStatusBar(false);
         }
@@ -261,7 +261,7 @@ namespace Peltevel
 
         private void btn_Connection_SerialGoBack_Click(object sender, EventArgs e)
         {
-            tabControlConnection.SelectedTabPageIndex = 0;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.ConnectionType;
         }
 
         /// <summary>

@@ -309,7 +309,7 @@ namespace Peltevel
 
                 if (openMainTab)
                 {
-                    tabControlMain.SelectedTabPageIndex = 4;
+                    tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Program;
                     ribbonCheckButtonOperation_Program.PerformClick();
                 }
 
@@ -627,8 +627,8 @@ namespace Peltevel
             Bitmap appIcon = (Bitmap)Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assets/Image/icon.png"));
             rcMainRibbon.ApplicationIcon = appIcon;
 
-            tabControlMain.SelectedTabPageIndex = 1;
-            tabControlConnection.SelectedTabPageIndex = 0;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Connection;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.ConnectionType;
 
             ribbonGroupOperation.Enabled = true;
             ribbonGroupConfiguration.Enabled = false;
