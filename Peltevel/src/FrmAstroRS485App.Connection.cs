@@ -74,9 +74,9 @@ namespace Peltevel
             // Fills date1 and date2 with the week around selectedDate (today), which the weekly
             // chart uses.
             Utility.FindWeekStartEndDate(selectedDate, out date1, out date2);
-            XYDiagram _d = cc_WC_Chart.Diagram as XYDiagram;
+            XYDiagram diagram = cc_WC_Chart.Diagram as XYDiagram;
             // Without side margins the X axis of the weekly chart ends exactly at the range edges.
-            _d.AxisX.WholeRange.AutoSideMargins = false;
+            diagram.AxisX.WholeRange.AutoSideMargins = false;
             LoadDeviceSettingsTabInfo();
 
             // Blocks the UI thread for one second before the form is shown.
