@@ -142,9 +142,7 @@ namespace Peltevel
                     // The device's response must echo those two bytes back at offset 4/5 or at
                     // offset 10/11.
                     SendDataByteArray = new byte[2];
-                    int ID;
-                    ID = 13570;
-                    SetUShortValueToByteArray(ref SendDataByteArray, 0, (ushort)(ID));
+                    SetUShortValueToByteArray(ref SendDataByteArray, 0, 13570);
                     ReceivedResponseDataByteArray = _astroConnection.SendModbusWriteRequestSingleRegister(3000, SendDataByteArray, Convert.ToByte(Peltevel.Properties.Settings.Default.Connection_SlaveId));
 
                     if (((ReceivedResponseDataByteArray[4] != SendDataByteArray[0]) || (ReceivedResponseDataByteArray[5] != SendDataByteArray[1])) && ((ReceivedResponseDataByteArray[10] != SendDataByteArray[0]) || (ReceivedResponseDataByteArray[11] != SendDataByteArray[1])))
@@ -214,9 +212,7 @@ namespace Peltevel
                         }
 
                         SendDataByteArray = new byte[2];
-                        int ID;
-                        ID = 13569;
-                        SetUShortValueToByteArray(ref SendDataByteArray, 0, (ushort)(ID));
+                        SetUShortValueToByteArray(ref SendDataByteArray, 0, 13569);
                         ReceivedResponseDataByteArray = _astroConnection.SendModbusWriteRequestSingleRegister(3000, SendDataByteArray, Convert.ToByte(Peltevel.Properties.Settings.Default.Connection_SlaveId));
 
                         if (((ReceivedResponseDataByteArray[4] != SendDataByteArray[0]) || (ReceivedResponseDataByteArray[5] != SendDataByteArray[1])) && ((ReceivedResponseDataByteArray[10] != SendDataByteArray[0]) || (ReceivedResponseDataByteArray[11] != SendDataByteArray[1])))
@@ -268,9 +264,7 @@ namespace Peltevel
                         }
 
                         SendDataByteArray = new byte[2];
-                        int ID;
-                        ID = 13571;
-                        SetUShortValueToByteArray(ref SendDataByteArray, 0, (ushort)(ID));
+                        SetUShortValueToByteArray(ref SendDataByteArray, 0, 13571);
                         ReceivedResponseDataByteArray = _astroConnection.SendModbusWriteRequestSingleRegister(3000, SendDataByteArray, Convert.ToByte(Peltevel.Properties.Settings.Default.Connection_SlaveId));
 
                         if (((ReceivedResponseDataByteArray[4] != SendDataByteArray[0]) || (ReceivedResponseDataByteArray[5] != SendDataByteArray[1])) && ((ReceivedResponseDataByteArray[10] != SendDataByteArray[0]) || (ReceivedResponseDataByteArray[11] != SendDataByteArray[1])))
@@ -370,9 +364,7 @@ namespace Peltevel
                     // The whole table is committed once with ID 13568, after all 100 slots have
                     // been written.
                     SendDataByteArray = new byte[2];
-                    int ID;
-                    ID = 13568;
-                    SetUShortValueToByteArray(ref SendDataByteArray, 0, (ushort)(ID));
+                    SetUShortValueToByteArray(ref SendDataByteArray, 0, 13568);
 
                     ReceivedResponseDataByteArray = _astroConnection.SendModbusWriteRequestSingleRegister(3000, SendDataByteArray, Convert.ToByte(Peltevel.Properties.Settings.Default.Connection_SlaveId));
 
