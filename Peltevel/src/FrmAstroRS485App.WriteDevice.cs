@@ -197,7 +197,7 @@ namespace Peltevel
                         // EditValue must hold a boxed float, or the unboxing cast throws. Example:
                         // 5.5 gives Hours 5 and Minutes 30. -3.5 gives Hours -3 and Minutes -30,
                         // which are sent as sign 1, 3 and 30.
-                        timeSpan = TimeSpan.FromHours((double)((float)lue_Location_TimeZone.EditValue));
+                        timeSpan = TimeSpan.FromHours((float)lue_Location_TimeZone.EditValue);
                         SetUShortValueToByteArray(ref SendDataByteArray, (9 * 2), (ushort)((timeSpan.Hours < 0) ? 1 : 0));
                         SetUShortValueToByteArray(ref SendDataByteArray, (10 * 2), (ushort)Math.Abs(timeSpan.Hours));
                         SetUShortValueToByteArray(ref SendDataByteArray, (11 * 2), (ushort)Math.Abs(timeSpan.Minutes));
@@ -315,13 +315,13 @@ namespace Peltevel
                                         break;
                                     case 1:
                                         SetUShortValueToByteArray(ref SendDataByteArray, (0 * 2), (ushort)(programProfile.DetailType1));
-                                        SetUShortValueToByteArray(ref SendDataByteArray, (1 * 2), (ushort)(0));
-                                        SetUShortValueToByteArray(ref SendDataByteArray, (2 * 2), (ushort)(0));
+                                        SetUShortValueToByteArray(ref SendDataByteArray, (1 * 2), 0);
+                                        SetUShortValueToByteArray(ref SendDataByteArray, (2 * 2), 0);
                                         break;
                                     case 2:
                                         SetUShortValueToByteArray(ref SendDataByteArray, (0 * 2), (ushort)(programProfile.DetailType2));
-                                        SetUShortValueToByteArray(ref SendDataByteArray, (1 * 2), (ushort)(0));
-                                        SetUShortValueToByteArray(ref SendDataByteArray, (2 * 2), (ushort)(0));
+                                        SetUShortValueToByteArray(ref SendDataByteArray, (1 * 2), 0);
+                                        SetUShortValueToByteArray(ref SendDataByteArray, (2 * 2), 0);
                                         break;
                                 }
                                 // Difference.Value throws when Difference is null, which aborts
@@ -332,7 +332,7 @@ namespace Peltevel
                                 SetUShortValueToByteArray(ref SendDataByteArray, (5 * 2), (ushort)programProfile.DetailType);
                                 SetUShortValueToByteArray(ref SendDataByteArray, (6 * 2), (ushort)programProfile.RelayNr);
                                 SetUShortValueToByteArray(ref SendDataByteArray, (7 * 2), (ushort)programProfile.RelayProcess);
-                                SetUShortValueToByteArray(ref SendDataByteArray, (8 * 2), (ushort)1);
+                                SetUShortValueToByteArray(ref SendDataByteArray, (8 * 2), 1);
                                 break;
                             }                                
                         }
@@ -341,20 +341,20 @@ namespace Peltevel
                         // 254.
                         if (!detailFound)
                         {
-                            SetUShortValueToByteArray(ref SendDataByteArray, (0 * 2), (ushort)0);
-                            SetUShortValueToByteArray(ref SendDataByteArray, (1 * 2), (ushort)0);
-                            SetUShortValueToByteArray(ref SendDataByteArray, (2 * 2), (ushort)0);
-                            SetUShortValueToByteArray(ref SendDataByteArray, (3 * 2), (ushort)0);
-                            SetUShortValueToByteArray(ref SendDataByteArray, (4 * 2), (ushort)254);
-                            SetUShortValueToByteArray(ref SendDataByteArray, (5 * 2), (ushort)0);
-                            SetUShortValueToByteArray(ref SendDataByteArray, (6 * 2), (ushort)0);
-                            SetUShortValueToByteArray(ref SendDataByteArray, (7 * 2), (ushort)0);
-                            SetUShortValueToByteArray(ref SendDataByteArray, (8 * 2), (ushort)0);
+                            SetUShortValueToByteArray(ref SendDataByteArray, (0 * 2), 0);
+                            SetUShortValueToByteArray(ref SendDataByteArray, (1 * 2), 0);
+                            SetUShortValueToByteArray(ref SendDataByteArray, (2 * 2), 0);
+                            SetUShortValueToByteArray(ref SendDataByteArray, (3 * 2), 0);
+                            SetUShortValueToByteArray(ref SendDataByteArray, (4 * 2), 254);
+                            SetUShortValueToByteArray(ref SendDataByteArray, (5 * 2), 0);
+                            SetUShortValueToByteArray(ref SendDataByteArray, (6 * 2), 0);
+                            SetUShortValueToByteArray(ref SendDataByteArray, (7 * 2), 0);
+                            SetUShortValueToByteArray(ref SendDataByteArray, (8 * 2), 0);
                         }                            
 
                         // The start address is computed per slot. Example: slot index 3 gives 2000
                         // + 27 = 2027.
-                        ReceivedResponseDataByteArray = _astroConnection.SendModbusWriteRequest(Convert.ToUInt16((uint)(startAddress + (i * parameterLength))), SendDataByteArray, Convert.ToByte(Peltevel.Properties.Settings.Default.Connection_SlaveId));
+                        ReceivedResponseDataByteArray = _astroConnection.SendModbusWriteRequest(startAddress + (i * parameterLength), SendDataByteArray, Convert.ToByte(Peltevel.Properties.Settings.Default.Connection_SlaveId));
                         if (((ReceivedResponseDataByteArray[5] != (SendDataByteArray.Length / 2)) && (ReceivedResponseDataByteArray[11] != (SendDataByteArray.Length / 2))))
                         {
                             throw new Exception("MSG_ERR_ReadRequestResponseDataException");
