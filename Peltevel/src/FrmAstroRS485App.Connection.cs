@@ -85,7 +85,7 @@ namespace Peltevel
 
         #region Fields
         int ConnectionSelection = 0;
-        public int DeviceModelProgramTimeType = 0;
+        public int DeviceModelProgramTimeType = DomainLib.DeviceModelProgramTimeTypes.STATIC;
         bool tempReading = false;
         string programMode = "show";
         string locationMode = "show";

@@ -224,7 +224,7 @@ namespace Peltevel
                     gb_Location_Latitude.Enabled = false;
                     gb_Location_Longitude.Enabled = false;
                     gb_Location_RegionSubregionTimezone.Enabled = false;
-                    DeviceModelProgramTimeType = 0;
+                    DeviceModelProgramTimeType = DomainLib.DeviceModelProgramTimeTypes.STATIC;
                     break;
                 // Model "2" shows sunrise and sunset times but has no prayer support.
                 case "2":
@@ -237,7 +237,7 @@ namespace Peltevel
                 case "3":
                     ControlDeviceInformationSunriseSunsetElement(true);
                     ControlDeviceInformationPrayerElement(true);
-                    DeviceModelProgramTimeType = 2;
+                    DeviceModelProgramTimeType = DomainLib.DeviceModelProgramTimeTypes.PRAYER;
                     break;
             }
             // The cancel handlers are called with null sender and args, so they must not use

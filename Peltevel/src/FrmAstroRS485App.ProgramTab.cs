@@ -116,7 +116,7 @@ namespace Peltevel
                             break;
                         case 2:
                             // namaz
-                            if (DeviceModelProgramTimeType < 2)
+                            if (DeviceModelProgramTimeType < DomainLib.DeviceModelProgramTimeTypes.PRAYER)
                                 return false;
                             break;
                     }
@@ -142,7 +142,7 @@ namespace Peltevel
                 {
                     // With a nonzero device time type every Konum node must have a CUSTOM child; a
                     // file with no Konum nodes always passes.
-                    if (DeviceModelProgramTimeType != 0)
+                    if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
                     {
                         if (n["CUSTOM"] == null)
                             return false;

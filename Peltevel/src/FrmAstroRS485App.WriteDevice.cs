@@ -166,7 +166,7 @@ namespace Peltevel
 
                     // The 29-register location block goes out only when DeviceModelProgramTimeType
                     // is non-zero. The daylight-saving block below is written for every model.
-                    if (DeviceModelProgramTimeType != 0)
+                    if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
                     {
                         // 29 registers cover the layout: 0 to 5 hold coordinates, 8 holds the
                         // format, 9 to 12 hold the time zone, 13 to 20 hold the region and 21 to
