@@ -860,13 +860,13 @@ namespace Peltevel
         {
             // Index is the row Nr, so the array covers Nr 0 to 100; an Nr above 100 throws
             // IndexOutOfRangeException here.
-            bool[] pt = new bool[101];
+            bool[] rowNrSelectedArray = new bool[101];
             foreach (ProgramProfile p in ProgramProfileList)
             {
-                pt[p.Nr] = true;
+                rowNrSelectedArray[p.Nr] = true;
             }
 
-            return pt;
+            return rowNrSelectedArray;
         }
 
         private void btn_Program_AddRow_Click(object sender, EventArgs e)
