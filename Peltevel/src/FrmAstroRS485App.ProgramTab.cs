@@ -536,15 +536,15 @@ namespace Peltevel
                             xmlTxtWriter.WriteElementString("time0", p.DetailType1.ToString("D2"));
                             // Sun and prayer rows still write time1 and time2 as "00", so every
                             // Program element has the same child elements.
-                            xmlTxtWriter.WriteElementString("time1", Convert.ToInt32(0).ToString("D2"));
-                            xmlTxtWriter.WriteElementString("time2", Convert.ToInt32(0).ToString("D2"));
+                            xmlTxtWriter.WriteElementString("time1", 0.ToString("D2"));
+                            xmlTxtWriter.WriteElementString("time2", 0.ToString("D2"));
                             break;
 
                         case 2:
                             // namaz
                             xmlTxtWriter.WriteElementString("time0", p.DetailType2.ToString("D2"));
-                            xmlTxtWriter.WriteElementString("time1", Convert.ToInt32(0).ToString("D2"));
-                            xmlTxtWriter.WriteElementString("time2", Convert.ToInt32(0).ToString("D2"));
+                            xmlTxtWriter.WriteElementString("time1", 0.ToString("D2"));
+                            xmlTxtWriter.WriteElementString("time2", 0.ToString("D2"));
                             break;
                     }
                     // Zero and negative offsets use D3 and positive ones D4, so -5 is written
