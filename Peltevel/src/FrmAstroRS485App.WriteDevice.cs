@@ -133,7 +133,7 @@ namespace Peltevel
                     // The register count is checked at two response offsets six bytes apart, so
                     // either response layout is accepted. The write counts as failed only when
                     // neither offset matches. Only the low byte of the count is compared.
-                    if (((ReceivedResponseDataByteArray[5] != (SendDataByteArray.Length / 2)) && (ReceivedResponseDataByteArray[11] != (SendDataByteArray.Length / 2))))
+                    if ((ReceivedResponseDataByteArray[5] != (SendDataByteArray.Length / 2)) && (ReceivedResponseDataByteArray[11] != (SendDataByteArray.Length / 2)))
                     {
                         throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                     }
@@ -206,7 +206,7 @@ namespace Peltevel
                         // Register 907 is the start of the location block, and 13569 is its commit
                         // ID.
                         ReceivedResponseDataByteArray = _astroConnection.SendModbusWriteRequest(907, SendDataByteArray, Convert.ToByte(Peltevel.Properties.Settings.Default.Connection_SlaveId));
-                        if (((ReceivedResponseDataByteArray[5] != (SendDataByteArray.Length / 2)) && (ReceivedResponseDataByteArray[11] != (SendDataByteArray.Length / 2))))
+                        if ((ReceivedResponseDataByteArray[5] != (SendDataByteArray.Length / 2)) && (ReceivedResponseDataByteArray[11] != (SendDataByteArray.Length / 2)))
                         {
                             throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                         }
@@ -258,7 +258,7 @@ namespace Peltevel
                         // After the daylight-saving block is committed with ID 13571, the sequence
                         // again waits one second.
                         ReceivedResponseDataByteArray = _astroConnection.SendModbusWriteRequest(936, SendDataByteArray, Convert.ToByte(Peltevel.Properties.Settings.Default.Connection_SlaveId));
-                        if (((ReceivedResponseDataByteArray[5] != (SendDataByteArray.Length / 2)) && (ReceivedResponseDataByteArray[11] != (SendDataByteArray.Length / 2))))
+                        if ((ReceivedResponseDataByteArray[5] != (SendDataByteArray.Length / 2)) && (ReceivedResponseDataByteArray[11] != (SendDataByteArray.Length / 2)))
                         {
                             throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                         }
@@ -355,7 +355,7 @@ namespace Peltevel
                         // The start address is computed per slot. Example: slot index 3 gives 2000
                         // + 27 = 2027.
                         ReceivedResponseDataByteArray = _astroConnection.SendModbusWriteRequest(startAddress + (i * parameterLength), SendDataByteArray, Convert.ToByte(Peltevel.Properties.Settings.Default.Connection_SlaveId));
-                        if (((ReceivedResponseDataByteArray[5] != (SendDataByteArray.Length / 2)) && (ReceivedResponseDataByteArray[11] != (SendDataByteArray.Length / 2))))
+                        if ((ReceivedResponseDataByteArray[5] != (SendDataByteArray.Length / 2)) && (ReceivedResponseDataByteArray[11] != (SendDataByteArray.Length / 2)))
                         {
                             throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                         }
