@@ -161,17 +161,17 @@ namespace Peltevel
 
 			// The query is enumerated once per Count() and once more in the loop. Both arrays are
 			// sized to the same count, so the parallel index and name arrays stay aligned.
-			int[] i0 = new int[query.Count()];
-			string[] i1 = new string[query.Count()];
+			int[] rIndex = new int[query.Count()];
+			string[] rValue = new string[query.Count()];
 
-			int j = 0;
+			int iRegion = 0;
 
-			foreach (LocationInfo LList in query) {
-				i0[j] = LList.SEHIR_INDEKS;
-				i1[j] = Program.AppActiveLanguage.GetLocalizedString(LList.SEHIR);
-				j = j + 1;
+			foreach (LocationInfo element in query) {
+				rIndex[iRegion] = element.SEHIR_INDEKS;
+				rValue[iRegion] = Program.AppActiveLanguage.GetLocalizedString(element.SEHIR);
+				iRegion = iRegion + 1;
 			}
-			LoadLookUpEdit(lue_Location_Region, LookUpEditHelper.SelectList2D(i0, i1));
+			LoadLookUpEdit(lue_Location_Region, LookUpEditHelper.SelectList2D(rIndex, rValue));
 		}
 
 		private void LoadSubRegion(string cityId)
@@ -182,17 +182,17 @@ namespace Peltevel
 																 where (p.SEHIR_INDEKS.ToString() == cityId)
 																 orderby p.ILCE
 																 select p;
-			int[] i0 = new int[query.Count()];
-			string[] i1 = new string[query.Count()];
+			int[] rIndex = new int[query.Count()];
+			string[] rValue = new string[query.Count()];
 
-			int j = 0;
-			foreach (LocationInfo LList in query) {
-				i0[j] = LList.INDEKS;
-				i1[j] = Program.AppActiveLanguage.GetLocalizedString(LList.ILCE);
-				j = j + 1;
+			int iRegion = 0;
+			foreach (LocationInfo element in query) {
+				rIndex[iRegion] = element.INDEKS;
+				rValue[iRegion] = Program.AppActiveLanguage.GetLocalizedString(element.ILCE);
+				iRegion = iRegion + 1;
 			}
 
-			LoadLookUpEdit(lue_Location_SubRegion, LookUpEditHelper.SelectList2D(i0, i1));
+			LoadLookUpEdit(lue_Location_SubRegion, LookUpEditHelper.SelectList2D(rIndex, rValue));
 		}
 
 		/// <summary>
