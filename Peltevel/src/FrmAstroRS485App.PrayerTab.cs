@@ -243,28 +243,28 @@ namespace Peltevel
 
 				// The relative profile folder is resolved against the current working directory,
 				// where the profiles are saved, listed and deleted.
-				string AssemblyPath = Directory.GetCurrentDirectory();
-				path = Path.Combine(AssemblyPath, path);
+				string currentPath = Directory.GetCurrentDirectory();
+				path = Path.Combine(currentPath, path);
 
 				string pFilePath = Path.Combine(path, file);
 
 				xDoc.Load(pFilePath);
 
-				XmlNodeList node = xDoc.SelectNodes("/Profile/Namaz");
-				foreach (XmlNode node1 in node) {
-					lue_Prayer_CalculationMethod.EditValue = Convert.ToInt32(node1["METOD"].InnerText);
-					lue_Prayer_ShadowAngle.EditValue = Convert.ToInt32(node1["GOLGE"].InnerText);
+				XmlNodeList rootnodes = xDoc.SelectNodes("/Profile/Namaz");
+				foreach (XmlNode element in rootnodes) {
+					lue_Prayer_CalculationMethod.EditValue = Convert.ToInt32(element["METOD"].InnerText);
+					lue_Prayer_ShadowAngle.EditValue = Convert.ToInt32(element["GOLGE"].InnerText);
 					// The fajr/isha angles are parsed only for method "7". For other methods the
 					// save writes them as empty elements, which would not parse as decimals.
 					if (lue_Prayer_CalculationMethod.EditValue.ToString() == "7") {
-						txt_Prayer_FajrAngle.Text = Decimal.Parse(node1["ANG_IMSAK"].InnerText, System.Globalization.CultureInfo.InvariantCulture).ToString("F2");
-						txt_Prayer_IshaAngle.Text = Decimal.Parse(node1["ANG_YATSI"].InnerText, System.Globalization.CultureInfo.InvariantCulture).ToString("F2");
+						txt_Prayer_FajrAngle.Text = Decimal.Parse(element["ANG_IMSAK"].InnerText, System.Globalization.CultureInfo.InvariantCulture).ToString("F2");
+						txt_Prayer_IshaAngle.Text = Decimal.Parse(element["ANG_YATSI"].InnerText, System.Globalization.CultureInfo.InvariantCulture).ToString("F2");
 					}
-					txt_Prayer_FajrPoiseTime.Text = node1["TEM_IMSAK"].InnerText;
-					txt_Prayer_DhuhrPoiseTime.Text = node1["TEM_OGLE"].InnerText;
-					txt_Prayer_AsrPoiseTime.Text = node1["TEM_IKINDI"].InnerText;
-					txt_Prayer_MaghribPoiseTime.Text = node1["TEM_AKSAM"].InnerText;
-					txt_Prayer_IshaPoiseTime.Text = node1["TEM_YATSI"].InnerText;
+					txt_Prayer_FajrPoiseTime.Text = element["TEM_IMSAK"].InnerText;
+					txt_Prayer_DhuhrPoiseTime.Text = element["TEM_OGLE"].InnerText;
+					txt_Prayer_AsrPoiseTime.Text = element["TEM_IKINDI"].InnerText;
+					txt_Prayer_MaghribPoiseTime.Text = element["TEM_AKSAM"].InnerText;
+					txt_Prayer_IshaPoiseTime.Text = element["TEM_YATSI"].InnerText;
 				}
 
 			} catch (Exception ex) {
@@ -440,8 +440,8 @@ namespace Peltevel
 
 			// Names may contain only word characters and spaces. An empty name fails because the
 			// pattern requires at least one character.
-			System.Text.RegularExpressions.Regex r1 = new System.Text.RegularExpressions.Regex(@"^[\w ]+$");
-			if (!r1.IsMatch(txt_Prayer_ProfileName.Text)) {
+			System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[\w ]+$");
+			if (!reg.IsMatch(txt_Prayer_ProfileName.Text)) {
 				ProfileNameCondition = true;
 			}
 
