@@ -477,8 +477,8 @@ namespace Peltevel
 				return;
 			}
 
-			string pFilePath = default(string);
-			string nFilePath = default(string);
+			string pFilePath = null;
+			string nFilePath = null;
 			// A rename happens only when an existing profile was being edited under a different
 			// name. The file is moved first, and the save below then overwrites it with the
 			// current field values.
