@@ -42,7 +42,7 @@ namespace Peltevel
                     // Event i occupies seven registers starting at 100 + 7i, so event 1 reads
                     // 100–106 and event 20 reads 233–239. Each register arrives as two bytes,
                     // giving the byte offsets 0 to 12 below.
-                    recData = _astroConnection.SendModbusReadRequest((UInt16)(i * 7 + 100), 7, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                    recData = _astroConnection.SendModbusReadRequest(i * 7 + 100, 7, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
                     LogDetail item = new LogDetail();
                     item.Nr = i + 1;
@@ -193,8 +193,7 @@ namespace Peltevel
 
                 byte[] playLoad;
                 byte[] recData;
-                int regNumber = 0;
-                regNumber = 8;
+                int regNumber = 8;
                 playLoad = new byte[regNumber * 2];
 
                 SetUShortValueToByteArray(ref playLoad, 0, Convert.ToUInt16(lue_DeviceSettings_Language.EditValue)); // dil
@@ -280,8 +279,7 @@ namespace Peltevel
 
                 byte[] playLoad;
                 byte[] recData;
-                int regNumber = 0;
-                regNumber = 2;
+                int regNumber = 2;
                 playLoad = new byte[regNumber * 2];
 
                 SetUShortValueToByteArray(ref playLoad, 0, Convert.ToUInt16(lue_DeviceSettings_SlaveId.EditValue)); // Slave ID
@@ -339,8 +337,7 @@ namespace Peltevel
 
                 byte[] playLoad;
                 byte[] recData;
-                int regNumber = 0;
-                regNumber = 14;
+                int regNumber = 14;
                 playLoad = new byte[regNumber * 2];
 
                 SetUShortValueToByteArray(ref playLoad, 0, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Hour)); // Start Hour
@@ -413,8 +410,7 @@ namespace Peltevel
 
                 byte[] playLoad;
                 byte[] recData;
-                int regNumber = 0;
-                regNumber = 14;
+                int regNumber = 14;
                 playLoad = new byte[regNumber * 2];
 
                 SetUShortValueToByteArray(ref playLoad, 0, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Hour)); // Start Hour
@@ -490,8 +486,7 @@ namespace Peltevel
 
                     byte[] playLoad;
                     byte[] recData;
-                    int regNumber = 0;
-                    regNumber = 1;
+                    int regNumber = 1;
                     playLoad = new byte[regNumber * 2];
 
                     UInt16 InputRegisterValue = 0x3500;
@@ -579,8 +574,7 @@ namespace Peltevel
 
                     byte[] playLoad;
                     byte[] recData;
-                    int regNumber = 0;
-                    regNumber = 1;
+                    int regNumber = 1;
                     playLoad = new byte[regNumber * 2];
 
                     UInt16 InputRegisterValue = 0x3500;
@@ -640,8 +634,7 @@ namespace Peltevel
 
                     byte[] playLoad;
                     byte[] recData;
-                    int regNumber = 0;
-                    regNumber = 1;
+                    int regNumber = 1;
                     playLoad = new byte[regNumber * 2];
 
                     UInt16 InputRegisterValue = 0x3500;
