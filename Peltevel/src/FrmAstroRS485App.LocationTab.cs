@@ -47,7 +47,7 @@ namespace Peltevel
 				{
 					// Coordinates, region and time zone are read only when the device model uses
 					// them; otherwise only the DST fields are applied.
-					if (DeviceModelProgramTimeType != 0)
+					if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
 					{
 						// This runs before the values are assigned because it clears the region
 						// and subregion lookups. Those lookups' change handlers would otherwise
@@ -121,7 +121,7 @@ namespace Peltevel
 				xmlWriter.WriteStartElement("Profile");
 				xmlWriter.WriteStartElement("Konum");
 
-				if (DeviceModelProgramTimeType != 0)
+				if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
 				{
 					// SEHIR, ILCE and CUSTOM are written with fixed values. LocationProfileRead
 					// never reads them.
@@ -208,7 +208,7 @@ namespace Peltevel
 			gb_Location_Longitude.Enabled = false;
 			gb_Location_RegionSubregionTimezone.Enabled = false;
 
-			if (DeviceModelProgramTimeType != 0)
+			if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
 			{
 				gb_Location_SelectFromList.Enabled = true;
 				gb_Location_Latitude.Enabled = true;
@@ -250,7 +250,7 @@ namespace Peltevel
 			btn_Location_EditProfile.Enabled = false;
 			btn_Location_DeleteProfile.Enabled = false;
 
-			if (DeviceModelProgramTimeType != 0)
+			if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
 			{
 				rb_Location_CheckedChanged(null, null);
 			}
@@ -312,7 +312,7 @@ namespace Peltevel
 				return;
 			}
 
-			if (DeviceModelProgramTimeType != 0)
+			if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
 			{
 				if (nud_Location_LatitudeDegree.Text == "" || nud_Location_LatitudeMinute.Text == "" || nud_Location_LatitudeSecond.Text == ""
 				|| nud_Location_LongitudeDegree.Text == "" || nud_Location_LongitudeMinute.Text == "" || nud_Location_LongitudeSecond.Text == ""
@@ -464,7 +464,7 @@ namespace Peltevel
 		/// </summary>
 		private void rb_Location_CheckedChanged(object sender, EventArgs e)
 		{
-			if (DeviceModelProgramTimeType != 0)
+			if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
 			{
 				gb_Location_SelectFromList.Enabled = false;
 				lue_Location_Region.EditValue = null;
