@@ -20,7 +20,7 @@ namespace Peltevel
 {
 	public partial class FrmAstroRS485App : RibbonForm
 	{
-		#region #1 - Location Settings
+		#region Location Settings
 
 		/// <summary>
 		/// Loads one profile file into the location controls and returns false only after an error
