@@ -25,7 +25,7 @@ namespace Peltevel
 		/// Value "3" is the only method that lets the user edit the start/end month, week, day and
 		/// time. Every other method locks those groups and fills them from the fixed presets below.
 		/// </summary>
-		private void lue_Location_DSTMethod_EditValueChanged(System.Object sender, System.EventArgs e)
+		private void lue_Location_DSTMethod_EditValueChanged(object sender, EventArgs e)
 		{
 			if (lue_Location_DSTMethod.EditValue != null) {
 				if (lue_Location_DSTMethod.EditValue.ToString() == "3") {
@@ -201,12 +201,12 @@ namespace Peltevel
 		public void SetLocationLatLongInfo(string cityId, string districtId)
 		{
 			LocationInfo loc = LocationList.Where(p => p.SEHIR_INDEKS.ToString() == cityId && p.INDEKS.ToString() == districtId).FirstOrDefault();
-			if ((loc != null)) {
+			if (loc != null) {
 				// A stored coordinate of 0 is treated as "not provided", so the user's current
 				// text is kept. Tag holds the full-precision invariant value and Text shows two
 				// decimals. For example, 41.0082 gives Tag "41.0082" and Text "41.01", with the
 				// decimal separator taken from the current culture.
-				if ((loc.LAT != 0)) {
+				if (loc.LAT != 0) {
 					txt_Location_Latitude.Tag = loc.LAT.ToString(System.Globalization.CultureInfo.InvariantCulture);
 					txt_Location_Latitude.Text = loc.LAT.ToString("F2");
 				} else {
@@ -214,7 +214,7 @@ namespace Peltevel
 					txt_Location_Latitude.Text = string.Format(Program.AppCultureInfo, "{0:F2}", txt_Location_Latitude.Text);
 				}
 
-				if ((loc.LONG != 0)) {
+				if (loc.LONG != 0) {
 					txt_Location_Longitude.Tag = loc.LONG.ToString(System.Globalization.CultureInfo.InvariantCulture);
 					txt_Location_Longitude.Text = loc.LONG.ToString("F2");
 				} else {
@@ -333,7 +333,7 @@ namespace Peltevel
 			return true;
 		}
 
-		private void btn_Prayer_NewProfile_Click(System.Object sender, System.EventArgs e)
+		private void btn_Prayer_NewProfile_Click(object sender, EventArgs e)
 		{
 			lue_Prayer_ProfileComboBox.Visible = false;
 			txt_Prayer_ProfileName.Visible = true;
@@ -370,7 +370,7 @@ namespace Peltevel
 			prayerMode = "new";
 		}
 
-		private void btn_Prayer_EditProfile_Click(System.Object sender, System.EventArgs e)
+		private void btn_Prayer_EditProfile_Click(object sender, EventArgs e)
 		{
 			lue_Prayer_ProfileComboBox.Visible = false;
 			txt_Prayer_ProfileName.Visible = true;
@@ -396,7 +396,7 @@ namespace Peltevel
 			prayerMode = "edit";
 		}
 
-		private void btn_Prayer_DeleteProfile_Click(System.Object sender, System.EventArgs e)
+		private void btn_Prayer_DeleteProfile_Click(object sender, EventArgs e)
 		{
 			if (!WinHelper.ShowMessageBoxQuestion(Program.AppActiveLanguage.GetLocalizedString("MSG_ASK_DeleteProfile"), "")) {
 				return;
@@ -434,7 +434,7 @@ namespace Peltevel
 			prayerMode = "show";
 		}
 
-		private void btn_Prayer_SaveProfile_Click(System.Object sender, System.EventArgs e)
+		private void btn_Prayer_SaveProfile_Click(object sender, EventArgs e)
 		{
 			bool ProfileNameCondition = false;
 
@@ -517,7 +517,7 @@ namespace Peltevel
 			prayerMode = "show";
 		}
 
-		private void btn_Prayer_Cancel_Click(System.Object sender, System.EventArgs e)
+		private void btn_Prayer_Cancel_Click(object sender, EventArgs e)
 		{
 			lue_Prayer_ProfileComboBox.Visible = true;
 			txt_Prayer_ProfileName.Visible = false;
