@@ -436,28 +436,28 @@ namespace Peltevel
 
 		private void btn_Prayer_SaveProfile_Click(object sender, EventArgs e)
 		{
-			bool ProfileNameCondition = false;
+			bool flagError = false;
 
 			// Names may contain only word characters and spaces. An empty name fails because the
 			// pattern requires at least one character.
 			System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[\w ]+$");
 			if (!reg.IsMatch(txt_Prayer_ProfileName.Text)) {
-				ProfileNameCondition = true;
+				flagError = true;
 			}
 
-			string[] prayer_profile = FileHelper.GetFileNames("settings\\prayer\\", "*.pry");
+			string[] availableFiles = FileHelper.GetFileNames("settings\\prayer\\", "*.pry");
 
 			// The duplicate check runs only when the name differs from the starting name. This
 			// lets an edited profile be saved under its own name.
 			if (txt_Prayer_ProfileName.Text != editFileName) {
-				foreach (string file in prayer_profile) {
+				foreach (string file in availableFiles) {
 					if (string.Equals(txt_Prayer_ProfileName.Text, Path.GetFileNameWithoutExtension(file), StringComparison.OrdinalIgnoreCase)) {
-						ProfileNameCondition = true;
+						flagError = true;
 					}
 				}
 			}
 
-			if (ProfileNameCondition) {
+			if (flagError) {
 				WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_Warning_EnterValidFileName"), "");
 				return;
 			}
