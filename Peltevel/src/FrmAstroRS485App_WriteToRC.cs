@@ -534,9 +534,9 @@ namespace Peltevel
                 // hour, minute, second, day, month, and a two-digit year.
                 byte[] retVal = _astroConnection.SendModbusReadRequest(900, 7, Convert.ToByte(Peltevel.Properties.Settings.Default.Connection_SlaveId));
 
-                ushort hour1 = GetUShortValueFromByteArray(retVal, 0);
-                ushort hour2 = GetUShortValueFromByteArray(retVal, 2);
-                ushort hour3 = GetUShortValueFromByteArray(retVal, 4);
+                ushort hour = GetUShortValueFromByteArray(retVal, 0);
+                ushort minute = GetUShortValueFromByteArray(retVal, 2);
+                ushort second = GetUShortValueFromByteArray(retVal, 4);
                 ushort day = GetUShortValueFromByteArray(retVal, 6);
                 ushort month = GetUShortValueFromByteArray(retVal, 8);
                 // The device stores the year as an offset from 2000, so 24 gives 2024.
@@ -545,17 +545,17 @@ namespace Peltevel
                 DateTime nowTime = DateTime.Now;
                 // Throws if the device returns an impossible date, such as month 0. The catch
                 // below turns that into an error message.
-                DateTime systemTime = new DateTime(year, month, day, hour1, hour2, hour3);
+                DateTime deviceDateTime = new DateTime(year, month, day, hour, minute, second);
                 // A positive span means the device clock is ahead of this PC. This uses a second
                 // DateTime.Now read, not nowTime.
-                TimeSpan systemSpan = systemTime - DateTime.Now;
+                TimeSpan difference = deviceDateTime - DateTime.Now;
 
                 // Splits the span into whole days, hours, minutes and seconds, all carrying the
                 // span's sign. For example, -1 day 2 h 3 min 4 s gives -1, -2, -3, -4.
-                int totalDays = (int)systemSpan.TotalDays;
-                int totalHour = (int)systemSpan.TotalHours - (totalDays * 24);
-                int totalMinutes = (int)systemSpan.TotalMinutes - (((totalDays * 24) * 60) + (totalHour * 60));
-                int totalSecond = (int)systemSpan.TotalSeconds - (((totalDays * 24) * 60 * 60) + (totalHour * 60 * 60) + (totalMinutes * 60));
+                int totalDays = (int)difference.TotalDays;
+                int totalHour = (int)difference.TotalHours - (totalDays * 24);
+                int totalMinutes = (int)difference.TotalMinutes - (((totalDays * 24) * 60) + (totalHour * 60));
+                int totalSecond = (int)difference.TotalSeconds - (((totalDays * 24) * 60 * 60) + (totalHour * 60 * 60) + (totalMinutes * 60));
 
                 string pattern = string.Empty;
                 // Only non-zero parts get a placeholder, so for 0 d 0 h 5 min 0 s the pattern is
@@ -588,7 +588,7 @@ namespace Peltevel
                     pattern = Program.AppActiveLanguage.GetLocalizedString("ThereIsNoTimeDifference"); 
                 }
 
-                lbl_DateTime_RCDateTime.Text = systemTime.ToString("dd.MM.yyyy HH:mm:ss");
+                lbl_DateTime_RCDateTime.Text = deviceDateTime.ToString("dd.MM.yyyy HH:mm:ss");
                 lbl_DateTime_SystemDateTime.Text = nowTime.ToString("dd.MM.yyyy HH:mm:ss");
                 lbl_DateTime_Difference.Text = pattern;
 
