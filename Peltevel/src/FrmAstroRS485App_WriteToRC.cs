@@ -626,12 +626,9 @@ namespace Peltevel
                     _astroConnection.Connect();
                 }
 
-                byte[] toBeWritten;
-
                 // Six 16-bit registers make 12 bytes, in the same order and offsets as the read:
                 // hour, minute, second, day, month, year minus 2000.
-                int writeLenght = 6;
-                toBeWritten = new byte[writeLenght * 2];
+                byte[] toBeWritten = new byte[6 * 2];
 
                 DateTime now = DateTime.Now;
                 SetUShortValueToByteArray(ref toBeWritten, 0, Convert.ToUInt16(now.Hour));
@@ -676,10 +673,7 @@ namespace Peltevel
                     _astroConnection.Connect();
                 }
 
-                byte[] toBeWritten;
-
-                int writeLenght = 6;
-                toBeWritten = new byte[writeLenght * 2];
+                byte[] toBeWritten = new byte[6 * 2];
 
                 SetUShortValueToByteArray(ref toBeWritten, 0, Convert.ToUInt16(dtp_DateTime_CustomDateTime.Value.Hour));
                 SetUShortValueToByteArray(ref toBeWritten, 2, Convert.ToUInt16(dtp_DateTime_CustomDateTime.Value.Minute));
