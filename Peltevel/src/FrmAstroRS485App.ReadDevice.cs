@@ -469,18 +469,18 @@ namespace Peltevel
                         textWriter.WriteElementString("CUSTOM", "True");
 
                         //Enlem(Latitude)
-                        string test2 = GetUShortValueFromByteArray(dataBuffer, 4).ToString();
-                        if (test2.Length == 1)
-                            test2 = "0" + test2;
+                        string fraction = GetUShortValueFromByteArray(dataBuffer, 4).ToString();
+                        if (fraction.Length == 1)
+                            fraction = "0" + fraction;
 
-                        string lat = (GetUShortValueFromByteArray(dataBuffer, 0) == 0 ? "" : "-") + GetUShortValueFromByteArray(dataBuffer, 2).ToString() + "." + test2;
+                        string lat = (GetUShortValueFromByteArray(dataBuffer, 0) == 0 ? "" : "-") + GetUShortValueFromByteArray(dataBuffer, 2).ToString() + "." + fraction;
 
                         //Boylam(Longitude)
-                        test2 = GetUShortValueFromByteArray(dataBuffer, 10).ToString();
-                        if (test2.Length == 1)
-                            test2 = "0" + test2;
+                        fraction = GetUShortValueFromByteArray(dataBuffer, 10).ToString();
+                        if (fraction.Length == 1)
+                            fraction = "0" + fraction;
 
-                        string longg = (GetUShortValueFromByteArray(dataBuffer, 6) == 0 ? "" : "-") + GetUShortValueFromByteArray(dataBuffer, 8).ToString() + "." + test2;
+                        string lon = (GetUShortValueFromByteArray(dataBuffer, 6) == 0 ? "" : "-") + GetUShortValueFromByteArray(dataBuffer, 8).ToString() + "." + fraction;
 
                         // These stay 0 when parsing fails. If the longitude text does not parse,
                         // the LONG_* values repeat the latitude's degrees, minutes and seconds.
@@ -497,7 +497,7 @@ namespace Peltevel
                         textWriter.WriteElementString("LAT_SN", ((int)sec).ToString());
 
                         double longitude1;
-                        if (double.TryParse(longg, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out longitude1))
+                        if (double.TryParse(lon, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out longitude1))
                             Utility.ConvertDoubleToDeg(longitude1, out deg, out min, out sec);
 
                         textWriter.WriteElementString("LONG_DEG", ((int)deg).ToString());
@@ -505,7 +505,7 @@ namespace Peltevel
                         textWriter.WriteElementString("LONG_SN", ((int)sec).ToString());
 
                         textWriter.WriteElementString("LAT", lat);
-                        textWriter.WriteElementString("LONG", longg);
+                        textWriter.WriteElementString("LONG", lon);
 
                         string area = "";
                         string subArea = "";
@@ -617,14 +617,14 @@ namespace Peltevel
                         // other method the angle elements are written empty.
                         if (method == 7)
                         {
-                            string test2 = GetUShortValueFromByteArray(prayerBuffer, 2).ToString();
-                            if (test2.Length == 1)
-                                test2 = "0" + test2;
-                            textWriter.WriteElementString("ANG_IMSAK", GetUShortValueFromByteArray(prayerBuffer, 0).ToString() + "." + test2);
-                            test2 = GetUShortValueFromByteArray(prayerBuffer, 6).ToString();
-                            if (test2.Length == 1)
-                                test2 = "0" + test2;
-                            textWriter.WriteElementString("ANG_YATSI", GetUShortValueFromByteArray(prayerBuffer, 4).ToString() + "." + test2);
+                            string fraction = GetUShortValueFromByteArray(prayerBuffer, 2).ToString();
+                            if (fraction.Length == 1)
+                                fraction = "0" + fraction;
+                            textWriter.WriteElementString("ANG_IMSAK", GetUShortValueFromByteArray(prayerBuffer, 0).ToString() + "." + fraction);
+                            fraction = GetUShortValueFromByteArray(prayerBuffer, 6).ToString();
+                            if (fraction.Length == 1)
+                                fraction = "0" + fraction;
+                            textWriter.WriteElementString("ANG_YATSI", GetUShortValueFromByteArray(prayerBuffer, 4).ToString() + "." + fraction);
                         }
                         else
                         {
