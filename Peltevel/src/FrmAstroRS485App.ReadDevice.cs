@@ -522,7 +522,7 @@ namespace Peltevel
                         // The time zone is stored as hours, minutes and seconds plus a sign flag,
                         // where 1 means negative. For example, 3:30:00 with the flag set is
                         // written as -3.5.
-                        TimeSpan timezone = new TimeSpan(Convert.ToInt32(GetUShortValueFromByteArray(dataBuffer, 20)), Convert.ToInt32(GetUShortValueFromByteArray(dataBuffer, 22)), Convert.ToInt32(GetUShortValueFromByteArray(dataBuffer, 24)));
+                        TimeSpan timezone = new TimeSpan(GetUShortValueFromByteArray(dataBuffer, 20), GetUShortValueFromByteArray(dataBuffer, 22), GetUShortValueFromByteArray(dataBuffer, 24));
                         double timezoneTotalHours = timezone.TotalHours;
                         timezoneTotalHours *= GetUShortValueFromByteArray(dataBuffer, 18) == 1 ? -1 : 1;
                         textWriter.WriteElementString("UTC", timezoneTotalHours.ToString());
