@@ -123,32 +123,32 @@ namespace Peltevel
             lue_Location_SubRegion.EditValue = subRegion;
 
             // DayLightSavingTime
-            object _DSTMethod = lue_Location_DSTMethod.EditValue;
+            object dstMethod = lue_Location_DSTMethod.EditValue;
             // Each DST value is saved before any DST list is reloaded. The start/end pairs share
             // item sources, and reloading one must not lose the other's selection.
-            object _DSTMonthStart = lue_Location_DSTMonthStart.EditValue;
-            object _DSTMonthEnd = lue_Location_DSTMonthEnd.EditValue;
-            object _DSTWeekStart = lue_Location_DSTWeekStart.EditValue;
-            object _DSTWeekEnd = lue_Location_DSTWeekEnd.EditValue;
-            object _DSTDayStart = lue_Location_DSTDayStart.EditValue;
-            object _DSTDayEnd = lue_Location_DSTDayEnd.EditValue;
+            object dstMonthStart = lue_Location_DSTMonthStart.EditValue;
+            object dstMonthEnd = lue_Location_DSTMonthEnd.EditValue;
+            object dstWeekStart = lue_Location_DSTWeekStart.EditValue;
+            object dstWeekEnd = lue_Location_DSTWeekEnd.EditValue;
+            object dstDayStart = lue_Location_DSTDayStart.EditValue;
+            object dstDayEnd = lue_Location_DSTDayEnd.EditValue;
 
             // Each list is reloaded and then immediately given back its saved value, in the same
             // pairwise pattern. A saved value of null restores "no selection".
             LoadLookUpEdit(lue_Location_DSTMethod, LookUpEditHelper.SelectAllDSTMethod());
-            lue_Location_DSTMethod.EditValue = _DSTMethod;
+            lue_Location_DSTMethod.EditValue = dstMethod;
             LoadLookUpEdit(lue_Location_DSTMonthStart, LookUpEditHelper.SelectMonthList());
-            lue_Location_DSTMonthStart.EditValue = _DSTMonthStart;
+            lue_Location_DSTMonthStart.EditValue = dstMonthStart;
             LoadLookUpEdit(lue_Location_DSTMonthEnd, LookUpEditHelper.SelectMonthList());
-            lue_Location_DSTMonthEnd.EditValue = _DSTMonthEnd;
+            lue_Location_DSTMonthEnd.EditValue = dstMonthEnd;
             LoadLookUpEdit(lue_Location_DSTWeekStart, LookUpEditHelper.SelectAllWeekNr());
-            lue_Location_DSTWeekStart.EditValue = _DSTWeekStart;
+            lue_Location_DSTWeekStart.EditValue = dstWeekStart;
             LoadLookUpEdit(lue_Location_DSTWeekEnd, LookUpEditHelper.SelectAllWeekNr());
-            lue_Location_DSTWeekEnd.EditValue = _DSTWeekEnd;
+            lue_Location_DSTWeekEnd.EditValue = dstWeekEnd;
             LoadLookUpEdit(lue_Location_DSTDayStart, LookUpEditHelper.SelectWeekDayList());
-            lue_Location_DSTDayStart.EditValue = _DSTDayStart;
+            lue_Location_DSTDayStart.EditValue = dstDayStart;
             LoadLookUpEdit(lue_Location_DSTDayEnd, LookUpEditHelper.SelectWeekDayList());
-            lue_Location_DSTDayEnd.EditValue = _DSTDayEnd;
+            lue_Location_DSTDayEnd.EditValue = dstDayEnd;
 
             // dgv_Program_ProfileDetail
             dgv_Program_ProfileDetail.Columns[0].HeaderText = Program.AppActiveLanguage.GetLocalizedString("Nr");
