@@ -125,7 +125,7 @@ namespace Peltevel
                     textWriter.WriteStartElement("Konum");
 
                     readBytes = _astroConnection.SendModbusReadRequest(906, 29, 1);
-                    var dstMethodv = GetUShortValueFromByteArray(readBytes, 16);
+                    var coordinateFormat = GetUShortValueFromByteArray(readBytes, 16);
                     textWriter.WriteElementString("ULKE", string.Empty);
                     textWriter.WriteElementString("SEHIR", string.Empty);
                     textWriter.WriteElementString("ILCE", string.Empty);
@@ -389,7 +389,7 @@ namespace Peltevel
                     // These are the same 9-register slot layout and 100-slot range that SerialRead
                     // decodes.
                     var WriteModbusDataLength = 9;
-                    var timeSpanAll = 254;
+                    var allDays = 254;
 
                     byte[] writeBytes;
                     byte[] readBytes;
@@ -445,7 +445,7 @@ namespace Peltevel
                             // An unused slot still gets a full 9-register block with the existence
                             // flag at byte 16 set to 0. This overwrites whatever the device held
                             // at that slot, so deleting a profile locally clears it on the device.
-                            SetUShortValueToByteArray(ref writeBytes, 8, (ushort)(timeSpanAll));
+                            SetUShortValueToByteArray(ref writeBytes, 8, (ushort)allDays);
                             SetUShortValueToByteArray(ref writeBytes, 10, 0);
                             SetUShortValueToByteArray(ref writeBytes, 12, 0);
                             SetUShortValueToByteArray(ref writeBytes, 14, 0);
@@ -471,7 +471,7 @@ namespace Peltevel
                     var WriteModbusDataLength = 29;
                     var writeBytes = new byte[WriteModbusDataLength * 2];
                     byte[] readBytes;
-                    string[] strMin;
+                    string[] timeParts;
 
                     string strLat = txt_Location_Latitude.Text;
                     string[] strLatBuffer = strLat.Split('.');
@@ -524,22 +524,22 @@ namespace Peltevel
                         // The time editor's text is expected to be in H:M:S form with exactly
                         // three parts separated by ':'.
                         string str = ts_Location_DSTTimeStart.EditValue.ToString();
-                        strMin = str.Split(':');
+                        timeParts = str.Split(':');
 
-                        SetUShortValueToByteArray(ref writeBytes, 8, System.Convert.ToUInt16(strMin[0]));
-                        SetUShortValueToByteArray(ref writeBytes, 10, System.Convert.ToUInt16(strMin[1]));
-                        SetUShortValueToByteArray(ref writeBytes, 12, System.Convert.ToUInt16(strMin[2]));
+                        SetUShortValueToByteArray(ref writeBytes, 8, System.Convert.ToUInt16(timeParts[0]));
+                        SetUShortValueToByteArray(ref writeBytes, 10, System.Convert.ToUInt16(timeParts[1]));
+                        SetUShortValueToByteArray(ref writeBytes, 12, System.Convert.ToUInt16(timeParts[2]));
 
                         SetUShortValueToByteArray(ref writeBytes, 14, (ushort)(System.Convert.ToInt16(lue_Location_DSTMonthEnd.EditValue) + 1));
                         SetUShortValueToByteArray(ref writeBytes, 16, System.Convert.ToUInt16(lue_Location_DSTWeekEnd.EditValue));
                         SetUShortValueToByteArray(ref writeBytes, 18, (ushort)(System.Convert.ToInt16(lue_Location_DSTDayEnd.EditValue) + 1));
 
                         str = ts_Location_DSTTimeEnd.EditValue.ToString();
-                        strMin = str.Split(':');
+                        timeParts = str.Split(':');
 
-                        SetUShortValueToByteArray(ref writeBytes, 20, System.Convert.ToUInt16(strMin[0]));
-                        SetUShortValueToByteArray(ref writeBytes, 22, System.Convert.ToUInt16(strMin[1]));
-                        SetUShortValueToByteArray(ref writeBytes, 24, System.Convert.ToUInt16(strMin[2]));
+                        SetUShortValueToByteArray(ref writeBytes, 20, System.Convert.ToUInt16(timeParts[0]));
+                        SetUShortValueToByteArray(ref writeBytes, 22, System.Convert.ToUInt16(timeParts[1]));
+                        SetUShortValueToByteArray(ref writeBytes, 24, System.Convert.ToUInt16(timeParts[2]));
                     }
 
                     readBytes = _astroConnection.SendModbusWriteRequest(935, writeBytes, 1);
