@@ -473,8 +473,7 @@ namespace Peltevel
                     byte[] readBytes;
                     string[] timeParts;
 
-                    string strLat = txt_Location_Latitude.Text;
-                    string[] strLatBuffer = strLat.Split('.');
+                    string[] strLatBuffer = txt_Location_Latitude.Text.Split('.');
                     // The sign goes into its own register and both parts are written as absolute
                     // values. This mirrors how SerialRead rebuilds the text. The text must contain
                     // a '.', otherwise strLatBuffer[1] throws.
@@ -482,14 +481,13 @@ namespace Peltevel
                     SetUShortValueToByteArray(ref writeBytes, 2, (ushort)(Math.Abs(System.Convert.ToInt16(strLatBuffer[0]))));
                     SetUShortValueToByteArray(ref writeBytes, 4, (ushort)(Math.Abs(System.Convert.ToInt16(strLatBuffer[1]))));
 
-                    string strLong = txt_Location_Longitude.Text;
-                    string[] strLongBuffer = strLong.Split('.');
+                    string[] strLongBuffer = txt_Location_Longitude.Text.Split('.');
                     SetUShortValueToByteArray(ref writeBytes, 6, (ushort)((double.Parse(txt_Location_Longitude.Text).CompareTo(0) < 0) ? 1 : 0));
                     SetUShortValueToByteArray(ref writeBytes, 8, (ushort)(Math.Abs(System.Convert.ToInt16(strLongBuffer[0]))));
                     SetUShortValueToByteArray(ref writeBytes, 10, (ushort)(Math.Abs(System.Convert.ToInt16(strLongBuffer[1]))));
                     // The register at byte offset 16 is always set to 1 on write. SerialRead reads
                     // this register from the same block.
-                    SetUShortValueToByteArray(ref writeBytes, 16, (ushort)1);
+                    SetUShortValueToByteArray(ref writeBytes, 16, 1);
                     SetStringValueToByteArray(ref writeBytes, 26, txt_Location_Region.Text, 16);
                     SetStringValueToByteArray(ref writeBytes, 42, txt_Location_SubRegion.Text, 16);
                     float value = (float)lue_Location_TimeZone.EditValue;
@@ -501,7 +499,7 @@ namespace Peltevel
                     SetUShortValueToByteArray(ref writeBytes, 18, (timeSpan.Hours < 0) ? (ushort)1 : (ushort)0);
                     SetUShortValueToByteArray(ref writeBytes, 20, (ushort)(Math.Abs(timeSpan.Hours)));
                     SetUShortValueToByteArray(ref writeBytes, 22, (ushort)(Math.Abs(timeSpan.Minutes)));
-                    SetUShortValueToByteArray(ref writeBytes, 24, (ushort)(0));
+                    SetUShortValueToByteArray(ref writeBytes, 24, 0);
 
                     readBytes = _astroConnection.SendModbusWriteRequest(906, writeBytes, 1);
                     if (readBytes[5] != (writeBytes.Length / 2))
@@ -559,14 +557,12 @@ namespace Peltevel
 
                     if (lue_Prayer_CalculationMethod.EditValue.ToString() == "7")
                     {
-                        string strFajr = txt_Prayer_FajrAngle.Text;
-                        string[] strFajrBuffer = strFajr.Split('.');
+                        string[] strFajrBuffer = txt_Prayer_FajrAngle.Text.Split('.');
                         SetUShortValueToByteArray(ref writeBytes, 0, (ushort)((double.Parse(txt_Prayer_FajrAngle.Text).CompareTo(0) < 0) ? 1 : 0));
                         SetUShortValueToByteArray(ref writeBytes, 2, (ushort)(Math.Abs(System.Convert.ToInt16(strFajrBuffer[0]))));
                         SetUShortValueToByteArray(ref writeBytes, 4, (ushort)(Math.Abs(System.Convert.ToInt16(strFajrBuffer[1]))));
 
-                        string strIsha = txt_Prayer_IshaAngle.Text;
-                        string[] strIshaBuffer = strIsha.Split('.');
+                        string[] strIshaBuffer = txt_Prayer_IshaAngle.Text.Split('.');
                         SetUShortValueToByteArray(ref writeBytes, 6, (ushort)((double.Parse(txt_Prayer_IshaAngle.Text).CompareTo(0) < 0) ? 1 : 0));
                         SetUShortValueToByteArray(ref writeBytes, 8, (ushort)(Math.Abs(System.Convert.ToInt16(strIshaBuffer[0]))));
                         SetUShortValueToByteArray(ref writeBytes, 10, (ushort)(Math.Abs(System.Convert.ToInt16(strIshaBuffer[1]))));
