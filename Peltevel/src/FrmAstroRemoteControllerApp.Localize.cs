@@ -376,9 +376,9 @@ namespace Peltevel
                 myXml.XmlResolver = null;
 
                 myXml.Load(fileName);
-                XmlNodeList loc = myXml.SelectNodes("/Profile/Konum");
+                XmlNodeList locationNodes = myXml.SelectNodes("/Profile/Konum");
 
-                foreach (XmlNode node in loc)
+                foreach (XmlNode node in locationNodes)
                 {
                     if (node["CUSTOM"] == null)
                     {
@@ -416,12 +416,12 @@ namespace Peltevel
             String[] programList = FileHelper.GetFileNames("settings\\program\\", "*.prg");
 
             List<LookUpEditItemInfo<String>> litems = new List<LookUpEditItemInfo<String>>();
-            String str = "";
+            String itemName = "";
 
-            foreach (String location in programList)
+            foreach (String file in programList)
             {
-                str = Path.GetFileNameWithoutExtension(location);
-                litems.Add(new LookUpEditItemInfo<String>() { Name = str, Value = str });
+                itemName = Path.GetFileNameWithoutExtension(file);
+                litems.Add(new LookUpEditItemInfo<String>() { Name = itemName, Value = itemName });
             }
 
             // The write-configuration combo is rebuilt only on request, so a refresh coming from

@@ -25,15 +25,15 @@ namespace Peltevel
                 // WMI lists only Plug and Play devices whose caption contains "(COM"; if the query
                 // fails, a fixed COM1 to COM255 list is used instead.
                 var searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
-                foreach (ManagementObject qenum in searcher.Get())
+                foreach (ManagementObject queryObj in searcher.Get())
                 {
                     // The value is the text after the last "(" with every ")" removed, so a
                     // caption "USB Serial Port (COM3)" gives Name "USB Serial Port (COM3)" and
                     // Value "COM3".
                     comPortList.Add(new LookUpEditItemInfo<string>
                     {
-                        Name = qenum["Caption"].ToString(),
-                        Value = qenum["Caption"].ToString().Substring(qenum["Caption"].ToString().LastIndexOf("(") + 1).Replace(")", "").Trim()
+                        Name = queryObj["Caption"].ToString(),
+                        Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().LastIndexOf("(") + 1).Replace(")", "").Trim()
                     });
                 }
             }
