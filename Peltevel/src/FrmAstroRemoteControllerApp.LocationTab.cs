@@ -191,8 +191,8 @@ namespace Peltevel
             { return; }
 
             // Profiles live under settings\location as "<name>.loc".
-            string Profile = Path.Combine("settings\\location\\", lue_Location_ProfileComboBox.EditValue.ToString() + ".loc");
-            FileHelper.DeleteFile(Profile);
+            string profilePath = Path.Combine("settings\\location\\", lue_Location_ProfileComboBox.EditValue.ToString() + ".loc");
+            FileHelper.DeleteFile(profilePath);
             // The list is reloaded with an empty selection name, so no profile is picked. The
             // fields are then cleared by hand.
             LoadProfilesLocation(true, "");
@@ -219,14 +219,14 @@ namespace Peltevel
 
         private void btn_Location_SaveProfile_Click(object sender, EventArgs e)
         {
-            bool isProfileNameValid = false;
+            bool isProfileNameInvalid = false;
 
             // The name must consist only of word characters and spaces. When it does not match,
             // the flag is set, and a true flag means the name is rejected.
             Regex reg = new Regex(@"^[\w ]+$");
             if (!reg.IsMatch(txt_Location_ProfileName.Text))
             {
-                isProfileNameValid = true;
+                isProfileNameInvalid = true;
             }
 
             string[] profiles = FileHelper.GetFileNames("settings\\location\\", "*.loc");
@@ -239,14 +239,14 @@ namespace Peltevel
                 {
                     if (string.Equals(txt_Location_ProfileName.Text, Path.GetFileNameWithoutExtension(profileName), StringComparison.OrdinalIgnoreCase))
                     {
-                        isProfileNameValid = true;
+                        isProfileNameInvalid = true;
                     }
                 }
             }
 
 
 
-            if (isProfileNameValid)
+            if (isProfileNameInvalid)
             {
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_Warning_EnterValidFileName"), "");
                 return;
@@ -533,11 +533,11 @@ namespace Peltevel
                 locationTextConverting = false;
                 return;
             }
-            double Lat;
-            if (double.TryParse(txt_Location_Longitude.Text, out Lat))
+            double Long;
+            if (double.TryParse(txt_Location_Longitude.Text, out Long))
             {
                 double Deg, Minute, Second;
-                Utility.ConvertDoubleToDeg(Lat, out Deg, out Minute, out Second);
+                Utility.ConvertDoubleToDeg(Long, out Deg, out Minute, out Second);
                 nud_Location_LongitudeDegree.Value = (int)Deg;
                 nud_Location_LongitudeMinute.Value = (int)Minute;
                 nud_Location_LongitudeSecond.Value = (int)Second;
