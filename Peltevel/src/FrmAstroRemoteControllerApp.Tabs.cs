@@ -102,19 +102,19 @@ namespace Peltevel
         public void SetLocationLatLongInfo(string cityId, string districtId)
         {
             // When no row matches both ids, the method leaves every field unchanged.
-            var locationInfoD = LocationList
+            var loc = LocationList
                     .Where(p => p.SEHIR_INDEKS.ToString(CultureInfo.InvariantCulture) == cityId && p.INDEKS.ToString(CultureInfo.InvariantCulture) == districtId)
                     .FirstOrDefault();
 
-            if (locationInfoD != null)
+            if (loc != null)
             {
-                if (locationInfoD.LAT != 0)
+                if (loc.LAT != 0)
                 {
                     // Tag keeps the full-precision invariant value, and Text shows two decimals in
                     // the current culture. Example: 41.0082 is stored as "41.0082" and shown as
                     // "41.01".
-                    txt_Location_Latitude.Tag = locationInfoD.LAT.ToString(CultureInfo.InvariantCulture);
-                    txt_Location_Latitude.Text = locationInfoD.LAT.ToString("F2");
+                    txt_Location_Latitude.Tag = loc.LAT.ToString(CultureInfo.InvariantCulture);
+                    txt_Location_Latitude.Text = loc.LAT.ToString("F2");
                 }
                 else
                 {
@@ -125,10 +125,10 @@ namespace Peltevel
                     txt_Location_Latitude.Text = string.Format(Program.AppCultureInfo, "{0:F2}", txt_Location_Latitude.Text);
                 }
 
-                if (locationInfoD.LONG != 0)
+                if (loc.LONG != 0)
                 {
-                    txt_Location_Longitude.Tag = locationInfoD.LONG.ToString(CultureInfo.InvariantCulture);
-                    txt_Location_Longitude.Text = locationInfoD.LONG.ToString("F2");
+                    txt_Location_Longitude.Tag = loc.LONG.ToString(CultureInfo.InvariantCulture);
+                    txt_Location_Longitude.Text = loc.LONG.ToString("F2");
                 }
                 else
                 {
@@ -141,9 +141,9 @@ namespace Peltevel
                 // Pads to 16 so Substring(0, 8) cannot throw on short names, then keeps at most
                 // the first 8 characters and trims the padding back off. Example: "Ankara" becomes
                 // "Ankara" and "Kahramanmaras" becomes "Kahraman".
-                txt_Location_Region.Text = locationInfoD.BOLGE.PadRight(16).Substring(0, 8).Trim();
-                txt_Location_SubRegion.Text = locationInfoD.ALT_BOLGE.PadRight(16).Substring(0, 8).Trim();
-                lue_Location_TimeZone.EditValue = locationInfoD.UTC;
+                txt_Location_Region.Text = loc.BOLGE.PadRight(16).Substring(0, 8).Trim();
+                txt_Location_SubRegion.Text = loc.ALT_BOLGE.PadRight(16).Substring(0, 8).Trim();
+                lue_Location_TimeZone.EditValue = loc.UTC;
             }
 
         }
@@ -215,9 +215,9 @@ namespace Peltevel
             FileHelper.CreateDirectory(pathParameter);
 
             //Save afterwards
-            var xmlFilenName = Path.Combine(pathParameter, file);
+            var xmlFileName = Path.Combine(pathParameter, file);
 
-            if (!FileHelper.CreateFile(xmlFilenName))
+            if (!FileHelper.CreateFile(xmlFileName))
             {
                 //Wrong char in name                  
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_Warning_EnterValidFileName"), "");
@@ -229,7 +229,7 @@ namespace Peltevel
 
             // The writer is opened only after CreateFile succeeds. From here on, the finally block
             // always closes it.
-            XmlTextWriter xmlTextWriter = new XmlTextWriter(xmlFilenName, Encoding.UTF8);
+            XmlTextWriter xmlTextWriter = new XmlTextWriter(xmlFileName, Encoding.UTF8);
             xmlTextWriter.Formatting = Formatting.Indented;
 
             try
