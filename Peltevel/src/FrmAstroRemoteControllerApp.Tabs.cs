@@ -585,7 +585,7 @@ namespace Peltevel
 
         #endregion
 
-        #region Tab WebComm Functions
+        #region Tab Write Configuration Functions
 
         private void lue_WC_ProgramProfileComboBox_EditValueChanged(object sender, EventArgs e)
         {
