@@ -46,26 +46,26 @@ namespace Peltevel
         /// </summary>
         private bool CheckProgramDetail()
         {
-            bool m1 = true, m2 = true;
+            bool Astro121Compatibility = true, Astro221Compatibility = true;
             foreach (ProgramProfile pp in ProgramProfileList)
             {
                 if (pp.DetailType == 1)
                 {
-                    m1 = false;
+                    Astro121Compatibility = false;
                 }
                 if (pp.DetailType == 2)
                 {
-                    m1 = false;
-                    m2 = false;
+                    Astro121Compatibility = false;
+                    Astro221Compatibility = false;
                 }
             }
 
             string msg = Program.AppActiveLanguage.GetLocalizedString("MSG_ASK_WriteProgramCompatibility");
-            if (!m1 && !m2)
+            if (!Astro121Compatibility && !Astro221Compatibility)
                 msg += "\n\n Peltevel 121 - Peltevel 221";
-            else if (!m1)
+            else if (!Astro121Compatibility)
                 msg += "\n\n Peltevel 121";
-            if (!m1 || !m2)
+            if (!Astro121Compatibility || !Astro221Compatibility)
             {
                 if (WinHelper.ShowMessageBoxQuestion(msg, "") == false)
                     return false;               
@@ -164,8 +164,8 @@ namespace Peltevel
 
                 // Sun-based entries (DetailType 1) cannot be charted without coordinates, and
                 // prayer-based entries (DetailType 2) also need a calculation method.
-                int RelayOutCount = ProgramProfileList.Where(p => p.DetailType == 1).Count();
-                if (RelayOutCount > 0)
+                int SunTimesOutCount = ProgramProfileList.Where(p => p.DetailType == 1).Count();
+                if (SunTimesOutCount > 0)
                 {
                     if (txt_Location_Latitude.Text == "" || txt_Location_Longitude.Text == "")
                         return;
@@ -212,8 +212,8 @@ namespace Peltevel
                         while (day >= 0)
                         {                          
                             // gundogumu
-                            var list1 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 1);
-                            foreach (ProgramProfile pp in list1)
+                            var astronomicalRows = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 1);
+                            foreach (ProgramProfile pp in astronomicalRows)
                             {
                                 if(pp.DetailType1 == 0)
                                     pp.Zaman = pp.gundogumuDeger[day];
@@ -221,8 +221,8 @@ namespace Peltevel
                                     pp.Zaman = pp.gunbatimiDeger[day];
                             }
 
-                            var list2 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 2);
-                            foreach (ProgramProfile pp in list2)
+                            var prayerRows = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 2);
+                            foreach (ProgramProfile pp in prayerRows)
                             {
                                 if (pp.DetailType2 == 0)
                                     pp.Zaman = pp.sabahDeger[day];
@@ -256,13 +256,13 @@ namespace Peltevel
                         while (i < 7)
                         {
                             // gundogumu                 
-                            var list1 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 1); 
-                            foreach (ProgramProfile pp in list1)
+                            var astronomicalRows = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 1); 
+                            foreach (ProgramProfile pp in astronomicalRows)
                                 if (pp.DetailType1 == 0) pp.Zaman = pp.gundogumuDeger[day]; else pp.Zaman = pp.gunbatimiDeger[day];
 
 
-                            var list2 = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 2);
-                            foreach (ProgramProfile pp in list2)
+                            var prayerRows = ProgramProfileList.Where(pd => pd.RelayNr == p.RelayNr && pd.DetailType == 2);
+                            foreach (ProgramProfile pp in prayerRows)
                             {
                                 if (pp.DetailType2 == 0)
                                     pp.Zaman = pp.sabahDeger[day];
