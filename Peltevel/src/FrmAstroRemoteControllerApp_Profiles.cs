@@ -181,10 +181,10 @@ namespace Peltevel
                 XmlDocument xdoc = new XmlDocument();
                 // The folder is resolved against the current working directory, where the
                 // profiles are saved, listed and deleted.
-                string CodeBase = Directory.GetCurrentDirectory();
-                path = Path.Combine(CodeBase, path);
-                string newFilePath = Path.Combine(path, file);
-                xdoc.Load(newFilePath);
+                string currentPath = Directory.GetCurrentDirectory();
+                path = Path.Combine(currentPath, path);
+                string filePath = Path.Combine(path, file);
+                xdoc.Load(filePath);
                 XmlNodeList xlist = xdoc.SelectNodes("/Profile/Program");
                 foreach (XmlNode node in xlist)
                 {
@@ -387,8 +387,8 @@ namespace Peltevel
 
             // The file name is built from the combo value, so a null value would target a file
             // named only ".prg".
-            string newFilePath = Path.Combine(@"settings\program\", lue_Program_ProfileComboBox.EditValue + ".prg");
-            FileHelper.DeleteFile(newFilePath);
+            string profilePath = Path.Combine(@"settings\program\", lue_Program_ProfileComboBox.EditValue + ".prg");
+            FileHelper.DeleteFile(profilePath);
             LoadProfilesProgram(true);
             lue_Program_ProfileComboBox.EditValue = null;
             btn_Program_EditProfile.Enabled = false;
@@ -404,12 +404,12 @@ namespace Peltevel
 
         private void btn_Program_SaveProfile_Click(object sender, EventArgs e)
         {
-            bool condition = false;
+            bool isProfileNameInvalid = false;
 
             // The name may contain only letters, digits, underscores and spaces. The + means an
             // empty name also fails.
             var regex = new Regex(@"^[\w ]+$");
-            if (!regex.IsMatch(txt_Program_ProfileName.Text)) condition = true;
+            if (!regex.IsMatch(txt_Program_ProfileName.Text)) isProfileNameInvalid = true;
 
             string[] files = FileHelper.GetFileNames(@"settings\program\", "*.prg");
             // The duplicate check is skipped when the name is unchanged, so saving an edited
@@ -420,12 +420,12 @@ namespace Peltevel
                 {
                     if (string.Equals(txt_Program_ProfileName.Text, Path.GetFileNameWithoutExtension(file), StringComparison.OrdinalIgnoreCase))
                     {
-                        condition = true;
+                        isProfileNameInvalid = true;
                     }
                 }
             }
 
-            if (condition)
+            if (isProfileNameInvalid)
             {
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_Warning_EnterValidFileName"));
                 return;
@@ -661,10 +661,10 @@ namespace Peltevel
             try
             {
                 XmlDocument xdoc = new XmlDocument();
-                string CodeBase = Directory.GetCurrentDirectory();
-                path = Path.Combine(CodeBase, path);
-                string newFilePath = Path.Combine(path, file);
-                xdoc.Load(newFilePath);
+                string currentPath = Directory.GetCurrentDirectory();
+                path = Path.Combine(currentPath, path);
+                string filePath = Path.Combine(path, file);
+                xdoc.Load(filePath);
                 XmlNodeList xlist = xdoc.SelectNodes("/Profile/Konum");
                 foreach (XmlNode node in xlist)
                 {
