@@ -33,7 +33,7 @@ namespace Peltevel
         /// Profile list built from the file names.
         /// </summary>
         /// <returns></returns>
-        public static List<LookUpEditItemInfo> SelectProfileList(string[] List)
+        public static List<LookUpEditItemInfo> SelectProfileList(string[] fileNames)
         {
             List<LookUpEditItemInfo> x = new List<LookUpEditItemInfo>();
 
@@ -41,9 +41,9 @@ namespace Peltevel
             // Value is the position in the array, not a stable id. If the same files arrive in a
             // different order, a stored value points at a different profile. A null array throws;
             // an empty one gives an empty list.
-            for (int i = 0; i < List.Count(); i++)
+            for (int i = 0; i < fileNames.Count(); i++)
             {
-                x.Add(new LookUpEditItemInfo { Name = Path.GetFileNameWithoutExtension(List[i]), Value = i });
+                x.Add(new LookUpEditItemInfo { Name = Path.GetFileNameWithoutExtension(fileNames[i]), Value = i });
             }
 
             return x;
@@ -187,14 +187,14 @@ namespace Peltevel
         /// <returns></returns>
         public static List<LookUpEditItemInfo> SelectAllDSTMethod()
         {
-            List<LookUpEditItemInfo> TimeZoneList = new List<LookUpEditItemInfo>
+            List<LookUpEditItemInfo> x = new List<LookUpEditItemInfo>
             {
                 new LookUpEditItemInfo {Name = Program.AppActiveLanguage.GetLocalizedString("DST_0"), Value = 0},
                 new LookUpEditItemInfo {Name = Program.AppActiveLanguage.GetLocalizedString("DST_1"), Value = 1},
                 new LookUpEditItemInfo {Name = Program.AppActiveLanguage.GetLocalizedString("DST_2"), Value = 2},
                 new LookUpEditItemInfo {Name = Program.AppActiveLanguage.GetLocalizedString("DST_3"), Value = 3}
             };
-            return TimeZoneList;
+            return x;
         }
 
 
@@ -221,7 +221,7 @@ namespace Peltevel
         public static List<LookUpEditItemInfo> SelectAllWeekNr()
         {
             // Values 0..3 are weeks 1..4, and 4 means the last week of the month.
-            List<LookUpEditItemInfo> TimeZoneList = new List<LookUpEditItemInfo>
+            List<LookUpEditItemInfo> x = new List<LookUpEditItemInfo>
             {
                 new LookUpEditItemInfo {Name = "1", Value = 0},
                 new LookUpEditItemInfo {Name = "2", Value = 1},
@@ -229,7 +229,7 @@ namespace Peltevel
                 new LookUpEditItemInfo {Name = "4", Value = 3},
                 new LookUpEditItemInfo {Name = Program.AppActiveLanguage.GetLocalizedString("Last"), Value = 4}
             };
-            return TimeZoneList;
+            return x;
         }
         /// <summary>
         /// Yaz-kış haftasının gün seçimi
@@ -274,12 +274,12 @@ namespace Peltevel
         public static List<LookUpEditItemInfo> SelectProgramDetailRelayNr()
         {
             // Relay values are zero-based: Relay1 is 0.
-            List<LookUpEditItemInfo> TimeZoneList = new List<LookUpEditItemInfo>
+            List<LookUpEditItemInfo> x = new List<LookUpEditItemInfo>
             {
                 new LookUpEditItemInfo {Name = Program.AppActiveLanguage.GetLocalizedString("Relay1"), Value = 0},
                 new LookUpEditItemInfo {Name = Program.AppActiveLanguage.GetLocalizedString("Relay2"), Value = 1}
             };
-            return TimeZoneList;
+            return x;
         }
         /// <summary>
         /// Program Detayı. Röle a/d
@@ -287,12 +287,12 @@ namespace Peltevel
         /// <returns></returns>
         public static List<LookUpEditItemInfo> SelectProgramDetailRelayProcess()
         {
-            List<LookUpEditItemInfo> TimeZoneList = new List<LookUpEditItemInfo>
+            List<LookUpEditItemInfo> x = new List<LookUpEditItemInfo>
             {
                 new LookUpEditItemInfo {Name = Program.AppActiveLanguage.GetLocalizedString("Deactivate"), Value = 0},
                 new LookUpEditItemInfo {Name = Program.AppActiveLanguage.GetLocalizedString("Activate"), Value = 1}
             };
-            return TimeZoneList;
+            return x;
         }
         /// <summary>
         /// Program Detayı. Program Çalışma Tipi

@@ -193,7 +193,7 @@ namespace Peltevel
             return darccos((-dsin(angle) - dsin(lat) * dsin(declinationOfSun)) / (dcos(lat) * dcos(declinationOfSun))) / 15;
         }
 
-        private void Astronomical_GetDeclinationAndEquationOfTime(double julianDate, out double pDeclinationOfSun, out double pEquaitionOfTime)
+        private void Astronomical_GetDeclinationAndEquationOfTime(double julianDate, out double pDeclinationOfSun, out double pEquationOfTime)
         {
             // d counts days from JD 2451545. g is the mean anomaly, q the mean longitude, L the
             // ecliptic longitude and e the obliquity, all in degrees.
@@ -208,7 +208,7 @@ namespace Peltevel
             pDeclinationOfSun = darcsin(dsin(e) * dsin(L));
             // Equation of time in hours: mean longitude in hours minus right ascension in hours,
             // brought into -12..12 hours.
-            pEquaitionOfTime = FixHour(q / 15 - RA + 12) - 12;
+            pEquationOfTime = FixHour(q / 15 - RA + 12) - 12;
         }
 
         private double[] computeTimes(double[] times)
@@ -411,15 +411,15 @@ namespace Peltevel
 
 
         // range reduce angle in degrees.
-        public double FixAngle(double angel)
+        public double FixAngle(double angle)
         {
 
             // Result lies in [0, 360): -30 becomes 330 and 725 becomes 5.
-            angel = angel - 360.0 * (Math.Floor(angel / 360.0));
+            angle = angle - 360.0 * (Math.Floor(angle / 360.0));
 
-            angel = angel < 0 ? angel + 360.0 : angel;
+            angle = angle < 0 ? angle + 360.0 : angle;
 
-            return angel;
+            return angle;
         }
 
 

@@ -34,10 +34,10 @@ namespace Peltevel
         /// </summary>
         public static void FindWeekStartEndDate(DateTime date,out DateTime firstDay,out DateTime lastDay)
         {
-            int sayi_cfh_sal=(int)date.DayOfWeek;
-            if(sayi_cfh_sal == 0)
-                            sayi_cfh_sal=7;   
-             firstDay = date.AddDays(-1 * (sayi_cfh_sal - 1));  
+            int dayOfWeek=(int)date.DayOfWeek;
+            if(dayOfWeek == 0)
+                            dayOfWeek=7;   
+             firstDay = date.AddDays(-1 * (dayOfWeek - 1));  
              lastDay=firstDay.AddDays(6);
         }
         
@@ -83,49 +83,49 @@ namespace Peltevel
         {
             if (DSTMethod < 1)
                 return false;
-            int prix3H = dt.Month;                                   
-            int prix3HKacinciHafta = dt.GetWeekOfMonth();
-            int prix3HKacinciGun = (int)dt.DayOfWeek;
-            prix3HKacinciGun = prix3HKacinciGun == 0 ? 7 : prix3HKacinciGun;
-            int prix3HSaat = dt.Hour;
-            int prix3HDakika = dt.Minute;
-            int prix3HSaniye = dt.Second;
-            DateTime haziranBaslaGunu = new DateTime(dt.Year, prix3H, 1).StartOfWeek(DayOfWeek.Monday);
-            haziranBaslaGunu = haziranBaslaGunu.AddDays(-1 + prix3HKacinciGun);
+            int ay = dt.Month;                                   
+            int kacinciHafta = dt.GetWeekOfMonth();
+            int kacinciGun = (int)dt.DayOfWeek;
+            kacinciGun = kacinciGun == 0 ? 7 : kacinciGun;
+            int saat = dt.Hour;
+            int dakika = dt.Minute;
+            int saniye = dt.Second;
+            DateTime baslaGunu = new DateTime(dt.Year, ay, 1).StartOfWeek(DayOfWeek.Monday);
+            baslaGunu = baslaGunu.AddDays(-1 + kacinciGun);
             // When the Monday-based start lands in the previous month, the date moves forward a
             // week. The % 12 maps December to 0, so a January target still sees December as
             // earlier.
-            if ((haziranBaslaGunu.Month % 12) < (prix3H))
-                haziranBaslaGunu = haziranBaslaGunu.AddDays(7);
-            DateTime onInci = haziranBaslaGunu.AddDays((prix3HKacinciHafta-1) * 7);
+            if ((baslaGunu.Month % 12) < ay)
+                baslaGunu = baslaGunu.AddDays(7);
+            DateTime onInci = baslaGunu.AddDays((kacinciHafta-1) * 7);
             // A week index past the end of the month falls back to the last matching weekday.
-            if (onInci.Month > prix3H)
+            if (onInci.Month > ay)
                 onInci = onInci.AddDays(-7);
-            int prix3Gun = onInci.Day;
-            DateTime dtt = new DateTime(dt.Year, prix3H, prix3Gun, prix3HSaat, prix3HDakika, prix3HSaniye);           
+            int gun = onInci.Day;
+            DateTime dtt = new DateTime(dt.Year, ay, gun, saat, dakika, saniye);           
 
             // The rule's month is a 0-based index, hence the +1. Its day and week are 0-based as
             // well: day 0 is Monday and week 0 is the first week. The values taken from dt above
             // are 1-based.
-            int prix12H = DSTMonthStart+1;
-            int prix12HKacinciHafta = DSTWeekStart;
-            int prix12HkacinciGun = DSTDayStart;
-            string prix12HSaat = DSTTimeStart;
-            string[] hhss = prix12HSaat.Split(':');
-            int prix12HSaatH = Convert.ToInt32(hhss[0]);
-            int prix12HSaatK = Convert.ToInt32(hhss[1]);
-            int prix12HSaatS = Convert.ToInt32(hhss[2]);
-            DateTime haziranBaslaGunu12 = new DateTime(dt.Year, prix12H, 1).StartOfWeek(DayOfWeek.Monday);
-            haziranBaslaGunu12 = haziranBaslaGunu12.AddDays(prix12HkacinciGun);
-            if ((haziranBaslaGunu12.Month % 12) < (prix12H))
-                haziranBaslaGunu12 = haziranBaslaGunu12.AddDays(7);
+            int baslangicAy = DSTMonthStart+1;
+            int baslangicKacinciHafta = DSTWeekStart;
+            int baslangicKacinciGun = DSTDayStart;
+            string baslangicSaat = DSTTimeStart;
+            string[] hhssBaslangic = baslangicSaat.Split(':');
+            int baslangicSaatH = Convert.ToInt32(hhssBaslangic[0]);
+            int baslangicSaatK = Convert.ToInt32(hhssBaslangic[1]);
+            int baslangicSaatS = Convert.ToInt32(hhssBaslangic[2]);
+            DateTime baslangicBaslaGunu = new DateTime(dt.Year, baslangicAy, 1).StartOfWeek(DayOfWeek.Monday);
+            baslangicBaslaGunu = baslangicBaslaGunu.AddDays(baslangicKacinciGun);
+            if ((baslangicBaslaGunu.Month % 12) < baslangicAy)
+                baslangicBaslaGunu = baslangicBaslaGunu.AddDays(7);
             // Example: month 2, day 6, week 4 gives the first Sunday of March plus four weeks. If
             // that runs past March, the check below steps back to the last Sunday.
-            DateTime onInci12 = haziranBaslaGunu12.AddDays(prix12HKacinciHafta * 7);
-            if (onInci12.Month > prix12H)
-                onInci12 = onInci12.AddDays(-7);
-            int prix12Gun = onInci12.Day;
-            DateTime dtt12 = new DateTime(dt.Year, prix12H, prix12Gun, prix12HSaatH, prix12HSaatK, prix12HSaatS);
+            DateTime onInciBaslangic = baslangicBaslaGunu.AddDays(baslangicKacinciHafta * 7);
+            if (onInciBaslangic.Month > baslangicAy)
+                onInciBaslangic = onInciBaslangic.AddDays(-7);
+            int baslangicGun = onInciBaslangic.Day;
+            DateTime dttBaslangic = new DateTime(dt.Year, baslangicAy, baslangicGun, baslangicSaatH, baslangicSaatK, baslangicSaatS);
 
             int bitisAy = DSTMonthEnd+1;
             int bitisKacinciHafta = DSTWeekEnd;
@@ -147,7 +147,7 @@ namespace Peltevel
 
             // Both ends are inclusive and fall in the same calendar year. When the end date comes
             // before the start date, no date matches.
-            if (dtt >= dtt12 && dtt <= dttBitis)
+            if (dtt >= dttBaslangic && dtt <= dttBitis)
                 return true;
             else return false;
         }
