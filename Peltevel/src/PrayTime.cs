@@ -303,8 +303,7 @@ namespace Peltevel
         {
             // The result is in [0, 24), so the difference wraps past midnight: c1 = 23 and c2 = 1
             // give 2.
-            double diff = FixHour(c2 - c1);
-            return diff;
+            return FixHour(c2 - c1);
         }
 
         // add a leading 0 if necessary
@@ -337,7 +336,7 @@ namespace Peltevel
             // Uses the machine's local time zone, not the timeZone field. An invalid date throws
             // from the DateTime constructor.
             System.TimeZone tz = System.TimeZone.CurrentTimeZone;
-            DateTime dt = new DateTime(year, month, (int)day);
+            DateTime dt = new DateTime(year, month, day);
             return tz.IsDaylightSavingTime(dt);
         }
 

@@ -186,7 +186,7 @@ namespace Peltevel
             PrayTime pt = new PrayTime();          
             int year = 0, month = 0, day = 0;
             double latitude = 0, longitude = 0;
-            float timeZone = 0;
+            float timeZone = TimeZoneValue;
 
             // Coordinates are parsed with the current culture. For type 0 they stay at 0, and the
             // times computed from them go unused.
@@ -195,7 +195,6 @@ namespace Peltevel
                     latitude = Convert.ToDouble(Latitude);
                     longitude = Convert.ToDouble(Longitude);
                 }
-                timeZone = TimeZoneValue;
 
                 if (prg.DetailType == 2)
                 {
