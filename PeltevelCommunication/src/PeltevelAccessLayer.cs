@@ -472,7 +472,7 @@ namespace Peltevel.Communication
             byte[] responseData;
             // Registers are 16 bits, so an odd trailing byte is not counted in the register count
             // but is still sent in the data.
-            int numberOfRegitsers = writeBytes.Length / 2;
+            int numberOfRegisters = writeBytes.Length / 2;
             List<byte> requestData = new List<byte>();
             for (int requestRetry = 1; ; requestRetry++)
             {
@@ -482,7 +482,7 @@ namespace Peltevel.Communication
                     /*By defaults slave id 1 of peltevel*/
                     requestData.AddRange(new[] { ModBusSlaveId, (byte)16 });
                     requestData.AddRange(new[] { (byte)(startAddress / 256), (byte)(startAddress % 256) });
-                    requestData.AddRange(new[] { (byte)(numberOfRegitsers / 256), (byte)(numberOfRegitsers % 256) });
+                    requestData.AddRange(new[] { (byte)(numberOfRegisters / 256), (byte)(numberOfRegisters % 256) });
                     // The byte count field is one byte, so data longer than 255 bytes wraps.
                     requestData.AddRange(new[] { (byte)writeBytes.Length });
                     requestData.AddRange(writeBytes);
@@ -516,7 +516,7 @@ namespace Peltevel.Communication
 
                     requestData.AddRange(new[] { ModBusSlaveId, (byte)16 });
                     requestData.AddRange(new[] { (byte)(startAddress / 256), (byte)(startAddress % 256) });
-                    requestData.AddRange(new[] { (byte)(numberOfRegitsers / 256), (byte)(numberOfRegitsers % 256) });
+                    requestData.AddRange(new[] { (byte)(numberOfRegisters / 256), (byte)(numberOfRegisters % 256) });
                     requestData.AddRange(new[] { (byte)writeBytes.Length });
                     requestData.AddRange(writeBytes);
 
