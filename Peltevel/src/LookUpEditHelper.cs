@@ -303,7 +303,7 @@ namespace Peltevel
             // Type 0 offers only Standard and type 1 adds Astronomical. Any other value, including
             // negatives, gets all three. Each type keeps its value in every list, so a stored
             // selection means the same thing across models.
-            if (DeviceModelProgramTimeType== 0)
+            if (DeviceModelProgramTimeType == DomainLib.DeviceModelProgramTimeTypes.STATIC)
             {
                 return new List<LookUpEditItemInfo>
                 {

@@ -74,7 +74,7 @@ namespace Peltevel.Communication
         /// </summary>
         public void SetReadTimeout(int newReadTimeout)
         {
-            if (AccessLayer == 1)
+            if (AccessLayer == (int)EnumAccessLayer.Serial)
             {
                 this._readTimeout = newReadTimeout;
             }
@@ -196,7 +196,7 @@ namespace Peltevel.Communication
         /// </summary>
         public bool Connect()
         {
-            if (AccessLayer == 1)
+            if (AccessLayer == (int)EnumAccessLayer.Serial)
                 return ConnectSerial();
             else
                 return ConnectTCP();
@@ -206,7 +206,7 @@ namespace Peltevel.Communication
         /// </summary>
         public bool Disconnect()
         {
-            if (AccessLayer == 1)
+            if (AccessLayer == (int)EnumAccessLayer.Serial)
                 return DisconnectSerial();
             else
                 return DisconnectTCP();
@@ -307,7 +307,7 @@ namespace Peltevel.Communication
         {
             // With the TCP access layer the register count is ignored and raw TCP framing is sent,
             // even though the method name says RTU.
-            if (AccessLayer == 1)
+            if (AccessLayer == (int)EnumAccessLayer.Serial)
                 return SendRequestSerial(requestPackage, numberOfRegisters);
             else
                 return SendRequestoverTCPIP(requestPackage);
@@ -325,7 +325,7 @@ namespace Peltevel.Communication
             {
 
                 List<byte> requestData = new List<byte>();
-                if (Protocol == 1)
+                if (Protocol == (int)EnumProtocol.Peltevel1)
                 {
                     /*By defaults slave id 1 of peltevel*/
                     requestData.AddRange(new[] { ModBusSlaveId, (byte)3 });
@@ -403,7 +403,7 @@ namespace Peltevel.Communication
         {
 
             List<byte> requestData = new List<byte>();
-            if (Protocol == 1)
+            if (Protocol == (int)EnumProtocol.Peltevel1)
             {
                 /*By defaults slave id 1 of peltevel*/
                 requestData.AddRange(new[] { ModBusSlaveId, (byte)17 });
@@ -477,7 +477,7 @@ namespace Peltevel.Communication
             for (int requestRetry = 1; ; requestRetry++)
             {
                 requestData.Clear();
-                if (Protocol == 1)
+                if (Protocol == (int)EnumProtocol.Peltevel1)
                 {
                     /*By defaults slave id 1 of peltevel*/
                     requestData.AddRange(new[] { ModBusSlaveId, (byte)16 });
@@ -547,7 +547,7 @@ namespace Peltevel.Communication
             for (int requestRetry = 1; ; requestRetry++)
             {
                 requestData.Clear();
-                if (Protocol == 1)
+                if (Protocol == (int)EnumProtocol.Peltevel1)
                 {
                     /*By defaults slave id 1 of peltevel*/
                     requestData.AddRange(new[] { ModBusSlaveId, (byte)6 });
@@ -603,7 +603,7 @@ namespace Peltevel.Communication
         /// </summary>
         public bool IsConnected()
         {
-            if (AccessLayer == 1)
+            if (AccessLayer == (int)EnumAccessLayer.Serial)
             {
                 return _serialPort != null && _serialPort.IsOpen;
 
