@@ -257,8 +257,7 @@ namespace Peltevel
 
 
 
-            double[] result = new double[] { Fajr, Sunrise, noon, Asar, Sunset, Maghrib, Isha };
-            return result;
+            return new double[] { Fajr, Sunrise, noon, Asar, Sunset, Maghrib, Isha };
         }
 
 
