@@ -137,7 +137,7 @@ namespace Peltevel
             int bitisSaatS = Convert.ToInt32(hhssBitis[2]);
             DateTime bitisBaslaGunu = new DateTime(dt.Year, bitisAy, 1).StartOfWeek(DayOfWeek.Monday);
             bitisBaslaGunu = bitisBaslaGunu.AddDays(bitisKacinciGun);
-            if ((bitisBaslaGunu.Month % 12) < (bitisAy))
+            if ((bitisBaslaGunu.Month % 12) < bitisAy)
                 bitisBaslaGunu = bitisBaslaGunu.AddDays(7);
             DateTime onInciBitis = bitisBaslaGunu.AddDays(bitisKacinciHafta * 7);
             if (onInciBitis.Month > bitisAy)
