@@ -9,6 +9,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using System.Threading;
 using DevExpress.XtraCharts;
+using DomainLib;
 
 
 
@@ -85,7 +86,7 @@ namespace Peltevel
 
         #region Fields
         int ConnectionSelection = 0;
-        public int DeviceModelProgramTimeType = DomainLib.DeviceModelProgramTimeTypes.STATIC;
+        public int DeviceModelProgramTimeType = DeviceModelProgramTimeTypes.STATIC;
         bool tempReading = false;
         string programMode = "show";
         string locationMode = "show";

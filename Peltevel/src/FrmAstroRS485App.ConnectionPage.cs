@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DomainLib;
 
 namespace Peltevel
 {
@@ -224,7 +225,7 @@ namespace Peltevel
                     gb_Location_Latitude.Enabled = false;
                     gb_Location_Longitude.Enabled = false;
                     gb_Location_RegionSubregionTimezone.Enabled = false;
-                    DeviceModelProgramTimeType = DomainLib.DeviceModelProgramTimeTypes.STATIC;
+                    DeviceModelProgramTimeType = DeviceModelProgramTimeTypes.STATIC;
                     break;
                 // Model "2" shows sunrise and sunset times but has no prayer support.
                 case "2":
@@ -237,7 +238,7 @@ namespace Peltevel
                 case "3":
                     ControlDeviceInformationSunriseSunsetElement(true);
                     ControlDeviceInformationPrayerElement(true);
-                    DeviceModelProgramTimeType = DomainLib.DeviceModelProgramTimeTypes.PRAYER;
+                    DeviceModelProgramTimeType = DeviceModelProgramTimeTypes.PRAYER;
                     break;
             }
             // The cancel handlers are called with null sender and args, so they must not use

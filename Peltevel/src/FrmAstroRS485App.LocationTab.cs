@@ -14,6 +14,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Reflection;
 using System.Security.Principal;
+using DomainLib;
 #endregion
 
 namespace Peltevel
@@ -47,7 +48,7 @@ namespace Peltevel
 				{
 					// Coordinates, region and time zone are read only when the device model uses
 					// them; otherwise only the DST fields are applied.
-					if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
+					if (DeviceModelProgramTimeType != DeviceModelProgramTimeTypes.STATIC)
 					{
 						// This runs before the values are assigned because it clears the region
 						// and subregion lookups. Those lookups' change handlers would otherwise
@@ -121,7 +122,7 @@ namespace Peltevel
 				xmlWriter.WriteStartElement("Profile");
 				xmlWriter.WriteStartElement("Konum");
 
-				if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
+				if (DeviceModelProgramTimeType != DeviceModelProgramTimeTypes.STATIC)
 				{
 					// SEHIR, ILCE and CUSTOM are written with fixed values. LocationProfileRead
 					// never reads them.
@@ -208,7 +209,7 @@ namespace Peltevel
 			gb_Location_Longitude.Enabled = false;
 			gb_Location_RegionSubregionTimezone.Enabled = false;
 
-			if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
+			if (DeviceModelProgramTimeType != DeviceModelProgramTimeTypes.STATIC)
 			{
 				gb_Location_SelectFromList.Enabled = true;
 				gb_Location_Latitude.Enabled = true;
@@ -250,7 +251,7 @@ namespace Peltevel
 			btn_Location_EditProfile.Enabled = false;
 			btn_Location_DeleteProfile.Enabled = false;
 
-			if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
+			if (DeviceModelProgramTimeType != DeviceModelProgramTimeTypes.STATIC)
 			{
 				rb_Location_CheckedChanged(null, null);
 			}
@@ -312,7 +313,7 @@ namespace Peltevel
 				return;
 			}
 
-			if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
+			if (DeviceModelProgramTimeType != DeviceModelProgramTimeTypes.STATIC)
 			{
 				if (nud_Location_LatitudeDegree.Text == "" || nud_Location_LatitudeMinute.Text == "" || nud_Location_LatitudeSecond.Text == ""
 				|| nud_Location_LongitudeDegree.Text == "" || nud_Location_LongitudeMinute.Text == "" || nud_Location_LongitudeSecond.Text == ""
@@ -464,7 +465,7 @@ namespace Peltevel
 		/// </summary>
 		private void rb_Location_CheckedChanged(object sender, EventArgs e)
 		{
-			if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
+			if (DeviceModelProgramTimeType != DeviceModelProgramTimeTypes.STATIC)
 			{
 				gb_Location_SelectFromList.Enabled = false;
 				lue_Location_Region.EditValue = null;

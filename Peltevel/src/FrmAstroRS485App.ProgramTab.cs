@@ -12,6 +12,7 @@ using System.Xml;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Peltevel.Communication;
+using DomainLib;
 
 namespace Peltevel
 {
@@ -116,7 +117,7 @@ namespace Peltevel
                             break;
                         case 2:
                             // namaz
-                            if (DeviceModelProgramTimeType < DomainLib.DeviceModelProgramTimeTypes.PRAYER)
+                            if (DeviceModelProgramTimeType < DeviceModelProgramTimeTypes.PRAYER)
                                 return false;
                             break;
                     }
@@ -142,7 +143,7 @@ namespace Peltevel
                 {
                     // With a nonzero device time type every Konum node must have a CUSTOM child; a
                     // file with no Konum nodes always passes.
-                    if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
+                    if (DeviceModelProgramTimeType != DeviceModelProgramTimeTypes.STATIC)
                     {
                         if (n["CUSTOM"] == null)
                             return false;

@@ -20,6 +20,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraCharts;
 
 using Peltevel.Communication;
+using DomainLib;
 
 using System.Threading;
 using DevExpress.XtraScheduler;
@@ -166,7 +167,7 @@ namespace Peltevel
 
                     // The 29-register location block goes out only when DeviceModelProgramTimeType
                     // is non-zero. The daylight-saving block below is written for every model.
-                    if (DeviceModelProgramTimeType != DomainLib.DeviceModelProgramTimeTypes.STATIC)
+                    if (DeviceModelProgramTimeType != DeviceModelProgramTimeTypes.STATIC)
                     {
                         // 29 registers cover the layout: 0 to 5 hold coordinates, 8 holds the
                         // format, 9 to 12 hold the time zone, 13 to 20 hold the region and 21 to

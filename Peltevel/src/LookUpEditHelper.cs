@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using DomainLib;
 
 namespace Peltevel
 {
@@ -303,7 +304,7 @@ namespace Peltevel
             // Type 0 offers only Standard and type 1 adds Astronomical. Any other value, including
             // negatives, gets all three. Each type keeps its value in every list, so a stored
             // selection means the same thing across models.
-            if (DeviceModelProgramTimeType == DomainLib.DeviceModelProgramTimeTypes.STATIC)
+            if (DeviceModelProgramTimeType == DeviceModelProgramTimeTypes.STATIC)
             {
                 return new List<LookUpEditItemInfo>
                 {
