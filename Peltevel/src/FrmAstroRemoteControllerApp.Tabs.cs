@@ -525,8 +525,8 @@ namespace Peltevel
                 btn_Prayer_EditProfile.Enabled = true;
                 btn_Prayer_DeleteProfile.Enabled = true;
 
-                // During a device read, the WebComm selection is not mirrored, so the WebComm
-                // handler cannot trigger its own cancel cascade.
+                // During a device read, the write-configuration selection is not mirrored, so the
+                // write-configuration handler cannot trigger its own cancel cascade.
                 if (!tempReading)
                 {
                     lue_WC_PrayerProfileComboBox.EditValue = lue_Prayer_ProfileComboBox.EditValue;
