@@ -104,7 +104,7 @@ namespace Peltevel
         System.Windows.Forms.Timer CurrentTimeTimer = null;
         bool DeviceSettingIsReading = false;
         public DateTime selectedDate = DateTime.Today;
-        public bool graphicDrawed = false;
+        public bool graphicDrawn = false;
         public bool readDeviceStatus = false;
         private System.ComponentModel.IContainer components = null;
         #endregion Fields

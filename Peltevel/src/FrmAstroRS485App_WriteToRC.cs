@@ -503,11 +503,11 @@ namespace Peltevel
                     }
                 }
 
-                // graphicDrawed is set only when at least one relay existed. An early return above
+                // graphicDrawn is set only when at least one relay existed. An early return above
                 // leaves it unchanged.
                 if (relayList.Count() > 0)
                 {
-                    graphicDrawed = true;
+                    graphicDrawn = true;
                 }
             }
 

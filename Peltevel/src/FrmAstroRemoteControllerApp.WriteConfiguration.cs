@@ -308,10 +308,10 @@ namespace Peltevel
 
                     }                  
                 }
-                // graphicDrawed is only ever set here, and only when at least one relay was
+                // graphicDrawn is only ever set here, and only when at least one relay was
                 // processed.
                 if (programsOnChart.Count() > 0)
-                    graphicDrawed = true;
+                    graphicDrawn = true;
             }
             catch (Exception)
             {

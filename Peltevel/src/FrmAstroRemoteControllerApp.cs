@@ -44,7 +44,7 @@ namespace Peltevel
         public DateTime selectedDate = DateTime.Today;
         public DateTime date1;
         public DateTime date2;
-        public bool graphicDrawed = false;
+        public bool graphicDrawn = false;
         #endregion
         #region Form Controls
         private System.ComponentModel.IContainer components = null;
