@@ -256,7 +256,7 @@ namespace Peltevel
 					lue_Prayer_ShadowAngle.EditValue = Convert.ToInt32(element["GOLGE"].InnerText);
 					// The fajr/isha angles are parsed only for method "7". For other methods the
 					// save writes them as empty elements, which would not parse as decimals.
-					if (lue_Prayer_CalculationMethod.EditValue.ToString() == "7") {
+					if (lue_Prayer_CalculationMethod.EditValue.ToString() == PrayTime.Custom.ToString()) {
 						txt_Prayer_FajrAngle.Text = Decimal.Parse(element["ANG_IMSAK"].InnerText, System.Globalization.CultureInfo.InvariantCulture).ToString("F2");
 						txt_Prayer_IshaAngle.Text = Decimal.Parse(element["ANG_YATSI"].InnerText, System.Globalization.CultureInfo.InvariantCulture).ToString("F2");
 					}
@@ -305,7 +305,7 @@ namespace Peltevel
 				writer.WriteStartElement("Namaz");
 				writer.WriteElementString("METOD", lue_Prayer_CalculationMethod.EditValue.ToString());
 				writer.WriteElementString("GOLGE", lue_Prayer_ShadowAngle.EditValue.ToString());
-				if (lue_Prayer_CalculationMethod.EditValue.ToString() == "7") {
+				if (lue_Prayer_CalculationMethod.EditValue.ToString() == PrayTime.Custom.ToString()) {
 					// Convert.ToDecimal uses the current culture to read what the user typed,
 					// while the file always stores the invariant form.
 					writer.WriteElementString("ANG_IMSAK", Convert.ToDecimal(txt_Prayer_FajrAngle.Text).ToString(System.Globalization.CultureInfo.InvariantCulture));

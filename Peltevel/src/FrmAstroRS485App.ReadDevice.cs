@@ -615,7 +615,7 @@ namespace Peltevel
                         // Custom twilight angles are written only for method 7. They use the same
                         // whole-part plus two-digit fraction format as the coordinates. For any
                         // other method the angle elements are written empty.
-                        if (method == 7)
+                        if (method == PrayTime.Custom)
                         {
                             string fraction = GetUShortValueFromByteArray(prayerBuffer, 2).ToString();
                             if (fraction.Length == 1)

@@ -100,7 +100,7 @@ namespace Peltevel
 
                     // Custom fajr/isha angles are sent only for method "7". For any other method,
                     // registers 0 to 3 stay zero because a new array starts zeroed.
-                    if (lue_Prayer_CalculationMethod.EditValue.ToString() == "7")
+                    if (lue_Prayer_CalculationMethod.EditValue.ToString() == PrayTime.Custom.ToString())
                     {
                         // The angle text must contain a '.'. Without one, parameterValue[1] throws
                         // and the whole write ends in the catch. The integer part and the digits

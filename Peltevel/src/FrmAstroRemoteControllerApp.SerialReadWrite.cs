@@ -268,7 +268,7 @@ namespace Peltevel
 
                     // The custom twilight angles are only meaningful for method 7. For any other
                     // method they are written empty, and SerialWrite leaves their bytes at zero.
-                    if (calculationMethod == 7)
+                    if (calculationMethod == PrayTime.Custom)
                     {
                         textWriter.WriteElementString("ANG_IMSAK", ((GetUShortValueFromByteArray(readBytes, 0) == 0) ? "" : "-") + GetUShortValueFromByteArray(readBytes, 2) + "."
                                                                                                                     + GetUShortValueFromByteArray(readBytes, 4).ToString("00"));
@@ -555,7 +555,7 @@ namespace Peltevel
                     var writeBytes = new byte[WriteModbusDataLength * 2];
                     byte[] readBytes;
 
-                    if (lue_Prayer_CalculationMethod.EditValue.ToString() == "7")
+                    if (lue_Prayer_CalculationMethod.EditValue.ToString() == PrayTime.Custom.ToString())
                     {
                         string[] strFajrBuffer = txt_Prayer_FajrAngle.Text.Split('.');
                         SetUShortValueToByteArray(ref writeBytes, 0, (ushort)((double.Parse(txt_Prayer_FajrAngle.Text).CompareTo(0) < 0) ? 1 : 0));

@@ -180,7 +180,7 @@ namespace Peltevel
 
                     // Angles are read only for method 7. Other methods write empty angle elements,
                     // and parsing those with Decimal.Parse would throw.
-                    if (lue_Prayer_CalculationMethod.EditValue.ToString() == "7")
+                    if (lue_Prayer_CalculationMethod.EditValue.ToString() == PrayTime.Custom.ToString())
                     {
                         txt_Prayer_FajrAngle.Text = Decimal.Parse(element["ANG_IMSAK"].InnerText, CultureInfo.InvariantCulture).ToString("F2");
                         txt_Prayer_IshaAngle.Text = Decimal.Parse(element["ANG_YATSI"].InnerText, CultureInfo.InvariantCulture).ToString("F2");
@@ -242,7 +242,7 @@ namespace Peltevel
                 xmlTextWriter.WriteElementString("METOD", lue_Prayer_CalculationMethod.EditValue.ToString());
                 xmlTextWriter.WriteElementString("GOLGE", lue_Prayer_ShadowAngle.EditValue.ToString());
 
-                if (lue_Prayer_CalculationMethod.EditValue.ToString() == "7")
+                if (lue_Prayer_CalculationMethod.EditValue.ToString() == PrayTime.Custom.ToString())
                 {
                     // Convert.ToDecimal parses the text in the current culture and writes it back
                     // out in invariant form, matching the invariant parse in PrayerProfileRead.
