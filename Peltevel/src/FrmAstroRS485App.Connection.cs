@@ -72,9 +72,9 @@ namespace Peltevel
             dtp_DeviceSettings_H2EndDateTime.CustomFormat = "dd.MM.yyyy HH:mm:ss";
 
 
-            // Fills date1 and date2 with the week around selectedDate (today), which the weekly
-            // chart uses.
-            Utility.FindWeekStartEndDate(selectedDate, out date1, out date2);
+            // Fills weekFirstDay and weekLastDay with the week around selectedDate (today), which
+            // the weekly chart uses.
+            Utility.FindWeekStartEndDate(selectedDate, out weekFirstDay, out weekLastDay);
             XYDiagram diagram = cc_WC_Chart.Diagram as XYDiagram;
             // Without side margins the X axis of the weekly chart ends exactly at the range edges.
             diagram.AxisX.WholeRange.AutoSideMargins = false;

@@ -40,8 +40,8 @@ namespace Peltevel
 		/// Public, so any code holding a reference to the form can read or replace these two
 		/// values.
 		/// </summary>
-		public DateTime date1;
-		public DateTime date2;
+		public DateTime weekFirstDay;
+		public DateTime weekLastDay;
 		#endregion Form Variables (Private)
 
 		#region Controls

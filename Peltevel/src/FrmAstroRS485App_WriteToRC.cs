@@ -265,8 +265,9 @@ namespace Peltevel
 
         void dn_WC_Calendar_EditDateModified(object sender, EventArgs e)
         {
-            // Snaps date1 and date2 to the week that contains the picked day before redrawing.
-            Utility.FindWeekStartEndDate(dn_WC_Calendar.DateTime, out date1, out date2);
+            // Snaps weekFirstDay and weekLastDay to the week that contains the picked day before
+            // redrawing.
+            Utility.FindWeekStartEndDate(dn_WC_Calendar.DateTime, out weekFirstDay, out weekLastDay);
             PrintChart();
         }
 
@@ -280,8 +281,8 @@ namespace Peltevel
                 AxisX xAxis = diagram.AxisX;
 
                 // The X axis is fixed to the selected week, so points are placed against
-                // date1..date2 instead of auto-scaling.
-                xAxis.WholeRange.SetMinMaxValues(date1, date2);
+                // weekFirstDay..weekLastDay instead of auto-scaling.
+                xAxis.WholeRange.SetMinMaxValues(weekFirstDay, weekLastDay);
                 xAxis.WholeRange.AutoSideMargins = false;
 
                 // Sunrise and sunset rows (DetailType 1) cannot be timed without coordinates, so
@@ -307,11 +308,11 @@ namespace Peltevel
                 }
 
                 #region Program Saati Ayarlama
-                // Fills the per-day time arrays on each row for the week starting at date1. Both
-                // scan loops below read these arrays by day index.
+                // Fills the per-day time arrays on each row for the week starting at weekFirstDay.
+                // Both scan loops below read these arrays by day index.
                 foreach (var item in ProgramProfileList)
                 {
-                    Utility.ProgramSetTimes(item, date1, txt_Location_Latitude.Text, txt_Location_Longitude.Text,
+                    Utility.ProgramSetTimes(item, weekFirstDay, txt_Location_Latitude.Text, txt_Location_Longitude.Text,
                         (float)Convert.ToDouble(lue_Location_TimeZone.EditValue),
                         Convert.ToInt32(lue_Prayer_CalculationMethod.EditValue), Convert.ToInt32(lue_Prayer_ShadowAngle.EditValue),
                         txt_Prayer_FajrAngle.Text, txt_Prayer_IshaAngle.Text,
@@ -393,9 +394,9 @@ namespace Peltevel
                             #endregion
 
                             // The latest switching time on the scanned day decides the relay state
-                            // carried into date1 at midnight. The later OrderByDescending replaces
-                            // the Nr ordering as the primary key, so Nr does not decide ties
-                            // between equal times.
+                            // carried into weekFirstDay at midnight. The later OrderByDescending
+                            // replaces the Nr ordering as the primary key, so Nr does not decide
+                            // ties between equal times.
                             var lastRow = ProgramProfileList.Where(p => p.RelayNr == r.RelayNr  && (p.DetailType == 1 || p.DetailType == 2) && p.Zaman != null)
                                 .OrderBy(pd => pd.Nr).OrderByDescending(pd => pd.Zaman.Value)
                                 .Select(pd => new { pd.RelayProcess, pd.Nr }).FirstOrDefault();
@@ -405,7 +406,7 @@ namespace Peltevel
                             if (lastRow != null)
                             {
                                 lastRelayStatus = lastRow.RelayProcess;
-                                pointList.Add(Utility.AddPoint(r.RelayNr, date1, new TimeSpan(0, 0, 0), lastRelayStatus));
+                                pointList.Add(Utility.AddPoint(r.RelayNr, weekFirstDay, new TimeSpan(0, 0, 0), lastRelayStatus));
                                 break;
                             }
 
@@ -416,7 +417,7 @@ namespace Peltevel
                         #region Başlangıç ve Bitiş Aralığındaki Aktivitelerin Bulunması
                         findDateCount = 0;
                         // Seven passes (i = 2, 4, ... 128) with findDateCount running 0 to 6, one
-                        // pass per day of the displayed week starting at date1.
+                        // pass per day of the displayed week starting at weekFirstDay.
                         for (int i = 2; i < 129; i *= 2)
                         {
                             var selectProgramDetailList = ProgramProfileList.Where(p => p.RelayNr == r.RelayNr && (p.DetailType == 1 || p.DetailType == 2));
@@ -468,10 +469,10 @@ namespace Peltevel
 
                             foreach (var item in selectList)
                             {
-                                pointList.Add(Utility.AddPoint(r.RelayNr, date1.AddDays(findDateCount), item.Zaman.Value, item.RelayProcess));
+                                pointList.Add(Utility.AddPoint(r.RelayNr, weekFirstDay.AddDays(findDateCount), item.Zaman.Value, item.RelayProcess));
                                 // pos and lastTimeOfTheDay track the last event drawn.
                                 // lastRelayStatus carries that state to the closing point at
-                                // date2.
+                                // weekLastDay.
                                 pos = findDateCount;
                                 lastTimeOfTheDay = item.Zaman.Value;
                                 lastRelayStatus = item.RelayProcess;
@@ -480,10 +481,10 @@ namespace Peltevel
                         }
                         #endregion
 
-                        // The closing point at date2 plus one full day holds the last state to the
-                        // right edge of the chart. Without it the step line would stop at the
-                        // final event.
-                        pointList.Add(Utility.AddPoint(r.RelayNr, date2, new TimeSpan(1, 0, 0, 0), lastRelayStatus));
+                        // The closing point at weekLastDay plus one full day holds the last state
+                        // to the right edge of the chart. Without it the step line would stop at
+                        // the final event.
+                        pointList.Add(Utility.AddPoint(r.RelayNr, weekLastDay, new TimeSpan(1, 0, 0, 0), lastRelayStatus));
 
                         int index = 0;
                         // Relay 1 is drawn on series 1 and every other relay on series 0. Both

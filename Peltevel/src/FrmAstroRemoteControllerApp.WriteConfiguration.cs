@@ -136,16 +136,16 @@ namespace Peltevel
 
         private void dn_WC_Calendar_EditDateModified(object sender, EventArgs e)
         {
-            // date1 and date2 are the week bounds that PrintChart uses for the axis and the
-            // per-day offsets.
-            Utility.FindWeekStartEndDate(dn_WC_Calendar.DateTime, out date1, out date2);
+            // weekFirstDay and weekLastDay are the week bounds that PrintChart uses for the axis
+            // and the per-day offsets.
+            Utility.FindWeekStartEndDate(dn_WC_Calendar.DateTime, out weekFirstDay, out weekLastDay);
             PrintChart();
         }
 
         /// <summary>
-        /// Redraws the weekly step chart for every relay in ProgramProfileList over date1..date2.
-        /// Any exception is swallowed, so a failed redraw leaves whatever points were already
-        /// added.
+        /// Redraws the weekly step chart for every relay in ProgramProfileList over
+        /// weekFirstDay..weekLastDay. Any exception is swallowed, so a failed redraw leaves
+        /// whatever points were already added.
         /// </summary>
         private void PrintChart()
         {
@@ -158,7 +158,7 @@ namespace Peltevel
 
                 var graphicAxis = (cc_WC_Chart.Diagram as DevExpress.XtraCharts.XYDiagram).AxisX;
 
-                graphicAxis.WholeRange.SetMinMaxValues(date1, date2);
+                graphicAxis.WholeRange.SetMinMaxValues(weekFirstDay, weekLastDay);
                 // Without side margins the X axis spans exactly the week bounds.
                 graphicAxis.WholeRange.AutoSideMargins = false;
 
@@ -181,7 +181,7 @@ namespace Peltevel
                 foreach (ProgramProfile p in ProgramProfileList)
                 {
                     // When no DST method is selected, -1 is passed instead of a method number.
-                    Utility.ProgramSetTimes(p, date1,
+                    Utility.ProgramSetTimes(p, weekFirstDay,
                    txt_Location_Latitude.Text, txt_Location_Longitude.Text, (float)lue_Location_TimeZone.EditValue, Convert.ToInt32(lue_Prayer_CalculationMethod.EditValue), Convert.ToInt32(lue_Prayer_ShadowAngle.EditValue),
                    txt_Prayer_FajrAngle.Text, txt_Prayer_IshaAngle.Text,
                    txt_Prayer_FajrPoiseTime.Text, txt_Prayer_DhuhrPoiseTime.Text, txt_Prayer_AsrPoiseTime.Text, txt_Prayer_MaghribPoiseTime.Text, txt_Prayer_IshaPoiseTime.Text,
@@ -205,8 +205,8 @@ namespace Peltevel
 
                         int i = 0, lastDay = 0;
                         TimeSpan? lastTime = null;
-                        // Scans backwards from the last day of the week to find the state the
-                        // relay is left in. That state is used as its state at 00:00 on date1.
+                        // Scans backwards from the last day of the week to find the state the relay
+                        // is left in. That state is used as its state at 00:00 on weekFirstDay.
                         int day = 6;
                         int relayLastProcess = 0;
                         while (day >= 0)
@@ -243,9 +243,9 @@ namespace Peltevel
                             if (lastRelayPoint != null)
                             {                               
                                 relayLastProcess = lastRelayPoint.RelayProcess;
-                                // Opening point at 00:00 on date1, carrying the state from the end
-                                // of the week.
-                                chartTimePoints.Add(Utility.AddPoint(p.RelayNr, date1, new TimeSpan(0, 0, 0), relayLastProcess));
+                                // Opening point at 00:00 on weekFirstDay, carrying the state from
+                                // the end of the week.
+                                chartTimePoints.Add(Utility.AddPoint(p.RelayNr, weekFirstDay, new TimeSpan(0, 0, 0), relayLastProcess));
                                 break;
                             }                       
           
@@ -283,7 +283,7 @@ namespace Peltevel
 
                             foreach (ProgramProfile pd in zamanTablosu)
                             {
-                                chartTimePoints.Add(Utility.AddPoint(p.RelayNr, date1.AddDays(day), (TimeSpan)pd.Zaman, pd.RelayProcess));
+                                chartTimePoints.Add(Utility.AddPoint(p.RelayNr, weekFirstDay.AddDays(day), (TimeSpan)pd.Zaman, pd.RelayProcess));
                                 lastDay = day;
                                 lastTime = pd.Zaman;
                                 relayLastProcess = pd.RelayProcess;
@@ -292,9 +292,9 @@ namespace Peltevel
                             i++;
                         }
 
-                        // Closing point at 24:00 on date2 holds the last state, so the step line
-                        // reaches the end of the axis.
-                        chartTimePoints.Add(Utility.AddPoint(p.RelayNr, date2, new TimeSpan(24, 0, 0), relayLastProcess));
+                        // Closing point at 24:00 on weekLastDay holds the last state, so the step
+                        // line reaches the end of the axis.
+                        chartTimePoints.Add(Utility.AddPoint(p.RelayNr, weekLastDay, new TimeSpan(24, 0, 0), relayLastProcess));
 
                         int chartSeriesNo = 0;
                         // Relay 1 is drawn on series 1; every other relay number is drawn on

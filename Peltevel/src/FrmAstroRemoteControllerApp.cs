@@ -42,8 +42,8 @@ namespace Peltevel
         private List<ProgramProfile> ProgramProfileList = new List<ProgramProfile>();
         private Timer CurrentTimeTimer = null;
         public DateTime selectedDate = DateTime.Today;
-        public DateTime date1;
-        public DateTime date2;
+        public DateTime weekFirstDay;
+        public DateTime weekLastDay;
         public bool graphicDrawn = false;
         #endregion
         #region Form Controls
@@ -283,9 +283,9 @@ namespace Peltevel
             CurrentTimeTimer.Interval = 1000;
             CurrentTimeTimer.Tick += new EventHandler(CurrentTimeTimer_Tick);
             CurrentTimeTimer.Enabled = true;
-            // Sets date1 and date2 to the bounds of the week containing selectedDate, which starts
-            // as today. These bounds are used for the weekly schedule view.
-            Utility.FindWeekStartEndDate(selectedDate, out date1, out date2);
+            // Sets weekFirstDay and weekLastDay to the bounds of the week containing selectedDate,
+            // which starts as today. These bounds are used for the weekly schedule view.
+            Utility.FindWeekStartEndDate(selectedDate, out weekFirstDay, out weekLastDay);
             gb_Location_SelectFromList.Visible = false;
             System.Threading.Thread.Sleep(1000);
         }

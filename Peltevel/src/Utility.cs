@@ -177,11 +177,11 @@ namespace Peltevel
         }
 
         /// <summary>
-        /// Fills seven daily slots starting at date1. DetailType 0 shifts the fixed Zaman by
+        /// Fills seven daily slots starting at weekFirstDay. DetailType 0 shifts the fixed Zaman by
         /// Difference, 1 uses sunrise or sunset, and 2 uses one prayer time. Difference must have a
         /// value whenever a slot gets filled.
         /// </summary>
-        public static void ProgramSetTimes(ProgramProfile prg,DateTime date1,string Latitude,string Longitude,float TimeZoneValue,int CalculationMethod,int ShadowAngle,string FajrAngle,string IshaAngle,string FajrPoiseTime,string DhuhrPoiseTime,string AsrPoiseTime,string MaghribPoiseTime,string IshaPoiseTime,int DSTMethod,int DSTMonthStart,int DSTWeekStart,int DSTDayStart,string DSTTimeStart,int DSTMonthEnd,int DSTWeekEnd,int DSTDayEnd,string DSTTimeEnd)
+        public static void ProgramSetTimes(ProgramProfile prg,DateTime weekFirstDay,string Latitude,string Longitude,float TimeZoneValue,int CalculationMethod,int ShadowAngle,string FajrAngle,string IshaAngle,string FajrPoiseTime,string DhuhrPoiseTime,string AsrPoiseTime,string MaghribPoiseTime,string IshaPoiseTime,int DSTMethod,int DSTMonthStart,int DSTWeekStart,int DSTDayStart,string DSTTimeStart,int DSTMonthEnd,int DSTWeekEnd,int DSTDayEnd,string DSTTimeEnd)
         {
             PrayTime pt = new PrayTime();          
             int year = 0, month = 0, day = 0;
@@ -215,7 +215,7 @@ namespace Peltevel
                 // selected case is written.
                 for (int j = 0; j < 7; j++)
                 {
-                    DateTime tarih = date1.AddDays(j);
+                    DateTime tarih = weekFirstDay.AddDays(j);
                     year = tarih.Year;
                     month = tarih.Month;
                     day = tarih.Day;
