@@ -191,14 +191,14 @@ namespace Peltevel
 
                 ShowWaitForm();
 
-                byte[] playLoad;
+                byte[] payload;
                 byte[] recData;
                 int regNumber = 8;
-                playLoad = new byte[regNumber * 2];
+                payload = new byte[regNumber * 2];
 
-                SetUShortValueToByteArray(ref playLoad, 0, Convert.ToUInt16(lue_DeviceSettings_Language.EditValue)); // dil
-                SetUShortValueToByteArray(ref playLoad, 2, Convert.ToUInt16(lue_DeviceSettings_Contrast.EditValue)); // contrast
-                SetUShortValueToByteArray(ref playLoad, 4, Convert.ToUInt16(lue_DeviceSettings_BacklightTime.EditValue)); // backlight time
+                SetUShortValueToByteArray(ref payload, 0, Convert.ToUInt16(lue_DeviceSettings_Language.EditValue)); // dil
+                SetUShortValueToByteArray(ref payload, 2, Convert.ToUInt16(lue_DeviceSettings_Contrast.EditValue)); // contrast
+                SetUShortValueToByteArray(ref payload, 4, Convert.ToUInt16(lue_DeviceSettings_BacklightTime.EditValue)); // backlight time
 
                 string pass = "";
                 // Pads the password on the left to four digits. The loop adds (4 minus length)
@@ -216,18 +216,18 @@ namespace Peltevel
                 // 10 gets 2 and offset 12 gets 1. A character below '0' gives a negative value,
                 // which Convert.ToUInt16 rejects with an OverflowException that ends in the error
                 // box.
-                SetUShortValueToByteArray(ref playLoad, 6, Convert.ToUInt16(txt_DeviceSettings_Password.Text[3] - '0'));
-                SetUShortValueToByteArray(ref playLoad, 8, Convert.ToUInt16(txt_DeviceSettings_Password.Text[2] - '0'));
-                SetUShortValueToByteArray(ref playLoad, 10, Convert.ToUInt16(txt_DeviceSettings_Password.Text[1] - '0'));
-                SetUShortValueToByteArray(ref playLoad, 12, Convert.ToUInt16(txt_DeviceSettings_Password.Text[0] - '0'));
+                SetUShortValueToByteArray(ref payload, 6, Convert.ToUInt16(txt_DeviceSettings_Password.Text[3] - '0'));
+                SetUShortValueToByteArray(ref payload, 8, Convert.ToUInt16(txt_DeviceSettings_Password.Text[2] - '0'));
+                SetUShortValueToByteArray(ref payload, 10, Convert.ToUInt16(txt_DeviceSettings_Password.Text[1] - '0'));
+                SetUShortValueToByteArray(ref payload, 12, Convert.ToUInt16(txt_DeviceSettings_Password.Text[0] - '0'));
 
-                SetUShortValueToByteArray(ref playLoad, 14, Convert.ToUInt16(lue_DeviceSettings_PasswordProtection.EditValue)); // password protected
+                SetUShortValueToByteArray(ref payload, 14, Convert.ToUInt16(lue_DeviceSettings_PasswordProtection.EditValue)); // password protected
 
-                recData = _astroConnection.SendModbusWriteRequest(700, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                recData = _astroConnection.SendModbusWriteRequest(700, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
                 // The reply passes if either byte 5 or byte 11 equals the register count, here 8.
                 // It is rejected only when both differ.
-                if (recData[5] != playLoad.Length / 2 && recData[11] != playLoad.Length / 2)
+                if (recData[5] != payload.Length / 2 && recData[11] != payload.Length / 2)
                 {
                     throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                 }
@@ -235,16 +235,16 @@ namespace Peltevel
                 // The commit is sent only after the block write was accepted: 13574 goes to
                 // register 3000. Each save button writes its own value there: 13575 for
                 // communication, 13572 for the first holiday and 13573 for the second.
-                playLoad = new byte[2];
+                payload = new byte[2];
 
                 // konfigürasyon data saving
-                SetUShortValueToByteArray(ref playLoad, 0, 13574);
+                SetUShortValueToByteArray(ref payload, 0, 13574);
 
-                recData = _astroConnection.SendModbusWriteRequestSingleRegister(3000, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                recData = _astroConnection.SendModbusWriteRequestSingleRegister(3000, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
                 // The single-register reply must echo the written value, high byte then low,
                 // either at bytes 4 and 5 or at bytes 10 and 11.
-                if ((recData[4] != playLoad[0] || recData[5] != playLoad[1]) && (recData[10] != playLoad[0] || recData[11] != playLoad[1]))
+                if ((recData[4] != payload[0] || recData[5] != payload[1]) && (recData[10] != payload[0] || recData[11] != payload[1]))
                 {
                     throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                 }
@@ -277,31 +277,31 @@ namespace Peltevel
                 }
                 ShowWaitForm();
 
-                byte[] playLoad;
+                byte[] payload;
                 byte[] recData;
                 int regNumber = 2;
-                playLoad = new byte[regNumber * 2];
+                payload = new byte[regNumber * 2];
 
-                SetUShortValueToByteArray(ref playLoad, 0, Convert.ToUInt16(lue_DeviceSettings_SlaveId.EditValue)); // Slave ID
-                SetUShortValueToByteArray(ref playLoad, 2, Convert.ToUInt16(lue_DeviceSettings_BaudRate.EditValue)); // Baund Rate
+                SetUShortValueToByteArray(ref payload, 0, Convert.ToUInt16(lue_DeviceSettings_SlaveId.EditValue)); // Slave ID
+                SetUShortValueToByteArray(ref payload, 2, Convert.ToUInt16(lue_DeviceSettings_BaudRate.EditValue)); // Baund Rate
 
                 // The request still goes to the slave id in the app settings, not to the one being
                 // written. This handler does not change that setting.
-                recData = _astroConnection.SendModbusWriteRequest(800, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                recData = _astroConnection.SendModbusWriteRequest(800, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
-                if (recData[5] != playLoad.Length / 2 && recData[11] != playLoad.Length / 2)
+                if (recData[5] != payload.Length / 2 && recData[11] != payload.Length / 2)
                 {
                     throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                 }
 
-                playLoad = new byte[2];
+                payload = new byte[2];
 
                 // konfigürasyon data saving
-                SetUShortValueToByteArray(ref playLoad, 0, 13575);
+                SetUShortValueToByteArray(ref payload, 0, 13575);
 
-                recData = _astroConnection.SendModbusWriteRequestSingleRegister(3000, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                recData = _astroConnection.SendModbusWriteRequestSingleRegister(3000, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
-                if ((recData[4] != playLoad[0] || recData[5] != playLoad[1]) && (recData[10] != playLoad[0] || recData[11] != playLoad[1]))
+                if ((recData[4] != payload[0] || recData[5] != payload[1]) && (recData[10] != payload[0] || recData[11] != payload[1]))
                 {
                     throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                 }
@@ -335,46 +335,46 @@ namespace Peltevel
 
                 ShowWaitForm();
 
-                byte[] playLoad;
+                byte[] payload;
                 byte[] recData;
                 int regNumber = 14;
-                playLoad = new byte[regNumber * 2];
+                payload = new byte[regNumber * 2];
 
-                SetUShortValueToByteArray(ref playLoad, 0, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Hour)); // Start Hour
-                SetUShortValueToByteArray(ref playLoad, 2, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Minute)); // Start Minute
-                SetUShortValueToByteArray(ref playLoad, 4, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Second)); // Start Second
-                SetUShortValueToByteArray(ref playLoad, 6, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Day)); // Start Day
-                SetUShortValueToByteArray(ref playLoad, 8, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Month)); // Start Month
+                SetUShortValueToByteArray(ref payload, 0, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Hour)); // Start Hour
+                SetUShortValueToByteArray(ref payload, 2, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Minute)); // Start Minute
+                SetUShortValueToByteArray(ref payload, 4, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Second)); // Start Second
+                SetUShortValueToByteArray(ref payload, 6, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Day)); // Start Day
+                SetUShortValueToByteArray(ref payload, 8, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Month)); // Start Month
                 // The year goes out as its offset from 2000, so year 2000 + n is sent as n. A year
                 // before 2000 gives a negative value, and Convert.ToUInt16 throws
                 // OverflowException.
-                SetUShortValueToByteArray(ref playLoad, 10, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Year - 2000)); // Start Year
+                SetUShortValueToByteArray(ref payload, 10, Convert.ToUInt16(dtp_DeviceSettings_H1StartDateTime.Value.Year - 2000)); // Start Year
 
-                SetUShortValueToByteArray(ref playLoad, 12, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Hour)); // End Hour
-                SetUShortValueToByteArray(ref playLoad, 14, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Minute)); // End Minute
-                SetUShortValueToByteArray(ref playLoad, 16, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Second)); // End Second
-                SetUShortValueToByteArray(ref playLoad, 18, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Day)); // End Day
-                SetUShortValueToByteArray(ref playLoad, 20, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Month)); // End Month
-                SetUShortValueToByteArray(ref playLoad, 22, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Year - 2000)); // End Year
+                SetUShortValueToByteArray(ref payload, 12, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Hour)); // End Hour
+                SetUShortValueToByteArray(ref payload, 14, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Minute)); // End Minute
+                SetUShortValueToByteArray(ref payload, 16, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Second)); // End Second
+                SetUShortValueToByteArray(ref payload, 18, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Day)); // End Day
+                SetUShortValueToByteArray(ref payload, 20, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Month)); // End Month
+                SetUShortValueToByteArray(ref payload, 22, Convert.ToUInt16(dtp_DeviceSettings_H1EndDateTime.Value.Year - 2000)); // End Year
 
-                SetUShortValueToByteArray(ref playLoad, 24, Convert.ToUInt16(lue_DeviceSettings_H1RelayStateAtStart.EditValue)); // Relay State At Start
-                SetUShortValueToByteArray(ref playLoad, 26, Convert.ToUInt16(lue_DeviceSettings_H1ProgramState.EditValue)); // Program State
+                SetUShortValueToByteArray(ref payload, 24, Convert.ToUInt16(lue_DeviceSettings_H1RelayStateAtStart.EditValue)); // Relay State At Start
+                SetUShortValueToByteArray(ref payload, 26, Convert.ToUInt16(lue_DeviceSettings_H1ProgramState.EditValue)); // Program State
 
-                recData = _astroConnection.SendModbusWriteRequest(500, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                recData = _astroConnection.SendModbusWriteRequest(500, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
-                if (recData[5] != playLoad.Length / 2 && recData[11] != playLoad.Length / 2)
+                if (recData[5] != payload.Length / 2 && recData[11] != payload.Length / 2)
                 {
                     throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                 }
 
-                playLoad = new byte[2];
+                payload = new byte[2];
 
                 // konfigürasyon data saving
-                SetUShortValueToByteArray(ref playLoad, 0, 13572);
+                SetUShortValueToByteArray(ref payload, 0, 13572);
 
-                recData = _astroConnection.SendModbusWriteRequestSingleRegister(3000, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                recData = _astroConnection.SendModbusWriteRequestSingleRegister(3000, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
-                if ((recData[4] != playLoad[0] || recData[5] != playLoad[1]) && (recData[10] != playLoad[0] || recData[11] != playLoad[1]))
+                if ((recData[4] != payload[0] || recData[5] != payload[1]) && (recData[10] != payload[0] || recData[11] != payload[1]))
                 {
                     throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                 }
@@ -408,43 +408,43 @@ namespace Peltevel
 
                 ShowWaitForm();
 
-                byte[] playLoad;
+                byte[] payload;
                 byte[] recData;
                 int regNumber = 14;
-                playLoad = new byte[regNumber * 2];
+                payload = new byte[regNumber * 2];
 
-                SetUShortValueToByteArray(ref playLoad, 0, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Hour)); // Start Hour
-                SetUShortValueToByteArray(ref playLoad, 2, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Minute)); // Start Minute
-                SetUShortValueToByteArray(ref playLoad, 4, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Second)); // Start Second
-                SetUShortValueToByteArray(ref playLoad, 6, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Day)); // Start Day
-                SetUShortValueToByteArray(ref playLoad, 8, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Month)); // Start Month
-                SetUShortValueToByteArray(ref playLoad, 10, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Year - 2000)); // Start Year
+                SetUShortValueToByteArray(ref payload, 0, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Hour)); // Start Hour
+                SetUShortValueToByteArray(ref payload, 2, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Minute)); // Start Minute
+                SetUShortValueToByteArray(ref payload, 4, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Second)); // Start Second
+                SetUShortValueToByteArray(ref payload, 6, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Day)); // Start Day
+                SetUShortValueToByteArray(ref payload, 8, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Month)); // Start Month
+                SetUShortValueToByteArray(ref payload, 10, Convert.ToUInt16(dtp_DeviceSettings_H2StartDateTime.Value.Year - 2000)); // Start Year
 
-                SetUShortValueToByteArray(ref playLoad, 12, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Hour)); // End Hour
-                SetUShortValueToByteArray(ref playLoad, 14, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Minute)); // End Minute
-                SetUShortValueToByteArray(ref playLoad, 16, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Second)); // End Second
-                SetUShortValueToByteArray(ref playLoad, 18, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Day)); // End Day
-                SetUShortValueToByteArray(ref playLoad, 20, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Month)); // End Month
-                SetUShortValueToByteArray(ref playLoad, 22, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Year - 2000)); // End Year
+                SetUShortValueToByteArray(ref payload, 12, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Hour)); // End Hour
+                SetUShortValueToByteArray(ref payload, 14, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Minute)); // End Minute
+                SetUShortValueToByteArray(ref payload, 16, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Second)); // End Second
+                SetUShortValueToByteArray(ref payload, 18, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Day)); // End Day
+                SetUShortValueToByteArray(ref payload, 20, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Month)); // End Month
+                SetUShortValueToByteArray(ref payload, 22, Convert.ToUInt16(dtp_DeviceSettings_H2EndDateTime.Value.Year - 2000)); // End Year
 
-                SetUShortValueToByteArray(ref playLoad, 24, Convert.ToUInt16(lue_DeviceSettings_H2RelayStateAtStart.EditValue)); // Relay State At Start
-                SetUShortValueToByteArray(ref playLoad, 26, Convert.ToUInt16(lue_DeviceSettings_H2ProgramState.EditValue)); // Program State
+                SetUShortValueToByteArray(ref payload, 24, Convert.ToUInt16(lue_DeviceSettings_H2RelayStateAtStart.EditValue)); // Relay State At Start
+                SetUShortValueToByteArray(ref payload, 26, Convert.ToUInt16(lue_DeviceSettings_H2ProgramState.EditValue)); // Program State
 
-                recData = _astroConnection.SendModbusWriteRequest(600, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                recData = _astroConnection.SendModbusWriteRequest(600, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
-                if (recData[5] != playLoad.Length / 2 && recData[11] != playLoad.Length / 2)
+                if (recData[5] != payload.Length / 2 && recData[11] != payload.Length / 2)
                 {
                     throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                 }
 
-                playLoad = new byte[2];
+                payload = new byte[2];
 
                 // konfigürasyon data saving
-                SetUShortValueToByteArray(ref playLoad, 0, 13573);
+                SetUShortValueToByteArray(ref payload, 0, 13573);
 
-                recData = _astroConnection.SendModbusWriteRequestSingleRegister(3000, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                recData = _astroConnection.SendModbusWriteRequestSingleRegister(3000, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
-                if ((recData[4] != playLoad[0] || recData[5] != playLoad[1]) && (recData[10] != playLoad[0] || recData[11] != playLoad[1]))
+                if ((recData[4] != payload[0] || recData[5] != payload[1]) && (recData[10] != payload[0] || recData[11] != payload[1]))
                 {
                     throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                 }
@@ -484,10 +484,10 @@ namespace Peltevel
                     }
                     ShowWaitForm();
 
-                    byte[] playLoad;
+                    byte[] payload;
                     byte[] recData;
                     int regNumber = 1;
-                    playLoad = new byte[regNumber * 2];
+                    payload = new byte[regNumber * 2];
 
                     UInt16 InputRegisterValue = 0x3500;
 
@@ -497,11 +497,11 @@ namespace Peltevel
                         InputRegisterValue = 0x3501;
                     }
 
-                    SetUShortValueToByteArray(ref playLoad, 0, InputRegisterValue);
+                    SetUShortValueToByteArray(ref payload, 0, InputRegisterValue);
 
-                    recData = _astroConnection.SendModbusWriteRequestSingleRegister(4000, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                    recData = _astroConnection.SendModbusWriteRequestSingleRegister(4000, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
-                    if ((recData[4] != playLoad[0] || recData[5] != playLoad[1]) && (recData[10] != playLoad[0] || recData[11] != playLoad[1]))
+                    if ((recData[4] != payload[0] || recData[5] != payload[1]) && (recData[10] != payload[0] || recData[11] != payload[1]))
                     {
                         throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                     }
@@ -572,10 +572,10 @@ namespace Peltevel
                     }
                     ShowWaitForm();
 
-                    byte[] playLoad;
+                    byte[] payload;
                     byte[] recData;
                     int regNumber = 1;
-                    playLoad = new byte[regNumber * 2];
+                    payload = new byte[regNumber * 2];
 
                     UInt16 InputRegisterValue = 0x3500;
 
@@ -585,11 +585,11 @@ namespace Peltevel
                         InputRegisterValue = 0x3501;
                     }
 
-                    SetUShortValueToByteArray(ref playLoad, 0, InputRegisterValue);
+                    SetUShortValueToByteArray(ref payload, 0, InputRegisterValue);
 
-                    recData = _astroConnection.SendModbusWriteRequestSingleRegister(4001, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                    recData = _astroConnection.SendModbusWriteRequestSingleRegister(4001, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
-                    if ((recData[4] != playLoad[0] || recData[5] != playLoad[1]) && (recData[10] != playLoad[0] || recData[11] != playLoad[1]))
+                    if ((recData[4] != payload[0] || recData[5] != payload[1]) && (recData[10] != payload[0] || recData[11] != payload[1]))
                     {
                         throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                     }
@@ -632,10 +632,10 @@ namespace Peltevel
                     }
                     ShowWaitForm();
 
-                    byte[] playLoad;
+                    byte[] payload;
                     byte[] recData;
                     int regNumber = 1;
-                    playLoad = new byte[regNumber * 2];
+                    payload = new byte[regNumber * 2];
 
                     UInt16 InputRegisterValue = 0x3500;
                     // An on toggle sends 0x3501 to register 4002, and off sends 0x3500.
@@ -644,11 +644,11 @@ namespace Peltevel
                         InputRegisterValue = 0x3501;
                     }
 
-                    SetUShortValueToByteArray(ref playLoad, 0, InputRegisterValue);
+                    SetUShortValueToByteArray(ref payload, 0, InputRegisterValue);
 
-                    recData = _astroConnection.SendModbusWriteRequestSingleRegister(4002, playLoad, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
+                    recData = _astroConnection.SendModbusWriteRequestSingleRegister(4002, payload, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
-                    if ((recData[4] != playLoad[0] || recData[5] != playLoad[1]) && (recData[10] != playLoad[0] || recData[11] != playLoad[1]))
+                    if ((recData[4] != payload[0] || recData[5] != payload[1]) && (recData[10] != payload[0] || recData[11] != payload[1]))
                     {
                         throw new Exception("MSG_ERR_ReadRequestResponseDataException");
                     }
