@@ -38,62 +38,62 @@ namespace Peltevel
 
             // Constructing the writer opens the file. It sits outside the try, so a failure here
             // is not caught by the handler below.
-            XmlTextWriter _XTW = new XmlTextWriter(filePath, Encoding.UTF8);
-            _XTW.Formatting = Formatting.Indented;
+            XmlTextWriter xmlWriter = new XmlTextWriter(filePath, Encoding.UTF8);
+            xmlWriter.Formatting = Formatting.Indented;
 
             try
             {
 
-                _XTW.WriteStartDocument();
-                _XTW.WriteStartElement("Profile");
-                _XTW.WriteStartElement("Konum");
-                _XTW.WriteElementString("SEHIR", string.Empty);
-                _XTW.WriteElementString("ILCE", string.Empty);
-                _XTW.WriteElementString("CUSTOM", "True");
-                _XTW.WriteElementString("LAT_DEG", nud_Location_LatitudeDegree.Value.ToString());
-                _XTW.WriteElementString("LAT_DK", nud_Location_LatitudeMinute.Value.ToString());
-                _XTW.WriteElementString("LAT_SN", nud_Location_LatitudeSecond.Value.ToString());
-                _XTW.WriteElementString("LONG_DEG", nud_Location_LongitudeDegree.Value.ToString());
-                _XTW.WriteElementString("LONG_DK", nud_Location_LongitudeMinute.Value.ToString());
-                _XTW.WriteElementString("LONG_SN", nud_Location_LongitudeSecond.Value.ToString());
+                xmlWriter.WriteStartDocument();
+                xmlWriter.WriteStartElement("Profile");
+                xmlWriter.WriteStartElement("Konum");
+                xmlWriter.WriteElementString("SEHIR", string.Empty);
+                xmlWriter.WriteElementString("ILCE", string.Empty);
+                xmlWriter.WriteElementString("CUSTOM", "True");
+                xmlWriter.WriteElementString("LAT_DEG", nud_Location_LatitudeDegree.Value.ToString());
+                xmlWriter.WriteElementString("LAT_DK", nud_Location_LatitudeMinute.Value.ToString());
+                xmlWriter.WriteElementString("LAT_SN", nud_Location_LatitudeSecond.Value.ToString());
+                xmlWriter.WriteElementString("LONG_DEG", nud_Location_LongitudeDegree.Value.ToString());
+                xmlWriter.WriteElementString("LONG_DK", nud_Location_LongitudeMinute.Value.ToString());
+                xmlWriter.WriteElementString("LONG_SN", nud_Location_LongitudeSecond.Value.ToString());
                 // The text is parsed with the current culture but written with the invariant
                 // culture, so the file always uses '.' as the decimal separator whatever the UI
                 // locale.
-                _XTW.WriteElementString("LAT", Convert.ToDecimal(txt_Location_Latitude.Text).ToString(CultureInfo.InvariantCulture));
-                _XTW.WriteElementString("LONG", Convert.ToDecimal(txt_Location_Longitude.Text).ToString(CultureInfo.InvariantCulture));
-                _XTW.WriteElementString("BOLGE", txt_Location_Region.Text);
-                _XTW.WriteElementString("ALT_BOLGE", txt_Location_SubRegion.Text);
-                _XTW.WriteElementString("UTC", lue_Location_TimeZone.EditValue.ToString());
-                _XTW.WriteElementString("DST", lue_Location_DSTMethod.EditValue.ToString());
+                xmlWriter.WriteElementString("LAT", Convert.ToDecimal(txt_Location_Latitude.Text).ToString(CultureInfo.InvariantCulture));
+                xmlWriter.WriteElementString("LONG", Convert.ToDecimal(txt_Location_Longitude.Text).ToString(CultureInfo.InvariantCulture));
+                xmlWriter.WriteElementString("BOLGE", txt_Location_Region.Text);
+                xmlWriter.WriteElementString("ALT_BOLGE", txt_Location_SubRegion.Text);
+                xmlWriter.WriteElementString("UTC", lue_Location_TimeZone.EditValue.ToString());
+                xmlWriter.WriteElementString("DST", lue_Location_DSTMethod.EditValue.ToString());
 
                 // Custom DST fields are written only for method "3". Other methods write the same
                 // elements empty, so every file has the same set of elements.
                 if (lue_Location_DSTMethod.EditValue.ToString() == "3")
                 {
-                    _XTW.WriteElementString("DST_AY1", lue_Location_DSTMonthStart.EditValue.ToString());
-                    _XTW.WriteElementString("DST_AY2", lue_Location_DSTMonthEnd.EditValue.ToString());
-                    _XTW.WriteElementString("DST_HAFTA1", lue_Location_DSTWeekStart.EditValue.ToString());
-                    _XTW.WriteElementString("DST_HAFTA2", lue_Location_DSTWeekEnd.EditValue.ToString());
-                    _XTW.WriteElementString("DST_GUN1", lue_Location_DSTDayStart.EditValue.ToString());
-                    _XTW.WriteElementString("DST_GUN2", lue_Location_DSTDayEnd.EditValue.ToString());
-                    _XTW.WriteElementString("DST_ZAMAN1", ts_Location_DSTTimeStart.Text);
-                    _XTW.WriteElementString("DST_ZAMAN2", ts_Location_DSTTimeEnd.Text);
+                    xmlWriter.WriteElementString("DST_AY1", lue_Location_DSTMonthStart.EditValue.ToString());
+                    xmlWriter.WriteElementString("DST_AY2", lue_Location_DSTMonthEnd.EditValue.ToString());
+                    xmlWriter.WriteElementString("DST_HAFTA1", lue_Location_DSTWeekStart.EditValue.ToString());
+                    xmlWriter.WriteElementString("DST_HAFTA2", lue_Location_DSTWeekEnd.EditValue.ToString());
+                    xmlWriter.WriteElementString("DST_GUN1", lue_Location_DSTDayStart.EditValue.ToString());
+                    xmlWriter.WriteElementString("DST_GUN2", lue_Location_DSTDayEnd.EditValue.ToString());
+                    xmlWriter.WriteElementString("DST_ZAMAN1", ts_Location_DSTTimeStart.Text);
+                    xmlWriter.WriteElementString("DST_ZAMAN2", ts_Location_DSTTimeEnd.Text);
                 }
                 else
                 {
-                    _XTW.WriteElementString("DST_AY1", string.Empty);
-                    _XTW.WriteElementString("DST_AY2", string.Empty);
-                    _XTW.WriteElementString("DST_HAFTA1", string.Empty);
-                    _XTW.WriteElementString("DST_HAFTA2", string.Empty);
-                    _XTW.WriteElementString("DST_GUN1", string.Empty);
-                    _XTW.WriteElementString("DST_GUN2", string.Empty);
-                    _XTW.WriteElementString("DST_ZAMAN1", string.Empty);
-                    _XTW.WriteElementString("DST_ZAMAN2", string.Empty);
+                    xmlWriter.WriteElementString("DST_AY1", string.Empty);
+                    xmlWriter.WriteElementString("DST_AY2", string.Empty);
+                    xmlWriter.WriteElementString("DST_HAFTA1", string.Empty);
+                    xmlWriter.WriteElementString("DST_HAFTA2", string.Empty);
+                    xmlWriter.WriteElementString("DST_GUN1", string.Empty);
+                    xmlWriter.WriteElementString("DST_GUN2", string.Empty);
+                    xmlWriter.WriteElementString("DST_ZAMAN1", string.Empty);
+                    xmlWriter.WriteElementString("DST_ZAMAN2", string.Empty);
                 }
 
                 // This closes "Konum". The "Profile" element is closed in finally, so the writer
                 // ends the document even after an exception.
-                _XTW.WriteEndElement();
+                xmlWriter.WriteEndElement();
             }
             catch (Exception ex)
             {
@@ -104,8 +104,8 @@ namespace Peltevel
             {
                 // This runs on every path, including after a write error, so the file is always
                 // closed. The error path still returns false.
-                _XTW.WriteEndElement();
-                _XTW.Close();
+                xmlWriter.WriteEndElement();
+                xmlWriter.Close();
             }
 
             return true;
