@@ -31,13 +31,13 @@ namespace Peltevel
 
         /// <summary>
         /// Only the field for the main-form type passed to SetInfo gets set; saving sends the
-        /// region to whichever one is set, checking _mainForm first.
+        /// region to whichever one is set, checking _mainFormRemoteController first.
         /// </summary>
-        private FrmAstroRemoteControllerApp _mainForm;
-        private FrmAstroRS485App _mainForm2;
+        private FrmAstroRemoteControllerApp _mainFormRemoteController;
+        private FrmAstroRS485App _mainFormRS485;
         public void SetInfo(FrmAstroRemoteControllerApp mainForm, string CurrentAppRegionSelection)
         {
-            _mainForm = mainForm;
+            _mainFormRemoteController = mainForm;
 
             // Fill the region list before assigning EditValue so the current selection is shown
             // against loaded entries; an empty NullText leaves the box blank when nothing is
@@ -50,7 +50,7 @@ namespace Peltevel
 
         public void SetInfo(FrmAstroRS485App mainForm, string CurrentAppRegionSelection)
         {
-            _mainForm2 = mainForm;
+            _mainFormRS485 = mainForm;
 
             FrmAstroRS485App.LoadLookUpEdit(lue_AppSettings_Region,
                 LookUpEditHelper.SelectAppSettingsRegion());
@@ -77,13 +77,13 @@ namespace Peltevel
         private void btn_AppSettings_Save_Click(object sender, EventArgs e)
         {
             // SetInfo must be called before the user can save.
-            if (_mainForm != null)
+            if (_mainFormRemoteController != null)
             {
-                _mainForm.SaveRegion(lue_AppSettings_Region.EditValue.ToString());
+                _mainFormRemoteController.SaveRegion(lue_AppSettings_Region.EditValue.ToString());
             }
             else
             {
-                _mainForm2.SaveRegion(lue_AppSettings_Region.EditValue.ToString());
+                _mainFormRS485.SaveRegion(lue_AppSettings_Region.EditValue.ToString());
             }
             // The dialog closes only after the region has been handed to the main form.
             Close();

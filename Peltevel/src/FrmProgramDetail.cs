@@ -12,8 +12,8 @@ namespace Peltevel
     public class FrmProgramDetail : XtraForm
     {
         ProgramProfile _ProgramProfileDetail;
-        FrmAstroRemoteControllerApp _mainForm;
-        FrmAstroRS485App _mainForm2;
+        FrmAstroRemoteControllerApp _mainFormRemoteController;
+        FrmAstroRS485App _mainFormRS485;
 
         LabelControl lbl_Program_RelayProcess;
         LabelControl lbl_Program_RelayNr;
@@ -72,12 +72,12 @@ namespace Peltevel
         /// </summary>
         public void SetForm(FrmAstroRemoteControllerApp mainForm)
         {
-            _mainForm = mainForm;
+            _mainFormRemoteController = mainForm;
         }
 
         public void SetForm(FrmAstroRS485App mainForm)
         {
-            _mainForm2 = mainForm;
+            _mainFormRS485 = mainForm;
         }
 
         /// <summary>
@@ -417,12 +417,12 @@ namespace Peltevel
             _ProgramProfileDetail.AppliedDays += (_ProgramProfileDetail.AppliedDays7 ? 128 : 0); // Su
             _ProgramProfileDetail.Description = txt_Program_ProgramDetailDescription.Text;
 
-            // _mainForm takes precedence when both SetForm overloads were called. The insert flag
-            // tells the main form whether to add the step or replace it.
-            if (_mainForm != null)
-                _mainForm.SaveProgramDetail(_ProgramProfileDetail, _currentProcessIsInsert);
+            // _mainFormRemoteController takes precedence when both SetForm overloads were called.
+            // The insert flag tells the main form whether to add the step or replace it.
+            if (_mainFormRemoteController != null)
+                _mainFormRemoteController.SaveProgramDetail(_ProgramProfileDetail, _currentProcessIsInsert);
             else
-                _mainForm2.SaveProgramDetail(_ProgramProfileDetail, _currentProcessIsInsert);
+                _mainFormRS485.SaveProgramDetail(_ProgramProfileDetail, _currentProcessIsInsert);
             
             // The dialog closes only after the step has been handed to the main form.
             this.Close();

@@ -11,8 +11,8 @@ namespace Peltevel
     public partial class FrmSelectLocation : XtraForm
     {
         private LocationInfo _LocationInfo;
-        private FrmAstroRemoteControllerApp _mainForm;
-        private FrmAstroRS485App _mainForm2;
+        private FrmAstroRemoteControllerApp _mainFormRemoteController;
+        private FrmAstroRS485App _mainFormRS485;
         private bool _currentProcessIsInsert = false;
         List<LocationInfo> LocationList = new List<LocationInfo>();
 
@@ -32,13 +32,13 @@ namespace Peltevel
 
         public void SetForm(FrmAstroRemoteControllerApp mainForm)
         {
-            _mainForm = mainForm;
+            _mainFormRemoteController = mainForm;
             LoadLocationTabInfo();
         }
 
         public void SetForm(FrmAstroRS485App mainForm)
         {
-            _mainForm2 = mainForm;
+            _mainFormRS485 = mainForm;
         }
 
         public void LocalizeForm()
@@ -62,7 +62,7 @@ namespace Peltevel
             // any UI culture. A missing element or a non-numeric value throws here, out of the
             // constructor. For the Remote Controller window the places of its region are listed,
             // "0" the TR list and anything else the ASIA list, as its own LoadLocationTabInfo does.
-            xml.LoadXml(_mainForm != null && Peltevel.Properties.Settings.Default.DeviceRegionType != "0" ? Peltevel.Properties.Resources.kaynak_konumlar_ASIA : Peltevel.Properties.Resources.kaynak_konumlar_TR);
+            xml.LoadXml(_mainFormRemoteController != null && Peltevel.Properties.Settings.Default.DeviceRegionType != "0" ? Peltevel.Properties.Resources.kaynak_konumlar_ASIA : Peltevel.Properties.Resources.kaynak_konumlar_TR);
             xnList = xml.SelectNodes("/astro/record");
 
             foreach (XmlNode node in xnList)
@@ -226,14 +226,14 @@ namespace Peltevel
             if(lue_Location_Region.EditValue != null && lue_Location_SubRegion.EditValue != null)
             {
                 // Either main form may be unset, and each one that is set receives the same pair.
-                if (_mainForm != null)
+                if (_mainFormRemoteController != null)
                 {
-                    _mainForm.SetLocationLatLongInfo(lue_Location_Region.EditValue.ToString(), lue_Location_SubRegion.EditValue.ToString());
+                    _mainFormRemoteController.SetLocationLatLongInfo(lue_Location_Region.EditValue.ToString(), lue_Location_SubRegion.EditValue.ToString());
                 }
 
-                if (_mainForm2 != null)
+                if (_mainFormRS485 != null)
                 {
-                    _mainForm2.SetLocationLatLongInfo(lue_Location_Region.EditValue.ToString(), lue_Location_SubRegion.EditValue.ToString());
+                    _mainFormRS485.SetLocationLatLongInfo(lue_Location_Region.EditValue.ToString(), lue_Location_SubRegion.EditValue.ToString());
                 }
 
                 this.Close();
